@@ -1,0 +1,915 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Lanlerix.My;
+
+namespace Lanlerix
+{
+	public partial class Main : Form
+	{
+		public void AddChannel2SatView(TreeNode tnSat, TreeNode tnTrans, TreeNode tnChan, TreeNode tnProvider)
+		{
+			TreeNode tree = tnSat.Nodes[3];
+			TreeNode tree2 = tnSat.Nodes[1];
+			TreeNode tree3 = tnSat.Nodes[2];
+			TreeNode treeNode;
+			if (gFirstLoad)
+			{
+				treeNode = null;
+			}
+			else
+			{
+				treeNode = LookUpChannel2(tnSat, ref tnChan);
+			}
+			if (treeNode == null)
+			{
+				if (tnChan != null)
+				{
+					TreeNode treeNode2;
+					if (gSourceIsFile)
+					{
+						tnChan.ForeColor = Color.DarkGreen;
+					}
+					if (tnChan.ImageIndex == 4 | tnChan.ImageIndex == 5)
+					{
+						treeNode2 = tnChan;
+						TreeNodeCollection nodes = tree2.Nodes;
+						tnChan = SortinNode(ref nodes, ref tnChan, true);
+						if (tnChan != null)
+						{
+							treeNode = new TreeNode(tnTrans.Text, 3, 3);
+							tnChan.Nodes.Add(treeNode);
+							treeNode2 = null;
+						}
+					}
+					else
+					{
+						treeNode2 = tnChan;
+						TreeNodeCollection nodes = tree3.Nodes;
+						tnChan = SortinNode(ref nodes, ref tnChan, true);
+						if (tnChan != null)
+						{
+							treeNode = new TreeNode(tnTrans.Text, 3, 3);
+							tnChan.Nodes.Add(treeNode);
+							treeNode2 = null;
+						}
+					}
+					if (tnChan != null)
+					{
+						treeNode = new TreeNode(tnChan.Text, tnChan.ImageIndex, tnChan.SelectedImageIndex);
+						tnTrans.Nodes.Add(treeNode);
+						AddChannel2Provider(ref tnProvider, ref tnSat, ref tnChan);
+						if (Strings.InStr(tnChan.Text, "3D", CompareMethod.Text) > 0)
+						{
+							Add3DAuswahl(ref tnSat, ref tnChan);
+						}
+						if (Strings.InStr(tnChan.Text, "HD", CompareMethod.Binary) > 0)
+						{
+							AddHDAuswahl(ref tnSat, ref tnChan);
+						}
+					}
+					if (treeNode2 != null)
+					{
+						AddChannel2Provider(ref tnProvider, ref tnSat, ref treeNode2);
+					}
+				}
+			}
+			else
+			{
+				Datenabgleich(ref treeNode, tnChan);
+				TreeNode treeNode2 = LookUpTransponder(tnSat, treeNode.LastNode.Text);
+				treeNode.LastNode.Text = tnTrans.Text;
+				if (gSourceIsFile)
+				{
+					treeNode.ForeColor = Color.DarkBlue;
+				}
+				if (Operators.CompareString(treeNode2.Text, tnTrans.Text, TextCompare: false) != 0)
+				{
+					tnTrans.Nodes.Add(new TreeNode(treeNode.Text, treeNode.ImageIndex, treeNode.SelectedImageIndex));
+					IEnumerator enumerator = default(IEnumerator);
+					try
+					{
+						enumerator = treeNode2.Nodes.GetEnumerator();
+						while (enumerator.MoveNext())
+						{
+							tnTrans = (TreeNode)enumerator.Current;
+							if (Operators.CompareString(tnTrans.Text, treeNode.Text, TextCompare: false) == 0)
+							{
+								tnTrans.Remove();
+								break;
+							}
+						}
+					}
+					finally
+					{
+						if (enumerator is IDisposable)
+						{
+							(enumerator as IDisposable).Dispose();
+						}
+					}
+				}
+			}
+		}
+
+		public void InsertChannel2Grid(ref DataGridView gridTab, ref TreeNode tnChan, ref int iNr)
+		{
+			string Text = tnChan.Text;
+			string Text2 = tnChan.Parent.Parent.Text;
+			string empty = "";
+			string empty2 = "";
+			string text = "";
+			DataGridViewRow val = new DataGridViewRow();
+			string piconName = GetPiconName(tnChan);
+			Image value = (Image)GetPicon(piconName);
+			this.ExtractDataFromChannel(tnChan, ref empty, ref empty2, ref text);
+			int num = SortInGrid(ref gridTab, iNr);
+			if (num == 0)
+			{
+				gridTab.Rows.Add(new object[6]
+				{
+					value,
+					Text,
+					Text2,
+					empty,
+					empty2,
+					text
+				});
+				gridTab.Rows[checked(gridTab.RowCount - 2)].HeaderCell.Value = Conversions.ToString(checked(gridTab.RowCount - 1));
+			}
+			else
+			{
+				gridTab.Rows.Insert(num, new object[6]
+				{
+					value,
+					Text,
+					Text2,
+					empty,
+					empty2,
+					text
+				});
+				gridTab.Rows[num].HeaderCell.Value = Conversions.ToString(num);
+			}
+		}
+
+		public int SortInGrid(ref DataGridView gridTab, int iNr)
+		{
+			int result;
+			if (gridTab.RowCount == 1)
+			{
+				result = 0;
+			}
+			else if (gridTab.RowCount == 2)
+			{
+				int val = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[1].HeaderCell.Value))));
+				result = ((iNr < val) ? 1 : 0);
+			}
+			else
+			{
+				int val2 = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[gridTab.RowCount - 2].HeaderCell.Value))));
+				if (val2 <= iNr)
+				{
+					result = ((val2 == iNr) ? iNr : 0);
+				}
+				else
+				{
+					int num = 0;
+					int num2 = checked(gridTab.RowCount - 2);
+					int val3;
+					int num3;
+					while (true)
+					{
+						num3 = checked(num + num2) / 2;
+						val3 = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[num3].HeaderCell.Value))));
+						if (val3 >= iNr)
+						{
+							if (val3 == iNr)
+							{
+								break;
+							}
+							if (num2 != num3)
+							{
+								num2 = num3;
+								continue;
+							}
+							num3 = checked(num2 - 1);
+						}
+						else
+						{
+							if (num != num3)
+							{
+								num = num3;
+								continue;
+							}
+							num3 = checked(num3 + 1);
+						}
+						break;
+					}
+					result = ((val3 != iNr) ? num3 : 0);
+				}
+			}
+			return result;
+		}
+
+		public void UpdateStatusChannelLoad(ref int iSats, ref int iTrans, ref int iChannel, ref bool bReadWrite)
+		{
+			string text;
+			if (bReadWrite)
+			{
+				text = Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrRead", new object[0], null, null, null));
+			}
+			else
+			{
+				text = Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrWritten", new object[0], null, null, null));
+			}
+			text = Conversions.ToString(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(iSats.ToString() + " ", NewLateBinding.LateGet(LngSource, null, "gstrSats", new object[0], null, null, null)), ", "), iTrans.ToString()), " "), NewLateBinding.LateGet(LngSource, null, "gstrTransponder", new object[0], null, null, null)), " "), NewLateBinding.LateGet(LngSource, null, "gstrAnd", new object[0], null, null, null)), " "), iChannel.ToString()), " "), NewLateBinding.LateGet(LngSource, null, "gstrChannels", new object[0], null, null, null)), " "), text));
+			ToolStripStatusLabel.Text = text;
+		}
+
+		public TreeNode LookupProviderName(string strSat, string strChan)
+		{
+			TreeNode treeNode = SatView.Nodes[1];
+			IEnumerator enumerator = default(IEnumerator);
+			try
+			{
+				enumerator = treeNode.Nodes.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					TreeNode treeNode2 = (TreeNode)enumerator.Current;
+					IEnumerator enumerator2 = default(IEnumerator);
+					try
+					{
+						enumerator2 = treeNode2.Nodes.GetEnumerator();
+						while (enumerator2.MoveNext())
+						{
+							TreeNode treeNode3 = (TreeNode)enumerator2.Current;
+							if (Operators.CompareString(strSat, treeNode3.Text, TextCompare: false) == 0)
+							{
+								IEnumerator enumerator3 = default(IEnumerator);
+								try
+								{
+									enumerator3 = treeNode3.Nodes[0].Nodes.GetEnumerator();
+									while (enumerator3.MoveNext())
+									{
+										TreeNode treeNode4 = (TreeNode)enumerator3.Current;
+										if (Operators.CompareString(strChan, treeNode4.Text, TextCompare: false) == 0)
+										{
+											return treeNode2;
+										}
+									}
+								}
+								finally
+								{
+									if (enumerator3 is IDisposable)
+									{
+										(enumerator3 as IDisposable).Dispose();
+									}
+								}
+								IEnumerator enumerator4 = default(IEnumerator);
+								try
+								{
+									enumerator4 = treeNode3.Nodes[1].Nodes.GetEnumerator();
+									while (enumerator4.MoveNext())
+									{
+										TreeNode treeNode4 = (TreeNode)enumerator4.Current;
+										if (Operators.CompareString(strChan, treeNode4.Text, TextCompare: false) == 0)
+										{
+											return treeNode2;
+										}
+									}
+								}
+								finally
+								{
+									if (enumerator4 is IDisposable)
+									{
+										(enumerator4 as IDisposable).Dispose();
+									}
+								}
+							}
+						}
+					}
+					finally
+					{
+						if (enumerator2 is IDisposable)
+						{
+							(enumerator2 as IDisposable).Dispose();
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (enumerator is IDisposable)
+				{
+					(enumerator as IDisposable).Dispose();
+				}
+			}
+			return null;
+		}
+
+		private void CleanUpSat(TreeNode tnSat)
+		{
+			int num = 1;
+			do
+			{
+				int num2 = 1;
+				do
+				{
+					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
+					if (treeNode.ForeColor == Color.Black)
+					{
+						string value = strPack(treeNode.Text);
+						int num3 = 1;
+						do
+						{
+							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
+							if (treeNode2.ForeColor != Color.Black && num2 != num3 && Operators.CompareString(strPack(treeNode2.Text), value, TextCompare: false) == 0)
+							{
+								DataGridViewRow dataGridViewRow;
+								do
+								{
+									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+									if (dataGridViewRow != null)
+									{
+										dataGridViewRow.Cells[1].Value = treeNode2.Text;
+									}
+								}
+								while (dataGridViewRow != null);
+								IEnumerator enumerator = default(IEnumerator);
+								try
+								{
+									enumerator = colGrids.GetEnumerator();
+									while (enumerator.MoveNext())
+									{
+										DataGridView gridTab = (DataGridView)enumerator.Current;
+										do
+										{
+											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, treeNode.Text);
+											if (dataGridViewRow != null)
+											{
+												dataGridViewRow.Cells[1].Value = treeNode2.Text;
+											}
+										}
+										while (dataGridViewRow != null);
+									}
+								}
+								finally
+								{
+									if (enumerator is IDisposable)
+									{
+										(enumerator as IDisposable).Dispose();
+									}
+								}
+								TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
+								if (treeNode3 != null)
+								{
+									int num4 = checked(treeNode3.Nodes.Count - 1);
+									for (int num5 = 2; num5 <= num4; num5 = checked(num5 + 1))
+									{
+										TreeNode treeNode4 = treeNode3.Nodes[num5];
+										IEnumerator enumerator2 = default(IEnumerator);
+										try
+										{
+											enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+											while (enumerator2.MoveNext())
+											{
+												TreeNode treeNode5 = (TreeNode)enumerator2.Current;
+												if (Operators.CompareString(treeNode5.Text, treeNode.Text, TextCompare: false) == 0)
+												{
+													treeNode5.Remove();
+													break;
+												}
+											}
+										}
+										finally
+										{
+											if (enumerator2 is IDisposable)
+											{
+												(enumerator2 as IDisposable).Dispose();
+											}
+										}
+									}
+								}
+								num2 = checked(num2 - 1);
+								treeNode.Remove();
+							}
+							num3 = checked(num3 + 1);
+						}
+						while (num3 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+					}
+					num2 = checked(num2 + 1);
+				}
+				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+				num = checked(num + 1);
+			}
+			while (num <= 2);
+		}
+
+		private void CleanBySID(TreeNode tnSat)
+		{
+			int num = 1;
+			do
+			{
+				int num2 = 1;
+				do
+				{
+					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
+					if (treeNode.ForeColor == Color.Black)
+					{
+						string value = Conversions.ToString(GetID(treeNode.Nodes[0].Text));
+						int num3 = 1;
+						do
+						{
+							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
+							if (treeNode2.ForeColor != Color.Black && num2 != num3 && Operators.CompareString(Conversions.ToString(GetID(treeNode2.Nodes[0].Text)), value, TextCompare: false) == 0)
+							{
+								DataGridViewRow dataGridViewRow;
+								do
+								{
+									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+									if (dataGridViewRow != null)
+									{
+										dataGridViewRow.Cells[1].Value = treeNode2.Text;
+									}
+								}
+								while (dataGridViewRow != null);
+								IEnumerator enumerator = default(IEnumerator);
+								try
+								{
+									enumerator = colGrids.GetEnumerator();
+									while (enumerator.MoveNext())
+									{
+										DataGridView gridTab = (DataGridView)enumerator.Current;
+										do
+										{
+											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, treeNode.Text);
+											if (dataGridViewRow != null)
+											{
+												dataGridViewRow.Cells[1].Value = treeNode2.Text;
+											}
+										}
+										while (dataGridViewRow != null);
+									}
+								}
+								finally
+								{
+									if (enumerator is IDisposable)
+									{
+										(enumerator as IDisposable).Dispose();
+									}
+								}
+								TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
+								if (treeNode3 != null)
+								{
+									int num4 = checked(treeNode3.Nodes.Count - 1);
+									for (int num5 = 2; num5 <= num4; num5 = checked(num5 + 1))
+									{
+										TreeNode treeNode4 = treeNode3.Nodes[num5];
+										IEnumerator enumerator2 = default(IEnumerator);
+										try
+										{
+											enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+											while (enumerator2.MoveNext())
+											{
+												object objectValue = RuntimeHelpers.GetObjectValue(enumerator2.Current);
+												if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), treeNode.Text, TextCompare: false))
+												{
+													NewLateBinding.LateCall(objectValue, null, "Remove", new object[0], null, null, null, true);
+													break;
+												}
+											}
+										}
+										finally
+										{
+											if (enumerator2 is IDisposable)
+											{
+												(enumerator2 as IDisposable).Dispose();
+											}
+										}
+									}
+								}
+								num2 = checked(num2 - 1);
+								treeNode.Remove();
+							}
+							num3 = checked(num3 + 1);
+						}
+						while (num3 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+					}
+					num2 = checked(num2 + 1);
+				}
+				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+				num = checked(num + 1);
+			}
+			while (num <= 2);
+		}
+
+		public void CleanUpBlack(TreeNode tnSat)
+		{
+			int num = 1;
+			do
+			{
+				int num2 = checked(tnSat.Nodes[num].Nodes.Count - 1);
+				do
+				{
+					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
+					if (treeNode.ForeColor != Color.Black)
+					{
+						num2 = checked(num2 - 1);
+						continue;
+					}
+					DataGridViewRow dataGridViewRow;
+					do
+					{
+						dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+						if (dataGridViewRow != null)
+						{
+							gridAlle.Rows.RemoveAt(dataGridViewRow.Index);
+						}
+					}
+					while (dataGridViewRow != null);
+					IEnumerator enumerator = default(IEnumerator);
+					try
+					{
+						enumerator = colGrids.GetEnumerator();
+						while (enumerator.MoveNext())
+						{
+							DataGridView dataGridView = (DataGridView)enumerator.Current;
+							DataGridViewRow dataGridViewRow3 = LookupGridRow4Channel(dataGridView, tnSat.Text, treeNode.Text);
+							if (dataGridViewRow3 != null)
+							{
+								dataGridView.Rows.RemoveAt(dataGridViewRow3.Index);
+							}
+						}
+					}
+					finally
+					{
+						if (enumerator is IDisposable)
+						{
+							(enumerator as IDisposable).Dispose();
+						}
+					}
+					TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
+					if (treeNode3 != null)
+					{
+						int num3 = checked(treeNode3.Nodes.Count - 1);
+						for (int num4 = 2; num4 <= num3; num4 = checked(num4 + 1))
+						{
+							TreeNode treeNode4 = treeNode3.Nodes[num4];
+							IEnumerator enumerator2 = default(IEnumerator);
+							try
+							{
+								enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+								while (enumerator2.MoveNext())
+								{
+									object objectValue = RuntimeHelpers.GetObjectValue(enumerator2.Current);
+									if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), treeNode.Text, TextCompare: false))
+									{
+										NewLateBinding.LateCall(objectValue, null, "Remove", new object[0], null, null, null, true);
+										break;
+									}
+								}
+							}
+							finally
+							{
+								if (enumerator2 is IDisposable)
+								{
+									(enumerator2 as IDisposable).Dispose();
+								}
+							}
+						}
+					}
+					treeNode.Remove();
+					num2 = checked(num2 - 1);
+				}
+				while (num2 >= 0);
+				num = checked(num + 1);
+			}
+			while (num <= 2);
+		}
+
+		public void RenumberAllGrids()
+		{
+			DataGridView dataGridView = gridAlle;
+			SetChannelNumber(ref dataGridView, 1);
+			gridAlle = dataGridView;
+			IEnumerator enumerator = default(IEnumerator);
+			try
+			{
+				enumerator = colGrids.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					DataGridView gridTab = (DataGridView)enumerator.Current;
+					SetChannelNumber(ref gridTab, 1);
+				}
+			}
+			finally
+			{
+				if (enumerator is IDisposable)
+				{
+					(enumerator as IDisposable).Dispose();
+				}
+			}
+		}
+
+		private void MarkNew(TreeNode tnSat)
+		{
+			int num = 1;
+			do
+			{
+				IEnumerator enumerator = default(IEnumerator);
+				try
+				{
+					enumerator = tnSat.Nodes[num].Nodes.GetEnumerator();
+					while (enumerator.MoveNext())
+					{
+						TreeNode treeNode = (TreeNode)enumerator.Current;
+						if (LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text) == null)
+						{
+							treeNode.ForeColor = Color.Green;
+						}
+						else
+						{
+							treeNode.ForeColor = Color.Black;
+						}
+					}
+				}
+				finally
+				{
+					if (enumerator is IDisposable)
+					{
+						(enumerator as IDisposable).Dispose();
+					}
+				}
+				num = checked(num + 1);
+			}
+			while (num <= 2);
+		}
+
+		private void RemoveDupsinGrids()
+		{
+			if (gridAlle.Rows.Count <= 2)
+			{
+				return;
+			}
+			int num = 0;
+			while (true)
+			{
+				string b = Conversions.ToString(gridAlle.Rows[num].Cells[1].Value);
+				string b2 = Conversions.ToString(gridAlle.Rows[num].Cells[2].Value);
+				int num2 = checked(num + 1);
+				while (true)
+				{
+					if (Operators.ConditionalCompareObjectEqual(b, gridAlle.Rows[num2].Cells[1].Value, TextCompare: false) && Operators.ConditionalCompareObjectEqual(b2, gridAlle.Rows[num2].Cells[2].Value, TextCompare: false))
+					{
+						gridAlle.Rows.RemoveAt(num2);
+						num2 = checked(num2 - 1);
+					}
+					num2 = checked(num2 + 1);
+					if (num2 != checked(gridAlle.Rows.Count - 1))
+					{
+						continue;
+					}
+					break;
+				}
+				num = checked(num + 1);
+				if (num >= checked(gridAlle.Rows.Count - 2))
+				{
+					break;
+				}
+			}
+		}
+
+		public void SetLanguagesInGrid()
+		{
+			IEnumerator enumerator = default(IEnumerator);
+			try
+			{
+				enumerator = ((IEnumerable)gridAlle.Rows).GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					DataGridViewRow dataGridViewRow = (DataGridViewRow)enumerator.Current;
+					string text = Conversions.ToString(dataGridViewRow.Cells[2].Value);
+					if (Operators.CompareString(text, "", TextCompare: false) == 0)
+					{
+						break;
+					}
+					string strChan = Conversions.ToString(dataGridViewRow.Cells[1].Value);
+					string text2 = Conversions.ToString(dataGridViewRow.Cells[3].Value);
+					TreeNode treeNode = LookUpSat(text);
+					TreeNode treeNode2;
+					if (Operators.CompareString(text2, "TV", TextCompare: false) == 0)
+					{
+						treeNode2 = FastFindChannel(treeNode, strChan, CHANNELTYPE.TV);
+					}
+					else
+					{
+						treeNode2 = FastFindChannel(treeNode, strChan, CHANNELTYPE.Radio);
+					}
+					text2 = "";
+					IEnumerator enumerator2 = default(IEnumerator);
+					try
+					{
+						enumerator2 = treeNode2.Nodes[2].Nodes.GetEnumerator();
+						while (enumerator2.MoveNext())
+						{
+							string text3 = ((TreeNode)enumerator2.Current).Text;
+							int num = Strings.InStr(text3, " ", CompareMethod.Text);
+							if (num > 0)
+							{
+								text3 = text3.Remove(0, num);
+								text2 = ((Operators.CompareString(text2, "", TextCompare: false) != 0) ? (text2 + ", " + text3) : text3);
+							}
+						}
+					}
+					finally
+					{
+						if (enumerator2 is IDisposable)
+						{
+							(enumerator2 as IDisposable).Dispose();
+						}
+					}
+					dataGridViewRow.Cells[4].Value = text2;
+				}
+			}
+			finally
+			{
+				if (enumerator is IDisposable)
+				{
+					(enumerator as IDisposable).Dispose();
+				}
+			}
+		}
+
+		private void btnMoveDown_MouseDown(object sender, MouseEventArgs e)
+		{
+			TimerTick.Restart();
+			bMouseUp = false;
+			TimeSpan elapsed;
+			do
+			{
+				elapsed = TimerTick.Elapsed;
+				Application.DoEvents();
+			}
+			while (!(bMouseUp | elapsed.Seconds > 1));
+			TimerTick.Stop();
+			if (!bMouseUp)
+			{
+				do
+				{
+					Application.DoEvents();
+					if (!bMouseUp)
+					{
+						ctxTabMoveDown_Click(RuntimeHelpers.GetObjectValue(sender), e);
+					}
+				}
+				while (!bMouseUp);
+			}
+		}
+
+		private void btnMoveup_MouseDown(object sender, MouseEventArgs e)
+		{
+			TimerTick.Restart();
+			bMouseUp = false;
+			TimeSpan elapsed;
+			do
+			{
+				elapsed = TimerTick.Elapsed;
+				Application.DoEvents();
+			}
+			while (!(bMouseUp | elapsed.Seconds > 1));
+			TimerTick.Stop();
+			if (!bMouseUp)
+			{
+				do
+				{
+					Application.DoEvents();
+					if (!bMouseUp)
+					{
+						ctxTabMoveUp_Click(RuntimeHelpers.GetObjectValue(sender), e);
+					}
+				}
+				while (!bMouseUp);
+			}
+		}
+
+		private void btnMoveDown_MouseUp(object sender, MouseEventArgs e)
+		{
+			bMouseUp = true;
+		}
+
+		private string GetPiconName(TreeNode tnChan)
+		{
+			string result = "";
+			TreeNode treeNode = null;
+			TreeNode treeNode2 = null;
+			if (tnChan != null)
+			{
+				treeNode = tnChan.Parent.Parent;
+				string str = tnChan.LastNode.Text;
+				treeNode2 = LookUpTransponder(treeNode, str);
+				str = Strings.Format(GetID(tnChan.Nodes[0].Text), "x");
+				string str2 = Strings.Format(GetID(treeNode2.Nodes[5].Text), "x");
+				string str3 = Strings.Format(GetID(treeNode2.Nodes[4].Text), "x");
+				string text = treeNode.Nodes[0].Nodes[0].Text;
+				int num = Strings.InStr(text, "°");
+				text = text.Substring(0, checked(num - 1));
+				num = Strings.InStr(text, ":");
+				text = Strings.Mid(text, checked(num + 1), checked(text.Length - num + 1));
+				text = Strings.Trim(text);
+				num = Strings.InStr(text, ".", CompareMethod.Text);
+				text = Strings.Format(checked((int)Math.Round(Conversion.Val(Strings.Mid(text, 1, num - 1)) * 10.0 + Conversion.Val(text.Substring(num, 1)))), "x") + "0000";
+				result = "*" + str + "_" + str2 + "_" + str3 + "_" + text + "_0_0_0.png";
+				text = "";
+				if (Operators.CompareString(gstrPiconPath, "", TextCompare: false) == 0)
+				{
+					return "";
+				}
+				IEnumerator<string> enumerator = null;
+				try
+				{
+					enumerator = MyProject.Computer.FileSystem.GetFiles(gstrPiconPath, Microsoft.VisualBasic.FileIO.SearchOption.SearchAllSubDirectories, result).GetEnumerator();
+					while (enumerator.MoveNext())
+					{
+						text = enumerator.Current;
+						result = text;
+						break;
+					}
+				}
+				finally
+				{
+					if (enumerator != null)
+					{
+						enumerator.Dispose();
+					}
+				}
+			}
+			if (Strings.InStr(result, "*", CompareMethod.Text) > 0)
+			{
+				result = "";
+			}
+			return result;
+		}
+
+		public object GetPicon(string strFName)
+		{
+			Bitmap bitmap = new Bitmap(100, bmpProvider);
+			if (Operators.CompareString(strFName, "", TextCompare: false) == 0)
+			{
+				return PictureBox1.Image;
+			}
+			return Image.FromFile(strFName);
+		}
+
+		private void HandleLastRow()
+		{
+			gridAlle.Rows[checked(gridAlle.RowCount - 1)].Cells[0].Value = PictureBox1.Image;
+			IEnumerator enumerator = default(IEnumerator);
+			try
+			{
+				enumerator = colGrids.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					DataGridView dataGridView = (DataGridView)enumerator.Current;
+					dataGridView.Rows[checked(dataGridView.RowCount - 1)].Cells[0].Value = PictureBox1.Image;
+				}
+			}
+			finally
+			{
+				if (enumerator is IDisposable)
+				{
+					(enumerator as IDisposable).Dispose();
+				}
+			}
+		}
+
+		private void Knownreceiver()
+		{
+			Interaction.SaveSetting(strAppsTitle, "Receiver", "rcvCount", "4");
+			Interaction.SaveSetting(strAppsTitle, "Receiver", "Receiver1", "Clarke Tech");
+			Interaction.SaveSetting(strAppsTitle, "Receiver", "Receiver2", "He@d PVR-5000, XCruiser XDSR-750, DeltaSat 1106");
+			Interaction.SaveSetting(strAppsTitle, "Receiver", "Receiver3", "COMAG PVR2/100CI, SilverCrest SL250/2 100CI");
+			Interaction.SaveSetting(strAppsTitle, "Receiver", "Receiver4", "Samsung TV B,C,D,E,F,H-Series");
+		}
+
+		[DebuggerNonUserCode]
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing && components != null)
+				{
+					components.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+	}
+}

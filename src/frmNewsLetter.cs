@@ -1,0 +1,154 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using global::Microsoft.VisualBasic;
+using global::Microsoft.VisualBasic.CompilerServices;
+using global::Lanlerix.My;
+using global::Lanlerix.My.Resources;
+
+namespace Lanlerix
+{
+	public partial class frmNewsLetter : Form
+	{
+		private int xLinks;
+		private int yOben;
+
+		public frmNewsLetter()
+		{
+			Resize += frmNewsLetter_Resize;
+			InitializeComponent();
+			NewLateBinding.LateCall(MyProject.Forms.Main.LngSource, null, "SetfrmNewsletter", new object[] { this }, null, null, null, true);
+			cbFilter.Items.Add(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrShowAll", new object[] { }, null, null, null));
+			foreach (object item in MyProject.Forms.Main.colSats)
+			{
+				Main.SATURL url = item == null ? default(Main.SATURL) : (Main.SATURL)item;
+				cbFilter.Items.Add(url.Name);
+			}
+			cbFilter.SelectedIndex = 0;
+			xLinks = txtNewsBox.Location.X;
+			yOben = txtNewsBox.Location.Y;
+		}
+
+		private void cbFilter_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (MyProject.Forms.Main.gtnSatNewsLetter != null)
+			{
+				txtNewsBox.Clear();
+				ShowNews();
+			}
+		}
+
+		private void ShowNews()
+		{
+			bool showAll = cbFilter.SelectedIndex == 0;
+			string selectedItem = Conversions.ToString(cbFilter.Items[cbFilter.SelectedIndex]);
+			TreeNode locNode = null;
+			TreeNode langNode = null;
+			string newText = null;
+			var titleFont = new Font("Sans Serif", 10, FontStyle.Bold);
+			var textFont = new Font("Sans Serif", 10, FontStyle.Regular);
+			txtNewsBox.ReadOnly = true;
+			txtNewsBox.AcceptsTab = true;
+			txtNewsBox.Font = textFont;
+			if (MyProject.Forms.Main.gtnSatNewsLetter != null)
+			{
+				do
+				{
+					if (locNode == null)
+					{
+						locNode = MyProject.Forms.Main.gtnSatNewsLetter.FirstNode;
+					}
+					else
+					{
+						if (showAll | Operators.CompareString(locNode.Text, selectedItem, false) == 0)
+						{
+							txtNewsBox.AppendText(locNode.Text + "\r\n");
+							txtNewsBox.Find(locNode.Text);
+							txtNewsBox.SelectionFont = titleFont;
+							langNode = null;
+							do
+							{
+								if (langNode == null)
+								{
+									langNode = locNode.FirstNode;
+								}
+								else
+								{
+									int textPos = txtNewsBox.TextLength;
+									Color stateColor = Color.Black;
+									newText = Translate(langNode.Nodes[0].Text, ref stateColor);
+									txtNewsBox.AppendText("\t" + langNode.Text + " " + newText + " (" + langNode.Nodes[1].Text + ")\r\n");
+									txtNewsBox.Find(newText, textPos, RichTextBoxFinds.MatchCase);
+									txtNewsBox.SelectionColor = stateColor;
+									langNode = langNode.NextNode;
+								}
+							} while (langNode != null);
+						}
+						locNode = locNode.NextNode;
+					}
+				} while (locNode != null);
+			}
+		}
+
+		public string Translate(string strOp, ref Color foco)
+		{
+			string textResult;
+			if (Strings.InStr(strOp, "left", CompareMethod.Binary) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsCHweg", new object[] { }, null, null, null));
+				foco = Color.Red;
+			}
+			else if (Strings.InStr(strOp, "FTA", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsnotCrypted", new object[] { }, null, null, null));
+				foco = Color.Red;
+			}
+			else if (Strings.InStr(strOp, "crypted", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsCrypted", new object[] { }, null, null, null));
+				foco = Color.Red;
+			}
+			else if (Strings.InStr(strOp, "new", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsConfChanged", new object[] { }, null, null, null));
+				foco = Color.Blue;
+			}
+			else if (Strings.InStr(strOp, "old", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsConfChanged", new object[] { }, null, null, null));
+				foco = Color.Blue;
+			}
+			else if (Strings.InStr(strOp, "started", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrNew", new object[] { }, null, null, null));
+				foco = Color.LightGreen;
+			}
+			else if (Strings.InStr(strOp, "break", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsBackOn", new object[] { }, null, null, null));
+				foco = Color.LightGreen;
+			}
+			else if (Strings.InStr(strOp, "back on", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsBackOn", new object[] { }, null, null, null));
+				foco = Color.LightGreen;
+			}
+			else if (Strings.InStr(strOp, "on", CompareMethod.Text) > 0)
+			{
+				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrNew", new object[] { }, null, null, null));
+				foco = Color.LightGreen;
+			}
+			else
+			{
+				foco = Color.Black;
+				textResult = strOp;
+			}
+			return textResult;
+		}
+
+		private void frmNewsLetter_Resize(object sender, EventArgs e)
+		{
+			txtNewsBox.Height = checked(Height - 88);
+		}
+	}
+}
