@@ -12,23 +12,6 @@ namespace Lanlerix
 {
     public partial class Main : Form
     {
-        public const string strAppsTitle = "LanleRix - Wizard of Channel Tables";
-        public Collection colSats;
-        public Collection colWeb;
-        public Collection colGrids;
-        public TreeNode tnHitNode;
-        private byte FileListLength;
-
-        public bool gSourceIsFile;
-        private TreeNode gtnProvider;
-        private bool gbAbort;
-        private bool gFirstLoad;
-        public object LngSource;
-        public bool gbAutoCleanup;
-
-        private byte webLevel;
-        public string gBaseURL;
-        public int gBaseFunctionNo;
 
         private object Lng(string key)
         {

@@ -752,5 +752,995 @@ namespace Lanlerix {
 				this._DataGridViewTextBoxColumn2 = value;
 			}
 		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn Radiotv {
+			get {
+				return this._Radiotv;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Radiotv = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn3 {
+			get {
+				return this._DataGridViewTextBoxColumn3;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn3 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn4 {
+			get {
+				return this._DataGridViewTextBoxColumn4;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn4 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon2 {
+			get {
+				return this._Picon2;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon2 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn5 {
+			get {
+				return this._DataGridViewTextBoxColumn5;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn5 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn6 {
+			get {
+				return this._DataGridViewTextBoxColumn6;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn6 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn7 {
+			get {
+				return this._DataGridViewTextBoxColumn7;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn7 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn8 {
+			get {
+				return this._DataGridViewTextBoxColumn8;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn8 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn9 {
+			get {
+				return this._DataGridViewTextBoxColumn9;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn9 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon3 {
+			get {
+				return this._Picon3;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon3 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn10 {
+			get {
+				return this._DataGridViewTextBoxColumn10;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn10 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn11 {
+			get {
+				return this._DataGridViewTextBoxColumn11;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn11 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn12 {
+			get {
+				return this._DataGridViewTextBoxColumn12;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn12 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn13 {
+			get {
+				return this._DataGridViewTextBoxColumn13;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn13 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn14 {
+			get {
+				return this._DataGridViewTextBoxColumn14;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn14 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon4 {
+			get {
+				return this._Picon4;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon4 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn15 {
+			get {
+				return this._DataGridViewTextBoxColumn15;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn15 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn16 {
+			get {
+				return this._DataGridViewTextBoxColumn16;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn16 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn17 {
+			get {
+				return this._DataGridViewTextBoxColumn17;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn17 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn18 {
+			get {
+				return this._DataGridViewTextBoxColumn18;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn18 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn19 {
+			get {
+				return this._DataGridViewTextBoxColumn19;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn19 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon5 {
+			get {
+				return this._Picon5;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon5 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn20 {
+			get {
+				return this._DataGridViewTextBoxColumn20;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn20 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn21 {
+			get {
+				return this._DataGridViewTextBoxColumn21;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn21 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn22 {
+			get {
+				return this._DataGridViewTextBoxColumn22;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn22 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn23 {
+			get {
+				return this._DataGridViewTextBoxColumn23;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn23 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn24 {
+			get {
+				return this._DataGridViewTextBoxColumn24;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn24 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon6 {
+			get {
+				return this._Picon6;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon6 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn25 {
+			get {
+				return this._DataGridViewTextBoxColumn25;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn25 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn26 {
+			get {
+				return this._DataGridViewTextBoxColumn26;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn26 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn27 {
+			get {
+				return this._DataGridViewTextBoxColumn27;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn27 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn28 {
+			get {
+				return this._DataGridViewTextBoxColumn28;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn28 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn29 {
+			get {
+				return this._DataGridViewTextBoxColumn29;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn29 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn PIcon7 {
+			get {
+				return this._PIcon7;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._PIcon7 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn30 {
+			get {
+				return this._DataGridViewTextBoxColumn30;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn30 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn31 {
+			get {
+				return this._DataGridViewTextBoxColumn31;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn31 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn32 {
+			get {
+				return this._DataGridViewTextBoxColumn32;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn32 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn33 {
+			get {
+				return this._DataGridViewTextBoxColumn33;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn33 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn34 {
+			get {
+				return this._DataGridViewTextBoxColumn34;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn34 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon8 {
+			get {
+				return this._Picon8;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon8 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn35 {
+			get {
+				return this._DataGridViewTextBoxColumn35;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn35 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn36 {
+			get {
+				return this._DataGridViewTextBoxColumn36;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn36 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn37 {
+			get {
+				return this._DataGridViewTextBoxColumn37;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn37 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn38 {
+			get {
+				return this._DataGridViewTextBoxColumn38;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn38 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn39 {
+			get {
+				return this._DataGridViewTextBoxColumn39;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn39 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon9 {
+			get {
+				return this._Picon9;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon9 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn40 {
+			get {
+				return this._DataGridViewTextBoxColumn40;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn40 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn41 {
+			get {
+				return this._DataGridViewTextBoxColumn41;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn41 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn42 {
+			get {
+				return this._DataGridViewTextBoxColumn42;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn42 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn43 {
+			get {
+				return this._DataGridViewTextBoxColumn43;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn43 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn44 {
+			get {
+				return this._DataGridViewTextBoxColumn44;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn44 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon10 {
+			get {
+				return this._Picon10;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon10 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn50 {
+			get {
+				return this._DataGridViewTextBoxColumn50;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn50 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn51 {
+			get {
+				return this._DataGridViewTextBoxColumn51;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn51 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn52 {
+			get {
+				return this._DataGridViewTextBoxColumn52;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn52 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn53 {
+			get {
+				return this._DataGridViewTextBoxColumn53;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn53 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn54 {
+			get {
+				return this._DataGridViewTextBoxColumn54;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn54 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon11 {
+			get {
+				return this._Picon11;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon11 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn55 {
+			get {
+				return this._DataGridViewTextBoxColumn55;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn55 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn56 {
+			get {
+				return this._DataGridViewTextBoxColumn56;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn56 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn57 {
+			get {
+				return this._DataGridViewTextBoxColumn57;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn57 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn58 {
+			get {
+				return this._DataGridViewTextBoxColumn58;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn58 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn59 {
+			get {
+				return this._DataGridViewTextBoxColumn59;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn59 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon12 {
+			get {
+				return this._Picon12;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon12 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn60 {
+			get {
+				return this._DataGridViewTextBoxColumn60;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn60 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn61 {
+			get {
+				return this._DataGridViewTextBoxColumn61;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn61 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn62 {
+			get {
+				return this._DataGridViewTextBoxColumn62;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn62 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn63 {
+			get {
+				return this._DataGridViewTextBoxColumn63;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn63 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn64 {
+			get {
+				return this._DataGridViewTextBoxColumn64;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn64 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon13 {
+			get {
+				return this._Picon13;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon13 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn65 {
+			get {
+				return this._DataGridViewTextBoxColumn65;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn65 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn66 {
+			get {
+				return this._DataGridViewTextBoxColumn66;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn66 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn67 {
+			get {
+				return this._DataGridViewTextBoxColumn67;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn67 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn68 {
+			get {
+				return this._DataGridViewTextBoxColumn68;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn68 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn69 {
+			get {
+				return this._DataGridViewTextBoxColumn69;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn69 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon14 {
+			get {
+				return this._Picon14;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon14 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn70 {
+			get {
+				return this._DataGridViewTextBoxColumn70;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn70 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn71 {
+			get {
+				return this._DataGridViewTextBoxColumn71;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn71 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn72 {
+			get {
+				return this._DataGridViewTextBoxColumn72;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn72 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn73 {
+			get {
+				return this._DataGridViewTextBoxColumn73;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn73 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn74 {
+			get {
+				return this._DataGridViewTextBoxColumn74;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn74 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon15 {
+			get {
+				return this._Picon15;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon15 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn75 {
+			get {
+				return this._DataGridViewTextBoxColumn75;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn75 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn76 {
+			get {
+				return this._DataGridViewTextBoxColumn76;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn76 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn77 {
+			get {
+				return this._DataGridViewTextBoxColumn77;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn77 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn78 {
+			get {
+				return this._DataGridViewTextBoxColumn78;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn78 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn79 {
+			get {
+				return this._DataGridViewTextBoxColumn79;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn79 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn Picon16 {
+			get {
+				return this._Picon16;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._Picon16 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn80 {
+			get {
+				return this._DataGridViewTextBoxColumn80;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn80 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn81 {
+			get {
+				return this._DataGridViewTextBoxColumn81;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn81 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn82 {
+			get {
+				return this._DataGridViewTextBoxColumn82;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn82 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn83 {
+			get {
+				return this._DataGridViewTextBoxColumn83;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn83 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn84 {
+			get {
+				return this._DataGridViewTextBoxColumn84;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn84 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewImageColumn PIcon {
+			get {
+				return this._PIcon;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._PIcon = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn45 {
+			get {
+				return this._DataGridViewTextBoxColumn45;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn45 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn49 {
+			get {
+				return this._DataGridViewTextBoxColumn49;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn49 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn46 {
+			get {
+				return this._DataGridViewTextBoxColumn46;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn46 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn47 {
+			get {
+				return this._DataGridViewTextBoxColumn47;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn47 = value;
+			}
+		}
+		
+		internal virtual global::System.Windows.Forms.DataGridViewTextBoxColumn DataGridViewTextBoxColumn48 {
+			get {
+				return this._DataGridViewTextBoxColumn48;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				this._DataGridViewTextBoxColumn48 = value;
+			}
+		}
 	}
 }

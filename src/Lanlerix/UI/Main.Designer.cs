@@ -4,8 +4,6 @@ namespace Lanlerix
 {
 	public partial class Main : global::System.Windows.Forms.Form
 	{
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV7")]
-		private System.Windows.Forms.DataGridView _gridFAV7;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV7
 		{
@@ -37,8 +35,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV8")]
-		private System.Windows.Forms.DataGridView _gridFAV8;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV8
 		{
@@ -70,8 +66,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV9")]
-		private System.Windows.Forms.DataGridView _gridFAV9;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV9
 		{
@@ -103,8 +97,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV10")]
-		private System.Windows.Forms.DataGridView _gridFAV10;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV10
 		{
@@ -136,8 +128,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV11")]
-		private System.Windows.Forms.DataGridView _gridFAV11;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV11
 		{
@@ -166,8 +156,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV12")]
-		private System.Windows.Forms.DataGridView _gridFAV12;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV12
 		{
@@ -196,8 +184,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV13")]
-		private System.Windows.Forms.DataGridView _gridFAV13;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV13
 		{
@@ -226,8 +212,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV14")]
-		private System.Windows.Forms.DataGridView _gridFAV14;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV14
 		{
@@ -256,8 +240,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV15")]
-		private System.Windows.Forms.DataGridView _gridFAV15;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV15
 		{
@@ -286,8 +268,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("gridFAV16")]
-		private System.Windows.Forms.DataGridView _gridFAV16;
 
 		internal virtual System.Windows.Forms.DataGridView gridFAV16
 		{
@@ -316,8 +296,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripSeparator2")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator2;
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator2
 		{
@@ -331,8 +309,6 @@ namespace Lanlerix
 				this._ToolStripSeparator2 = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("mnuLastFiles")]
-		private System.Windows.Forms.ToolStripMenuItem _mnuLastFiles;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem mnuLastFiles
 		{
@@ -346,8 +322,6 @@ namespace Lanlerix
 				this._mnuLastFiles = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("mnuLastfile1")]
-		private System.Windows.Forms.ToolStripMenuItem _mnuLastfile1;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem mnuLastfile1
 		{
@@ -373,8 +347,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("mnuLastfile2")]
-		private System.Windows.Forms.ToolStripMenuItem _mnuLastfile2;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem mnuLastfile2
 		{
@@ -400,8 +372,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("mnuLastfile3")]
-		private System.Windows.Forms.ToolStripMenuItem _mnuLastfile3;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem mnuLastfile3
 		{
@@ -427,8 +397,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("mnuLastfile4")]
-		private System.Windows.Forms.ToolStripMenuItem _mnuLastfile4;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem mnuLastfile4
 		{
@@ -454,8 +422,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripSeparator3")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator3;
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator3
 		{
@@ -469,8 +435,6 @@ namespace Lanlerix
 				this._ToolStripSeparator3 = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("mnuInfo")]
-		private System.Windows.Forms.ToolStripMenuItem _mnuInfo;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem mnuInfo
 		{
@@ -484,8 +448,6 @@ namespace Lanlerix
 				this._mnuInfo = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripSeparator5")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator5;
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator5
 		{
@@ -499,8 +461,6 @@ namespace Lanlerix
 				this._ToolStripSeparator5 = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("btnAddTerres")]
-		private System.Windows.Forms.ToolStripButton _btnAddTerres;
 
 		internal virtual System.Windows.Forms.ToolStripButton btnAddTerres
 		{
@@ -526,8 +486,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctmTabs")]
-		private System.Windows.Forms.ContextMenuStrip _ctmTabs;
 
 		internal virtual System.Windows.Forms.ContextMenuStrip ctmTabs
 		{
@@ -553,8 +511,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabRename")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabRename;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabRename
 		{
@@ -580,8 +536,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabLeeren")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabLeeren;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabLeeren
 		{
@@ -607,8 +561,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripSeparator6")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator6;
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator6
 		{
@@ -622,8 +574,6 @@ namespace Lanlerix
 				this._ToolStripSeparator6 = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabMoveUp")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabMoveUp;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabMoveUp
 		{
@@ -649,8 +599,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabMoveDown")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabMoveDown;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabMoveDown
 		{
@@ -676,8 +624,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripSeparator7")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator7;
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator7
 		{
@@ -691,8 +637,6 @@ namespace Lanlerix
 				this._ToolStripSeparator7 = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabAddFAV")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabAddFAV;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabAddFAV
 		{
@@ -718,8 +662,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripSeparator8")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator8;
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator8
 		{
@@ -733,8 +675,6 @@ namespace Lanlerix
 				this._ToolStripSeparator8 = value;
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabCut")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabCut;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabCut
 		{
@@ -760,8 +700,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabInsert")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabInsert;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabInsert
 		{
@@ -787,8 +725,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ctxTabDelete")]
-		private System.Windows.Forms.ToolStripMenuItem _ctxTabDelete;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ctxTabDelete
 		{
@@ -814,8 +750,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("tsmFAV1")]
-		private System.Windows.Forms.ToolStripMenuItem _tsmFAV1;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem tsmFAV1
 		{
@@ -841,8 +775,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem2")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem2;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem2
 		{
@@ -868,8 +800,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem3")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem3;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem3
 		{
@@ -895,8 +825,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem4")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem4;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem4
 		{
@@ -922,8 +850,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem5")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem5;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem5
 		{
@@ -949,8 +875,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem6")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem6;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem6
 		{
@@ -976,8 +900,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem7")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem7;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem7
 		{
@@ -1003,8 +925,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem8")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem8;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem8
 		{
@@ -1030,8 +950,6 @@ namespace Lanlerix
 				}
 			}
 		}
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem9")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem9;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem9
 		{

@@ -760,54 +760,5 @@ namespace Lanlerix
 			return gLookUpSat;
 		}
 		
-		#region "Attribute"
-		Collection colSats = new Collection();
-		Collection colTranslation = new Collection();
-
-		ToolTip wndToolTip;
-
-		bool bGetRadioPAge = false;
-		bool bTabHandling = false;
-
-		string gstrSite = "";
-		int gCount = 0;
-		byte FileListLength = 0;
-
-		byte[] gByteField = new byte[0x10000];
-
-		protected bool gSourceIsFile = false;
-		protected bool gSaveOptimized = false;
-		bool gLoadSatList = true;
-
-		protected byte gSelectedDevice = 0;
-
-		protected byte gRndID = 0;
-
-		protected TreeNode gtnProvider = null;
-		bool gbAbort = false;
-		protected bool gCleanUpAfterSync = false;
-		protected TreeNode gtnSatNewsLetter = null;
-		protected bool gbAutoNewsLetter = false;
-		protected bool gbPCRPMTGenerate = false;
-		protected bool gbAutoFec = true;
-		protected bool gbAutoCleanup = true;
-		protected string fileName = "";
-		Collection colCutbuffer = new Collection();
-
-		protected int webLevel = 0;
-
-		bool bMouseDown = false;
-        string gstrPiconPath = "";
-		int giPiconOffset = 0;
-		bool gbUsePicons = false;
-		Stopwatch TimerTick = new Stopwatch();
-
-		bool bMouseUp = false;
-		byte gSelectedLanguage = 0;
-		TreeNode[] SelectedNodes = new TreeNode[] {};
-		TreeNode StartNode = null;
-		TreeNode EndNode = null;
-		TreeNode[] AllVisibleNodes = new TreeNode[] {};
-		#endregion
 	}
 }
