@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Lanlerix.Tests
+{
+    // Runs the tests on one UI thread, with the satellite-site stand-in of stubs/SatSites behind the proxy
+    // setting, and answers the dialogs and message boxes that the program shows.
+    internal static class TestSupport
+    {
+        private static readonly Form invoker;
+        private static readonly System.Windows.Forms.Timer watcher;
+        private static readonly List<KeyValuePair<Type, Action<Form>>> dialogHandlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private static List<string> boxTexts = new List<string>();
+        private static DialogResult boxAnswer = DialogResult.OK;
+        private static Process sites;
+
+        static TestSupport()
+        {
+            StartSites();
+            var ready = new ManualResetEvent(false);
+            Form created = null;
+            System.Windows.Forms.Timer timer = null;
+            var thread = new Thread(() =>
+            {
+                created = new Form();
+                var handle = created.Handle;
+                timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => Watch();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            invoker = created;
+            watcher = timer;
+        }
+
+        /// <summary>The folder of the checkout (where Lanlerix.csproj is).</summary>
+        public static string Root
+        {
+            get
+            {
+                var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+                while (dir != null && !File.Exists(Path.Combine(dir.FullName, "Lanlerix.csproj")))
+                    dir = dir.Parent;
+                return dir?.FullName;
+            }
+        }
+
+        /// <summary>The proxy port of the satellite-site stand-in.</summary>
+        public static int SitesPort { get; private set; }
+
+        private static void StartSites()
+        {
+            string exe = Path.Combine(Root, "stubs", "SatSites", "bin", "Debug", "net48", "SatSites.exe");
+            if (!File.Exists(exe))
+                return;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            SitesPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            sites = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + SitesPort + " \"" + Path.Combine(Root, "stubs", "SatSites", "sites.txt") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sites.Kill(); } catch (Exception) { } };
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    using (new TcpClient("127.0.0.1", SitesPort)) break;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + SitesPort);
+        }
+
+        /// <summary>Runs the body on the UI thread that all tests share; its exception reaches the test.</summary>
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            invoker.Invoke((MethodInvoker)(() =>
+            {
+                try { body(); }
+                catch (Exception e) { failure = e; }
+            }));
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        /// <summary>The program's main window (My.MyProject.Forms.Main), created and shown as the program does.</summary>
+        public static Main MainForm
+        {
+            get
+            {
+                var main = My.MyProject.Forms.Main;
+                if (!main.Visible)
+                {
+                    main.Show();
+                    Application.DoEvents();
+                }
+                return main;
+            }
+        }
+
+        /// <summary>The next time a form of type T is shown, <paramref name="use"/> runs on it.</summary>
+        public static void OnDialog<T>(Action<T> use) where T : Form
+        {
+            dialogHandlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => use((T)f)));
+        }
+
+        /// <summary>Runs the action; each message box it shows is answered with <paramref name="answer"/>. Returns their texts.</summary>
+        public static List<string> MessageBoxes(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var texts = new List<string>();
+            var savedTexts = boxTexts;
+            var savedAnswer = boxAnswer;
+            boxTexts = texts;
+            boxAnswer = answer;
+            try { action(); }
+            finally
+            {
+                boxTexts = savedTexts;
+                boxAnswer = savedAnswer;
+            }
+            return texts;
+        }
+
+        private static void Watch()
+        {
+            foreach (Form form in new List<Form>(EnumerateForms()))
+            {
+                if (!form.Visible || form.IsDisposed)
+                    continue;
+                if (form.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                {
+                    var field = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    boxTexts.Add((string)field.GetValue(form));
+                    form.DialogResult = boxAnswer;
+                    continue;
+                }
+                int i = dialogHandlers.FindIndex(h => h.Key.IsInstanceOfType(form));
+                if (i >= 0)
+                {
+                    var handler = dialogHandlers[i].Value;
+                    dialogHandlers.RemoveAt(i);
+                    handler(form);
+                }
+            }
+        }
+
+        private static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form form in Application.OpenForms)
+                yield return form;
+        }
+    }
+}
