@@ -233,12 +233,20 @@ namespace Lanlerix
 				}
 				SaveButtonsEnabled();
 			}
-			else if ((tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 5) & tnHitNode.Parent.ImageIndex == 4 || (tnHitNode.ImageIndex == 6 | tnHitNode.ImageIndex == 7) & tnHitNode.Parent.ImageIndex == 6)
+			else if ((tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 5) & tnHitNode.Parent.ImageIndex == 4 || (tnHitNode.ImageIndex == 6 | tnHitNode.ImageIndex == 7) & tnHitNode.Parent.ImageIndex == 6 || (tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 6) & tnHitNode.Parent.ImageIndex == 1)
 			{
 				// 'Kanal'
 				dlgKanal Kanal = new dlgKanal();
-				Kanal.SetChannel(ref tnHitNode);
-				Kanal.ShowDialog();
+				TreeNode tnOrdner = tnHitNode.Parent.ImageIndex == 1 ? tnHitNode : tnHitNode.Parent;
+				tnNode = CreateChannel("", "", "", "", "", "");
+				tnNode.ImageIndex = tnOrdner.ImageIndex;
+				tnNode.SelectedImageIndex = tnOrdner.ImageIndex;
+				tnOrdner.Nodes.Add(tnNode);
+				Kanal.SetChannel(ref tnNode);
+				if (Kanal.ShowDialog() == DialogResult.Cancel)
+				{
+					tnNode.Remove();
+				}
 				SaveButtonsEnabled();
 			}
 		}

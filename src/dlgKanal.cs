@@ -1,0 +1,343 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
+
+namespace Lanlerix
+{
+    public partial class dlgKanal : Form
+    {
+        private TreeNode tnKanal;           // der bearbeitete Kanal
+        private TreeNode tnSat;             // sein Satellit
+        private string strTransAlt = "";    // Transponder, unter dem der Kanal bisher steht
+        private string strTTZusatz = "";    // Zusatz hinter der Teletext ID, z.B. "/Sub."
+        private bool bMitVID;               // der Kanal hat einen VID-Eintrag
+
+        private static object LngText(string name)
+        {
+            return NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, name, new object[0], null, null, null);
+        }
+
+        public dlgKanal()
+        {
+            // Dieser Aufruf ist für den Windows Form-Designer erforderlich.
+            InitializeComponent();
+
+            NewLateBinding.LateCall(My.MyProject.Forms.Main.LngSource, null, "SetdlgKanal", new object[] { this }, null, null, null, true);
+        }
+
+        // Wert aus einem Eintrag "Text: Wert"
+        private static string GetWert(string strEintrag)
+        {
+            int iPos = Strings.InStr(strEintrag, ":", CompareMethod.Text);
+            return Strings.Trim(Strings.Mid(strEintrag, iPos + 1));
+        }
+
+        // Länge der PID am Anfang eines Audio-Eintrags "PID Sprache"
+        private static int PIDLaenge(string strEintrag)
+        {
+            int i = 0;
+            while (i < strEintrag.Length && char.IsDigit(strEintrag[i]))
+            {
+                i++;
+            }
+            return i;
+        }
+
+        private static string[] GetEintraege(ComboBox cbListe)
+        {
+            string[] strListe = new string[cbListe.Items.Count];
+            cbListe.Items.CopyTo(strListe, 0);
+            return strListe;
+        }
+
+        private void ZeigeAudio()
+        {
+            if (cbAudio.Items.Count > 0)
+            {
+                cbAudio.SelectedIndex = 0;
+                string strEintrag = Strings.Trim(Conversions.ToString(cbAudio.Items[0]));
+                txtAID.Text = strEintrag.Substring(0, PIDLaenge(strEintrag));
+            }
+            else
+            {
+                txtAID.Text = "";
+            }
+        }
+
+        public void SetChannel(ref TreeNode tnNode)
+        {
+            tnKanal = tnNode;
+            tnSat = tnNode.Parent.Parent;
+            txtName.Text = tnNode.Text;
+            txtSat.Text = tnSat.Text;
+            foreach (TreeNode tn in tnSat.Nodes[3].Nodes)
+            {
+                cbTransponder.Items.Add(tn.Text);
+            }
+            if (tnNode.ImageIndex == 6 | tnNode.ImageIndex == 7)
+            {
+                cbRadioTV.SelectedIndex = 0;
+            }
+            else
+            {
+                cbRadioTV.SelectedIndex = 1;
+            }
+            chkCrypted.Checked = tnNode.ImageIndex == 5 | tnNode.ImageIndex == 7;
+
+            txtSID.Text = GetWert(tnNode.Nodes[0].Text);
+            foreach (TreeNode tn in tnNode.Nodes[1].Nodes)
+            {
+                cbCrypt.Items.Add(tn.Text);
+            }
+            if (cbCrypt.Items.Count > 0)
+            {
+                cbCrypt.SelectedIndex = 0;
+            }
+            foreach (TreeNode tn in tnNode.Nodes[2].Nodes)
+            {
+                cbAudio.Items.Add(tn.Text);
+            }
+            ZeigeAudio();
+
+            // VID nur bei TV, Teletext fehlt bei manchen Receivern, zuletzt der Transponder
+            for (int i = 3; i < tnNode.Nodes.Count; i++)
+            {
+                string strText = tnNode.Nodes[i].Text;
+                if (tnNode.Nodes[i].ImageIndex == 3)
+                {
+                    strTransAlt = strText;
+                }
+                else if (Strings.InStr(strText, "VID", CompareMethod.Binary) == 1)
+                {
+                    bMitVID = true;
+                    txtVID.Text = GetWert(strText);
+                }
+                else if (Strings.InStr(strText, "Teletext", CompareMethod.Binary) == 1)
+                {
+                    string strWert = GetWert(strText);
+                    int iPos = Strings.InStr(strWert, "/", CompareMethod.Binary);
+                    if (iPos > 0)
+                    {
+                        strTTZusatz = Strings.Mid(strWert, iPos);
+                        strWert = Strings.Mid(strWert, 1, iPos - 1);
+                    }
+                    txtTID.Text = strWert;
+                }
+                else if (Strings.InStr(strText, "PCR", CompareMethod.Binary) == 1)
+                {
+                    txtPCR.Text = GetWert(strText);
+                }
+                else if (Strings.InStr(strText, "PMT", CompareMethod.Binary) == 1)
+                {
+                    txtPMT.Text = GetWert(strText);
+                }
+            }
+            cbTransponder.SelectedIndex = cbTransponder.Items.IndexOf(strTransAlt);
+            if (strTransAlt.Length == 0 && cbTransponder.Items.Count > 0)
+            {
+                cbTransponder.SelectedIndex = 0;
+            }
+        }
+
+        private void btnAudio_Click(object sender, EventArgs e)
+        {
+            dlgAudio dlg = new dlgAudio();
+            dlg.SetAudio(GetEintraege(cbAudio));
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                cbAudio.Items.Clear();
+                cbAudio.Items.AddRange(dlg.GetAudio());
+                ZeigeAudio();
+            }
+        }
+
+        private void btnCrypt_Click(object sender, EventArgs e)
+        {
+            dlgEncryption dlg = new dlgEncryption();
+            dlg.SetEncryption(GetEintraege(cbCrypt));
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                cbCrypt.Items.Clear();
+                cbCrypt.Items.AddRange(dlg.GetEncryption());
+                if (cbCrypt.Items.Count > 0)
+                {
+                    cbCrypt.SelectedIndex = 0;
+                }
+                chkCrypted.Checked = cbCrypt.Items.Count > 0;
+            }
+        }
+
+        private bool Fehler(string strMeldung, Control ctlFeld)
+        {
+            Interaction.MsgBox(strMeldung, MsgBoxStyle.Critical, Main.strAppsTitle);
+            ctlFeld.Focus();
+            return true;
+        }
+
+        private bool PruefeEingaben()
+        {
+            string strName = Strings.Trim(txtName.Text);
+            if (strName.Length == 0)
+            {
+                return Fehler(Conversions.ToString(LngText("gmsgKanalNamefehlt")), txtName);
+            }
+            foreach (TreeNode tnOrdner in new TreeNode[] { tnSat.Nodes[1], tnSat.Nodes[2] })
+            {
+                foreach (TreeNode tn in tnOrdner.Nodes)
+                {
+                    if (tn != tnKanal && Operators.CompareString(tn.Text, strName, false) == 0)
+                    {
+                        return Fehler(Conversions.ToString(LngText("gmsgKanalNamedoppelt")), txtName);
+                    }
+                }
+            }
+            if (Strings.Trim(txtSID.Text).Length == 0)
+            {
+                return Fehler(Conversions.ToString(LngText("gmsgKanalSID")), txtSID);
+            }
+            if (cbRadioTV.SelectedIndex == 1 && Strings.Trim(txtVID.Text).Length == 0)
+            {
+                return Fehler(Conversions.ToString(LngText("gsmgKanalVID")), txtVID);
+            }
+            if (Strings.Trim(txtAID.Text).Length == 0)
+            {
+                return Fehler(Conversions.ToString(LngText("gmsgKanalAID")), txtAID);
+            }
+            TextBox[] txtIDs = new TextBox[] { txtSID, txtVID, txtAID, txtTID, txtPCR, txtPMT };
+            Label[] lblIDs = new Label[] { Label4, Label5, Label6, Label7, Label8, Label9 };
+            for (int i = 0; i < txtIDs.Length; i++)
+            {
+                string strWert = Strings.Trim(txtIDs[i].Text);
+                if (strWert.Length > 0 && !Versioned.IsNumeric(strWert))
+                {
+                    return Fehler(lblIDs[i].Text + " " + Conversions.ToString(LngText("gmsgKanalNumErr")), txtIDs[i]);
+                }
+            }
+            return false;
+        }
+
+        private void OK_Button_Click(object sender, EventArgs e)
+        {
+            if (PruefeEingaben())
+            {
+                return;
+            }
+            string strName = Strings.Trim(txtName.Text);
+            string strNameAlt = tnKanal.Text;
+            bool bTV = cbRadioTV.SelectedIndex == 1;
+            int iBild = bTV ? 4 : 6;
+            if (chkCrypted.Checked)
+            {
+                iBild++;
+            }
+
+            // Kanal: Name, Symbol, Ordner TV bzw. Radio
+            tnKanal.Text = strName;
+            tnKanal.ImageIndex = iBild;
+            tnKanal.SelectedImageIndex = iBild;
+            TreeNode tnOrdner = bTV ? tnSat.Nodes[1] : tnSat.Nodes[2];
+            if (tnKanal.Parent != tnOrdner)
+            {
+                tnKanal.Remove();
+                tnOrdner.Nodes.Add(tnKanal);
+            }
+
+            // Einträge wie CreateChannel, zuletzt der Transponder
+            TreeNode tnEintrag;
+            tnKanal.Nodes.Clear();
+            tnKanal.Nodes.Add(new TreeNode("SID: " + Strings.Trim(txtSID.Text), 2, 2));
+            if (chkCrypted.Checked)
+            {
+                tnEintrag = new TreeNode(Conversions.ToString(LngText("gstrEncrypted")), 9, 9);
+                foreach (object strArt in cbCrypt.Items)
+                {
+                    tnEintrag.Nodes.Add(new TreeNode(Conversions.ToString(strArt), 9, 9));
+                }
+            }
+            else
+            {
+                tnEintrag = new TreeNode(Conversions.ToString(LngText("gstrNotEncrypted")), 9, 9);
+            }
+            tnKanal.Nodes.Add(tnEintrag);
+            tnEintrag = new TreeNode(Conversions.ToString(Operators.AddObject("AudioPID ", LngText("gstrSprache"))), 8, 8);
+            string[] strAudio = GetEintraege(cbAudio);
+            string strAID = Strings.Trim(txtAID.Text);
+            if (strAudio.Length == 0)
+            {
+                strAudio = new string[] { strAID };
+            }
+            else
+            {
+                string strErster = Strings.Trim(strAudio[0]);
+                strAudio[0] = strAID + strErster.Substring(PIDLaenge(strErster));
+            }
+            foreach (string strEintrag in strAudio)
+            {
+                tnEintrag.Nodes.Add(new TreeNode(strEintrag, 8, 8));
+            }
+            tnKanal.Nodes.Add(tnEintrag);
+            if (bTV || bMitVID)
+            {
+                tnKanal.Nodes.Add(new TreeNode("VID: " + Strings.Trim(txtVID.Text), 4, 4));
+            }
+            string strTID = Strings.Trim(txtTID.Text);
+            if (strTID.Length > 0)
+            {
+                strTID += strTTZusatz;
+            }
+            tnKanal.Nodes.Add(new TreeNode("Teletext: " + strTID, 2, 2));
+            tnKanal.Nodes.Add(new TreeNode("PCR: " + Strings.Trim(txtPCR.Text), 2, 2));
+            tnKanal.Nodes.Add(new TreeNode("PMT: " + Strings.Trim(txtPMT.Text), 2, 2));
+
+            // Eintrag des Kanals unter seinem Transponder
+            TreeNode tnKopie = null;
+            TreeNode tnTrans = null;
+            if (strTransAlt.Length > 0)
+            {
+                tnTrans = My.MyProject.Forms.Main.LookUpTransponder(tnSat, strTransAlt);
+            }
+            if (tnTrans != null)
+            {
+                foreach (TreeNode tn in tnTrans.Nodes)
+                {
+                    if (tn.ImageIndex != 2 && Operators.CompareString(tn.Text, strNameAlt, false) == 0)
+                    {
+                        tnKopie = tn;
+                        break;
+                    }
+                }
+            }
+            if (cbTransponder.SelectedIndex != -1)
+            {
+                tnTrans = tnSat.Nodes[3].Nodes[cbTransponder.SelectedIndex];
+                tnKanal.Nodes.Add(new TreeNode(tnTrans.Text, 3, 3));
+                if (tnKopie == null || tnKopie.Parent != tnTrans)
+                {
+                    if (tnKopie != null)
+                    {
+                        tnKopie.Remove();
+                    }
+                    tnKopie = new TreeNode();
+                    tnTrans.Nodes.Add(tnKopie);
+                }
+                tnKopie.Text = strName;
+                tnKopie.ImageIndex = iBild;
+                tnKopie.SelectedImageIndex = iBild;
+            }
+            else if (strTransAlt.Length > 0)
+            {
+                tnKanal.Nodes.Add(new TreeNode(strTransAlt, 3, 3));
+            }
+
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void Cancel_Button_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+    }
+}
