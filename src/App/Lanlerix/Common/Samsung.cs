@@ -90,6 +90,7 @@ namespace Lanlerix
 		public int Read(string strFileName)
 		{
 			var result = default(int);
+			if (Ionic.Zip.ZipFile.IsZipFile(strFileName) == false) return 0;
 			zip = Ionic.Zip.ZipFile.Read(strFileName);
 			colFiles = zip.EntryFileNames;
 			if (colFiles.Contains("FineTune_Digital") == false | colFiles.Contains("map-ChKey") == false)
@@ -143,6 +144,7 @@ namespace Lanlerix
 				}
 
 				zip = new Ionic.Zip.ZipFile();
+				My.MyProject.Forms.Main.gByteField = new byte[68 + 1];
 				var iLen = 0;
 				iLen = CreateFineTune();
 				if ((iLen > 0))
@@ -976,7 +978,7 @@ namespace Lanlerix
 			this.colProvider.Clear();
 			this.colProvIndex.Clear();
 			ze = this.zip["ServiceProviders"];
-			if ((ze != null))
+			if ((ze != null) && ze.UncompressedSize > 0)
 			{
 				ze.Extract(Conversions.ToString(this.strTempPath), ExtractExistingFileAction.OverwriteSilently);
 				strName = Conversions.ToString(Operators.AddObject(this.strTempPath, "ServiceProviders"));
