@@ -160,7 +160,7 @@ namespace Lanlerix
                 lsr = checked(Main.MakeUShort(Main.gByteField[i + 2], Main.gByteField[i + 3]));
                 lpol = checked(Main.MakeUShort(Main.gByteField[i + 4], Main.gByteField[i + 5]));
                 lswitch = checked(Main.MakeUShort(Main.gByteField[i + 6], Main.gByteField[i + 7]));
-                if (lswitch <= nosats)
+                if (lswitch <= nosats && lfreq > 0)
                 {
                     tnSat = tnSats.Nodes[lswitch];
                     tnt = tnSat.Nodes[3];
@@ -505,6 +505,12 @@ namespace Lanlerix
                                 Main.AddChannel2Grid(ref grid, ref tn);
                                 Main.gridFAV7 = grid;
                                 break;
+
+                            case 128:
+                                grid = Main.gridFAV8;
+                                Main.AddChannel2Grid(ref grid, ref tn);
+                                Main.gridFAV8 = grid;
+                                break;
                         }
                         offset = checked(offset + 1);
                     }
@@ -620,7 +626,7 @@ namespace Lanlerix
             TreeNode tnSat = null;
             string s;
             int fbyte = 0;
-            Array.Clear(Main.gByteField, 0, 131072);
+            Main.gByteField = new byte[131072];
             Main.StatusProgressBar.Minimum = 0;
             Main.StatusProgressBar.Maximum = 131072;
             Main.StatusProgressBar.Visible = true;
@@ -703,9 +709,9 @@ namespace Lanlerix
                 for (loop1 = 0; loop1 <= lc; loop1 = checked(loop1 + 1))
                 {
                     Main.StatusProgressBar.Value = loop1;
-                    chan2 = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[0].Value);
-                    strNetwork = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[1].Value);
-                    channelpol = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[2].Value);
+                    chan2 = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[1].Value);
+                    strNetwork = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[2].Value);
+                    channelpol = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[3].Value);
                     tnSat = Main.LookUpSat(strNetwork);
                     if (Operators.ConditionalCompareObjectEqual(channelpol, NewLateBinding.LateGet(Main.LngSource, null, "gstrTV", new object[0], null, null, null), false))
                     {
@@ -876,7 +882,7 @@ namespace Lanlerix
             lc = checked(Main.gridAlle.Rows.Count - 2);
             for (loop1 = 0; loop1 <= lc; loop1 = checked(loop1 + 1))
             {
-                channelpol = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[1].Value);
+                channelpol = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[2].Value);
                 if (!SatsToLoad.Contains(channelpol))
                 {
                     tnSat = Main.LookUpSat(channelpol);
@@ -996,7 +1002,7 @@ namespace Lanlerix
                 {
                     polarization = 3;
                 }
-                tmpChan = tnSat.Nodes[0].Nodes[16];
+                tmpChan = tnSat.Nodes[0].LastNode;
                 channelpol = tmpChan.Text;
                 slofs = Strings.InStr(channelpol, ":", CompareMethod.Text);
                 channelpol = channelpol.Remove(1, slofs);

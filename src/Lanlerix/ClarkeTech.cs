@@ -34,7 +34,7 @@ namespace Lanlerix
 
 		// Tables for internal translations.
 		public string[] strEncryption = new string[] { "Viaccess","Seca","Irdeto","Nagravision2","Nagravision","Alphacrypt","Betacrypt","Conax","Cryptoworks","NDS","PowerVU","Skycrypt","Firecrypt","Xcrypt","???","???" };
-		public string[] strUebertragungsarten = new string[] { "DVB-S","DVBS2-QSPK","DVBS2-8PSK" };
+		public string[] strUebertragungsarten = new string[] { "DVB-S","DVBS2-QPSK","DVBS2-8PSK" };
 		public string[] strFECArten = new string[] { "Auto","1/2","2/3","3/4","5/6","7/8","3/5","4/5","9/10" };
 
 		private int iTransponderStart = 0;
@@ -398,7 +398,7 @@ namespace Lanlerix
 
 					tnChild = tnDisEqC.Nodes[3];
 					bytByte = checked((byte)(Main.gByteField[k + 3] & 0xC0));
-					if (bytByte == 2)
+					if (bytByte == 0)
 					{
 						tnChild.Text = "LNB: Single";
 					}
@@ -520,8 +520,7 @@ namespace Lanlerix
 				}
 				if (bDVBT)
 				{
-					usTemp16 = checked((ushort)Math.Round((double)usTemp16 / 10.0));
-					sName = usTemp16.ToString() + " MHz";
+					sName = ((double)usTemp16 / 10.0).ToString(System.Globalization.CultureInfo.InvariantCulture) + " MHz";
 				}
 				else
 				{
@@ -546,7 +545,7 @@ namespace Lanlerix
 									sName = "DVB-S";
 									break;
 								}
-							case 4:
+							case 8:
 								{
 									sName = "DVBS2-QPSK";
 									break;
@@ -1382,7 +1381,7 @@ namespace Lanlerix
 				{
 					iRC = checked(iRC + 3);
 				}
-				Main.gByteField[iRC] = 0;
+				Main.gByteField[iRC] = j < sats2save.Count ? checked((byte)Main.GetID(tnSAT.Nodes[0].Nodes[13].Text)) : (byte)0;
 				Main.gByteField[checked(iRC + 1)] = checked((byte)iTransCount);
 				iTransCount = checked(iTransCount + 1);
 				iRC = checked(iRC + 2);
@@ -1776,7 +1775,7 @@ namespace Lanlerix
 					}
 					else
 					{
-						iTransponder = 0;
+						iTransponder = checked((int)Math.Round(Conversion.Val(sName)));
 					}
 					iPos = 0;
 					do
@@ -2095,7 +2094,7 @@ namespace Lanlerix
 			sName = tnTrans.Text;
 			iPos = Strings.InStr(sName, " ", CompareMethod.Text);
 			sName = Strings.Mid(sName, 1, checked(iPos - 1));
-			iBandbreite = checked((int)Math.Round(Conversion.Val(sName)));
+			iBandbreite = checked((int)Math.Round(Conversion.Val(sName) * 10.0));
 
 			sName = tnTrans.Nodes[1].Text;
 			if (Strings.InStr(sName, "5", CompareMethod.Text) > 0)
