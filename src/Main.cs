@@ -354,7 +354,7 @@ namespace Lanlerix
                                 {
                                     lb = Microsoft.VisualBasic.Strings.InStr(strCell, "target", 
                                         Microsoft.VisualBasic.CompareMethod.Text);
-                                    strProGraph = checked(strCell.Substring(href + 5, lb - href - 6));
+                                    strProGraph = checked(strCell.Substring(href + 5, lb - href - 8));
                                 }
                                 else
                                     strProGraph = "";

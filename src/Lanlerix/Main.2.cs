@@ -772,6 +772,7 @@ namespace Lanlerix
                 tnProvider = new TreeNode(strProvider, bmpProvider, bmpProvider);
                 TreeNode tnMember = new TreeNode(strWeb, bmpWeb, bmpWeb);
                 tnProvider.Nodes.Add(tnMember);
+                SatView.Nodes[1].Nodes.Add(tnProvider);
 
                 // Add Encrypted? node
                 if (strEncryption.Length == 0)

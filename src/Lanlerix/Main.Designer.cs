@@ -61,7 +61,7 @@ namespace Lanlerix
                     else
                     {
                         m = Strings.InStr(l, strDummy, ">", CompareMethod.Text);
-                        strSat = strDummy.Substring(l + 4, m - l - 4);
+                        strSat = strDummy.Substring(l + 5, m - l - 7);
                         strT2SPos = GetDataBetween(ref l, strDummy);
                     }
                     strDummy = GetLine(strSite, ref k);
@@ -130,7 +130,7 @@ namespace Lanlerix
                     {
                         StatusProgressBar.Value = j;
                         k = Strings.InStr(j, strSite, "<font face=\"Arial\"><font size=", CompareMethod.Text);
-                        if (k != 0 & k < iTransStart)
+                        if (k != 0 & (k < iTransStart | iTransStart == 0))
                         {
                             strDummy = GetLine(strSite, ref k);
                             l = Strings.InStr(strDummy, "href=", CompareMethod.Text);
@@ -247,14 +247,14 @@ namespace Lanlerix
                                 if ((tnchan.ImageIndex == 5 | tnchan.ImageIndex == 7) & enmScan == SCANSTATE.ScanFTA)
                                     tnchan = null;
                                 else if ((tnchan.ImageIndex == 4 | tnchan.ImageIndex == 6) & enmScan == SCANSTATE.ScanPay)
-                                    tnlang = null;
+                                    tnchan = null;
                                 if (tnchan != null)
                                     AddChannel2SatView(tnT2S, tnchansave, tnchan, tnProv);
                             }
                         }
                         j = k + 1;
                     }
-                    while (!(k == 0 | k > iTransStart));
+                    while (!(k == 0 | (k > iTransStart & iTransStart != 0)));
                     j = iTransStart - 1;
                 }
             }
@@ -419,9 +419,9 @@ namespace Lanlerix
                         if (tnProv1 == null)
                         {
                             if (tnaudio.Nodes.Count > 0)
-                                tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null).ToString());
+                                tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", "");
                             else
-                                tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", NewLateBinding.LateGet(LngSource, null, "gstrNotEncrypted", new object[0], null, null, null).ToString());
+                                tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", "");
                             foreach (TreeNode tnChild in tnaudio.Nodes)
                             {
                                 tnEncryp = new TreeNode(tnChild.Text, 9, 9);
@@ -497,9 +497,9 @@ namespace Lanlerix
                             if (tnProv1 == null)
                             {
                                 if (tnaudio.Nodes.Count > 0)
-                                    tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null).ToString());
+                                    tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", "");
                                 else
-                                    tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", NewLateBinding.LateGet(LngSource, null, "gstrNotEncrypted", new object[0], null, null, null).ToString());
+                                    tnProv1 = CreateProvider(ref tnT2S, ref strPrvName, "", "");
                                 foreach (TreeNode tnChild in tnaudio.Nodes)
                                 {
                                     tnEncryp = new TreeNode(tnChild.Text, 9, 9);
@@ -512,7 +512,7 @@ namespace Lanlerix
                             if ((tnChan.ImageIndex == 5 | tnChan.ImageIndex == 7) & enmScan == SCANSTATE.ScanFTA)
                                 tnChan = null;
                             else if ((tnChan.ImageIndex == 4 | tnChan.ImageIndex == 6) & enmScan == SCANSTATE.ScanPay)
-                                tnaudio = null;
+                                tnChan = null;
                             if (tnChan != null)
                                 AddChannel2SatView(tnT2S, tnTrans, tnChan, tnProv1);
                         }

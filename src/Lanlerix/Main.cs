@@ -260,7 +260,7 @@ namespace Lanlerix {
 
         private string GetHtml(string webAdress, WEBERRORS enmErr)
         {
-            string returnValue = null;
+            string returnValue = "";
 
             System.Net.WebClient wClt = new System.Net.WebClient();
             System.Text.Encoding wEnc = System.Text.Encoding.Default;

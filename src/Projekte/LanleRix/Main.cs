@@ -68,7 +68,6 @@ namespace Lanlerix
 					}
 					else if (top_hlp == mitte)
 					{
-						mitte--;
 						break;
 					}
 					else
@@ -177,18 +176,20 @@ namespace Lanlerix
 						pos = Strings.InStr(pos, strSite, "border=", CompareMethod.Text);
 						strSendAs = this.GetDataBetween(ref pos, strSite);
 						strSendAs = strSendAs.Remove(0, 7);
+						int tableEnd = Strings.InStr(pos, strSite, "<table width=", CompareMethod.Text);
+						if (tableEnd == 0 | tableEnd > strtListeEnde) tableEnd = strtListeEnde;
 						while (true)
 						{
 							strt = Strings.InStr(pos, strSite, "<ul><li", CompareMethod.Text);
-							if (strt == 0)
+							if (strt == 0 | strt > tableEnd)
 							{
 								break;
 							}
 							strtKanalende = Strings.InStr(strt + 4, strSite, "<ul><li", CompareMethod.Text);
 
-							if (strtKanalende == 0)
+							if (strtKanalende == 0 | strtKanalende > tableEnd)
 							{
-								strtKanalende = strtListeEnde;
+								strtKanalende = tableEnd;
 							}
 
 							strt = Strings.InStr(strt, strSite, "href=", CompareMethod.Text);
