@@ -117,7 +117,6 @@ namespace Lanlerix
             // 
             cbSat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cbSat.FormattingEnabled = true;
-            cbSat.Items.AddRange(new object[] { "Satellitenname", "Position", "LNB-Typ", "LNB Low Frequenz", "LNB High Frequenz", "22 kHz", "12V", "DiSEqC Level", "DiSEqC 1.0 Position", "DiSEqC 1.1 Position", "DiSEqC Positioner Level", "DiSEqC Id" });
             cbSat.Location = new System.Drawing.Point(108, 25);
             cbSat.Name = "cbSat";
             cbSat.Size = new System.Drawing.Size(157, 21);
@@ -127,7 +126,6 @@ namespace Lanlerix
             // 
             cbKanal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cbKanal.FormattingEnabled = true;
-            cbKanal.Items.AddRange(new object[] { "Kanalname", "Serivce ID", "Audio ID", "Video ID", "Teletext ID", "Program Clock Reference", "Program Map Table", "Radio/TV", "Verschlüsselung" });
             cbKanal.Location = new System.Drawing.Point(108, 84);
             cbKanal.Name = "cbKanal";
             cbKanal.Size = new System.Drawing.Size(157, 21);
@@ -137,7 +135,6 @@ namespace Lanlerix
             // 
             cbTrans.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cbTrans.FormattingEnabled = true;
-            cbTrans.Items.AddRange(new object[] { "Frequenz", "Polarisierung", "Symbolrate", "FEC", "Modulation" });
             cbTrans.Location = new System.Drawing.Point(108, 55);
             cbTrans.Name = "cbTrans";
             cbTrans.Size = new System.Drawing.Size(157, 21);

@@ -300,7 +300,7 @@ namespace Lanlerix
             Max = gridItem.Rows.Count - 2;
             for (I = 0; I <= Max; I++)
             {
-                strWorkingSat = Conversions.ToString(gridItem.Rows[I].Cells[1].Value);
+                strWorkingSat = Conversions.ToString(gridItem.Rows[I].Cells[2].Value);
                 if (!Information.IsNothing((object)(strWorkingNode)))
                 {
                     if (Operators.CompareString(strWorkingNode.Text, strWorkingSat, false) != 0)
@@ -313,11 +313,11 @@ namespace Lanlerix
                     strWorkingNode = My.MyProject.Forms.Main.LookUpSat(strWorkingSat);
                 }
 
-                strWorkingSat = Conversions.ToString(gridItem.Rows[I].Cells[0].Value);
+                strWorkingSat = Conversions.ToString(gridItem.Rows[I].Cells[1].Value);
                 strWorkingChannel = My.MyProject.Forms.Main.FindChannel(strWorkingNode, strWorkingSat);
                 strWorkingSat = strWorkingChannel.LastNode.Text;
                 J = Strings.InStr(strWorkingSat, ":", CompareMethod.Binary);
-                strWorkingSat = strWorkingSat.Remove(0, J + 1);
+                if (J > 0) strWorkingSat = strWorkingSat.Remove(0, J + 1);
                 strWorkingTP = My.MyProject.Forms.Main.LookUpTransponder(strWorkingNode, strWorkingSat);
                 J = 1;
 
@@ -342,13 +342,13 @@ namespace Lanlerix
                         K = Strings.InStr(strWorkingSat, ":", CompareMethod.Binary);
                         strWorkingSat = strWorkingSat.Remove(0, K);
                     }
-                    else if (Operators.ConditionalCompareObjectEqual(strWorkingSat, "LNB Low " + Conversions.ToString(LngText("strFreq")), false))
+                    else if (Operators.ConditionalCompareObjectEqual(strWorkingSat, "LNB Low " + Conversions.ToString(LngText("gstrFreq")), false))
                     {
                         strWorkingSat = strWorkingNode.Nodes[0].Nodes[4].Text;
                         K = Strings.InStr(strWorkingSat, ":", CompareMethod.Binary);
                         strWorkingSat = strWorkingSat.Remove(0, K);
                     }
-                    else if (Operators.ConditionalCompareObjectEqual(strWorkingSat, "LNB High " + Conversions.ToString(LngText("strFreq")), false))
+                    else if (Operators.ConditionalCompareObjectEqual(strWorkingSat, "LNB High " + Conversions.ToString(LngText("gstrFreq")), false))
                     {
                         strWorkingSat = strWorkingNode.Nodes[0].Nodes[5].Text;
                         K = Strings.InStr(strWorkingSat, ":", CompareMethod.Binary);
@@ -396,7 +396,7 @@ namespace Lanlerix
                         K = Strings.InStr(strWorkingSat, ":", CompareMethod.Binary);
                         strWorkingSat = strWorkingSat.Remove(0, K);
                     }
-                    else if (Operators.ConditionalCompareObjectEqual(strWorkingSat, LngText("strFreq"), false))
+                    else if (Operators.ConditionalCompareObjectEqual(strWorkingSat, LngText("gstrFreq"), false))
                     {
                         strWorkingSat = strWorkingTP.Text;
                         K = Strings.InStr(strWorkingSat, " ", CompareMethod.Binary);
@@ -492,7 +492,7 @@ namespace Lanlerix
 
                     WriteCSVItem(myStream, strWorkingSat);
                     myStream.WriteByte((byte)59);
-                    J = K + 1;
+                    J = Strings.InStr(J, CVSTmp, ";", CompareMethod.Binary) + 1;
                 }
                 while ((J + 3) <= CVSTmp.Length);
                 myStream.WriteByte(13);

@@ -232,7 +232,7 @@ namespace Lanlerix {
         private void ctxSatSortAbsteigend_Click(System.Object sender, System.EventArgs e)
         {
             if (tnHitNode.Nodes.Count > 0) {
-                QuickSortNodes(tnHitNode.Nodes,true);
+                QuickSortNodes(tnHitNode.Nodes,false);
             }
         }
 
@@ -311,10 +311,10 @@ namespace Lanlerix {
         
         public void QuickSortNodes(TreeNodeCollection NodesCollection, [Optional, DefaultParameterValue(true)] bool Ascending)
         {
-            QuickSortNodesBounds(ref NodesCollection, 0, (NodesCollection.Count - 1));
+            QuickSortNodesBounds(ref NodesCollection, 0, (NodesCollection.Count - 1), Ascending);
         }
         
-        public void QuickSortNodesBounds(ref TreeNodeCollection NodesCollection, long MinBound, long MaxBound)
+        public void QuickSortNodesBounds(ref TreeNodeCollection NodesCollection, long MinBound, long MaxBound, bool Ascending = true)
         {
             int kl;
             int kr;
@@ -325,7 +325,7 @@ namespace Lanlerix {
             int iMaxBound = ((int)(MaxBound));
             // If the remaining collection is less than 10 items long, it's it simpler to sort it using SortNodes(), the "Bubble Sort"
             if (((MaxBound - MinBound) < 10)) {
-                SortNodes(NodesCollection,false);
+                SortNodes(NodesCollection,Ascending);
             } else {
                 kl = iMinBound;
                 kr = iMaxBound;
@@ -354,8 +354,8 @@ namespace Lanlerix {
                     kl++;
                     kr--;
                 }
-                QuickSortNodesBounds(ref NodesCollection, MinBound, kr);
-                QuickSortNodesBounds(ref NodesCollection, kl, MaxBound);
+                QuickSortNodesBounds(ref NodesCollection, MinBound, kr, Ascending);
+                QuickSortNodesBounds(ref NodesCollection, kl, MaxBound, Ascending);
             }
         }
 

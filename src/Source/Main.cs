@@ -121,7 +121,7 @@ namespace Lanlerix {
 						}
 						gridAlle.Rows.RemoveAt(row.Index);
 					}
-					SetChannelNumber(ref gridItem, 1);
+					RenumberAllGrids();
 				}
 			}
 		}

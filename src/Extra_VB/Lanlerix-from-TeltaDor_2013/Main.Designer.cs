@@ -566,7 +566,11 @@ namespace Lanlerix
 		[System.Runtime.CompilerServices.AccessedThroughProperty("DataGridViewTextBoxColumn48")]
 		private System.Windows.Forms.DataGridViewTextBoxColumn _DataGridViewTextBoxColumn48;
 
-		[System.Runtime.InteropServices.DllImport("user32", EntryPoint = "GetAsyncKeyState", ExactSpelling = true, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
-		private static extern int GetAsyncKeyState(int vKey);
+		// user32's GetAsyncKeyState is not there under Mono: the state of the Ctrl and Shift keys from Windows Forms
+		private static int GetAsyncKeyState(int vKey)
+		{
+			System.Windows.Forms.Keys key = vKey == (int)System.Windows.Forms.Keys.ControlKey ? System.Windows.Forms.Keys.Control : System.Windows.Forms.Keys.Shift;
+			return (System.Windows.Forms.Control.ModifierKeys & key) == key ? 32768 : 0;
+		}
 	}
 }

@@ -96,7 +96,7 @@ namespace Lanlerix
 					if (tnNode.Parent.ImageIndex == 4 | tnNode.Parent.ImageIndex == 6) // Sat/Cable-Kanal
 					{
 						// Prüfen, ob der Parent ein Provider und der Parent des Parent ein Sat bzw bei 3d/HD ein Kanal ist, und Anzeige auf 3d bzw HD ändern',
-						if (tnNode.Parent.Parent.ImageIndex == 1 | tnNode.Parent.Parent.ImageIndex == bmpAntenne | tnHitNode.Parent.Parent.ImageIndex == bmpProvider | tnHitNode.Parent.Parent.ImageIndex == bmpLanguage && !IsInGesamtListe(tnNode.Parent.Parent.Text, tnNode.Text))
+						if (tnNode.Parent.Parent.ImageIndex == 1 | tnNode.Parent.Parent.ImageIndex == bmpAntenne | tnNode.Parent.Parent.ImageIndex == bmpProvider | tnNode.Parent.Parent.ImageIndex == bmpLanguage && !IsInGesamtListe(tnNode.Parent.Parent.Text, tnNode.Text))
 						{
 							TreeNode tnSat = LookUpSat(tnNode.Parent.Parent.Text);
 							TreeNode tnCh = FindChannel(tnSat, tnNode.Text);
@@ -113,9 +113,9 @@ namespace Lanlerix
 					{
 						// Prüfen, ob der Parent ein Provider und der Parent des Parent ein Sat bzw bei 3d/HD ein Kanal ist, und Anzeige auf 3d bzw HD ändern',
 
-						if (tnHitNode.Parent.ImageIndex == 1 & (tnHitNode.Parent.Parent.ImageIndex == bmp3d | tnHitNode.Parent.Parent.ImageIndex == bmpHD) && !IsInGesamtListe(tnHitNode.Parent.Text, tnHitNode.Text))
+						if (tnNode.Parent.ImageIndex == 1 & (tnNode.Parent.Parent.ImageIndex == bmp3d | tnNode.Parent.Parent.ImageIndex == bmpHD) && !IsInGesamtListe(tnNode.Parent.Text, tnNode.Text))
 						{
-							TreeNode tnSat = LookUpSat(tnHitNode.Parent.Text);
+							TreeNode tnSat = LookUpSat(tnNode.Parent.Text);
 							TreeNode tnCh = FindChannel(tnSat, tnNode.Text);
 							DataGridView gridTemp = gridAlle;
 							AddChannel2Grid(ref gridTemp, ref tnCh);

@@ -236,6 +236,7 @@ namespace Lanlerix
 			TreeNode tndAll = My.MyProject.Forms.Main.SatView.Nodes[0];
 			//Dieser Aufruf ist für den Designer erforderlich.
 			InitializeComponent();
+			NewLateBinding.LateCall(My.MyProject.Forms.Main.LngSource, null, "SetdlgSuchen", new object[] { this }, null, null, null, true);
 
 			//Für die TabPages suchbar anhaengen
 			int loopTo = My.MyProject.Forms.Main.tabControl.TabCount - 1;
@@ -309,7 +310,7 @@ namespace Lanlerix
 				} while (!(Strings.InStr(strLookForGrid, strSuchBegriff, CompareMethod.Text) > 0 | idx >= gridItem.Rows.Count - 1));
 
 				// Wenn noch nicht letzter Satz erreicht ist
-				if (idx < gridItem.Rows.Count - 2)
+				if (Strings.InStr(strLookForGrid, strSuchBegriff, CompareMethod.Text) > 0)
 				{
 					gridItem.Rows[idx - 1].Selected = true;
 					gridItem.FirstDisplayedScrollingRowIndex = idx - 1;
@@ -318,7 +319,7 @@ namespace Lanlerix
 				else
 				{
 					idx = 0;
-					Interaction.MsgBox("Ende der Liste erreicht. Suche beendet!", MsgBoxStyle.OkOnly);
+					Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgdlgSuchenFertig", new object[] { }, null, null, null), MsgBoxStyle.OkOnly);
 					Close();
 				}
 			}
@@ -326,7 +327,7 @@ namespace Lanlerix
 			{
 				while (true)
 				{
-					if (tnSuch.Nodes.Count > 0)
+					if (tnSuch.Nodes.Count > idx)
 					{
 						do
 						{
@@ -334,9 +335,11 @@ namespace Lanlerix
 							idx += 1;
 						} while (!(Strings.InStr(strLookForGrid, strSuchBegriff, CompareMethod.Text) > 0 | idx == tnSuch.Nodes.Count));
 					}
+					else
+						strLookForGrid = "";
 
 					// Wenn noch nicht letzter Knoten erreicht ist
-					if (idx < tnSuch.Nodes.Count)
+					if (Strings.InStr(strLookForGrid, strSuchBegriff, CompareMethod.Text) > 0)
 					{
 						theNode = tnSuch.Nodes[idx - 1];
 						theNode.EnsureVisible();
@@ -359,7 +362,7 @@ namespace Lanlerix
 					}
 				}
 
-				Interaction.MsgBox("Ende der Liste erreicht. Suche beendet!", MsgBoxStyle.OkOnly);
+				Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgdlgSuchenFertig", new object[] { }, null, null, null), MsgBoxStyle.OkOnly);
 				this.Close();
 				return;
 			}
