@@ -150,6 +150,9 @@ namespace Lanlerix
                                         {
                                             RemoveChannelfromAllLists(strSatName, tnHitNode.Nodes[row].Text);
                                             RemoveinAnbieterListe(strSatName, tnHitNode.Nodes[row].Text);
+                                            TreeNode tnChannel = FindChannel(tnHitNode.Parent.Parent, tnHitNode.Nodes[row].Text);
+                                            if (tnChannel != null)
+                                                tnChannel.Remove();
                                         }
                                         tnHitNode.Remove();
                                     }

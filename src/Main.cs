@@ -514,7 +514,7 @@ namespace Lanlerix
                             if (Operators.CompareString(tnSat.Text, strChName, false) == 0)
                             {
                                 tnSat.Remove();
-                                return;
+                                break;
                             }
                         }
                         foreach (TreeNode n2 in tn.Nodes[1].Nodes)
@@ -523,7 +523,7 @@ namespace Lanlerix
                             if (Operators.CompareString(tnSat.Text, strChName, false) == 0)
                             {
                                 tnSat.Remove();
-                                return;
+                                break;
                             }
                         }
                     }
@@ -561,7 +561,7 @@ namespace Lanlerix
                     }
 
                     tn = tnSat.FirstNode;
-                    do
+                    while (tn != null)
                     {
                         if (Operators.CompareString(tn.Text, strChName, false) == 0)
                         {
@@ -571,7 +571,6 @@ namespace Lanlerix
 
                         tn = tn.NextNode;
                     }
-                    while (tn != null);
                 }
             }
             col = SatView.Nodes[3].Nodes;
@@ -587,7 +586,7 @@ namespace Lanlerix
                     }
 
                     tn = tnSat.FirstNode;
-                    do
+                    while (tn != null)
                     {
                         if (Operators.CompareString(tn.Text, strChName, false) == 0)
                         {
@@ -597,7 +596,6 @@ namespace Lanlerix
 
                         tn = tn.NextNode;
                     }
-                    while (tn != null);
                 }
             }
         }

@@ -4,6 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using static Microsoft.VisualBasic.CompilerServices.Operators;
@@ -154,9 +155,9 @@ namespace Lanlerix {
 						break;
 					}
 				}
-				for (tabIndex = gridItem.SelectedRows.Count - 1; tabIndex >= 0; tabIndex += -1)
+				foreach (DataGridViewRow selectedRow in gridItem.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).ToList())
 				{
-					row = gridItem.SelectedRows[tabIndex];
+					row = selectedRow;
 					top = row.Index;
 					if (top > 0 & top < gridItem.RowCount - 1)
 					{
@@ -214,9 +215,9 @@ namespace Lanlerix {
 						break;
 					}
 				}
-				for (tabIndex = gridItem.SelectedRows.Count - 1; tabIndex >= 0; tabIndex += -1)
+				foreach (DataGridViewRow selectedRow in gridItem.SelectedRows.Cast<DataGridViewRow>().OrderByDescending(r => r.Index).ToList())
 				{
-					row = gridItem.SelectedRows[tabIndex];
+					row = selectedRow;
 					top = row.Index;
 					if (top < gridItem.Rows.Count - 2)
 					{
