@@ -47,6 +47,7 @@ namespace Lanlerix.Tests
             ready.WaitOne();
             invoker = created;
             watcher = timer;
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => invoker.Invoke((MethodInvoker)(() => { foreach (Form f in new List<Form>(EnumerateForms())) f.Dispose(); }));
         }
 
         /// <summary>The folder of the checkout (where Lanlerix.csproj is).</summary>

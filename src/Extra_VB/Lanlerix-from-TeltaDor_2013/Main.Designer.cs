@@ -566,7 +566,11 @@ namespace Lanlerix
 		[System.Runtime.CompilerServices.AccessedThroughProperty("DataGridViewTextBoxColumn48")]
 		private System.Windows.Forms.DataGridViewTextBoxColumn _DataGridViewTextBoxColumn48;
 
-		[System.Runtime.InteropServices.DllImport("user32", EntryPoint = "GetAsyncKeyState", ExactSpelling = true, CharSet = System.Runtime.InteropServices.CharSet.Ansi, SetLastError = true)]
-		private static extern int GetAsyncKeyState(int vKey);
+		// user32's GetAsyncKeyState is not there under Mono: Shift and Ctrl are read from Windows Forms.
+		private static int GetAsyncKeyState(int vKey)
+		{
+			Keys modifier = vKey == (int)Keys.ControlKey ? Keys.Control : (vKey == (int)Keys.ShiftKey ? Keys.Shift : Keys.None);
+			return modifier != Keys.None && (ModifierKeys & modifier) == modifier ? 32768 : 0;
+		}
 	}
 }
