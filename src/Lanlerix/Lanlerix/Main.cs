@@ -291,7 +291,7 @@ namespace Lanlerix
 				int iNdx = tabControl.SelectedIndex;
 
 				// Umbenennen funzt nur für Slave Tabs 'Voreinstellungswerte'
-				ctxTabRename.Enabled = false;
+				ctxTabRename.Enabled = iNdx > 0;
 				if (iNdx == 0)
 				{
 					if (gridAlle.Rows.Count < 2)
