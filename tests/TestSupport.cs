@@ -164,7 +164,7 @@ namespace Lanlerix.Tests
                 {
                     var handler = dialogHandlers[i].Value;
                     dialogHandlers.RemoveAt(i);
-                    handler(form);
+                    form.BeginInvoke((MethodInvoker)(() => handler(form)));
                 }
             }
         }
