@@ -68,7 +68,6 @@ namespace Lanlerix
 					}
 					else if (top_hlp == mitte)
 					{
-						mitte--;
 						break;
 					}
 					else

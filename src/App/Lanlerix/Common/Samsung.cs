@@ -1096,7 +1096,7 @@ namespace Lanlerix
 				}
 				else
 				{
-					nLast += 1;
+					nLast = ++this.iSatIdxMax;
 					j = nLast;
 					this.colIdxSatName.Add(nLast, noteAlt.Text);
 				}
