@@ -1005,7 +1005,7 @@ namespace Lanlerix
                 tmpChan = tnSat.Nodes[0].LastNode;
                 channelpol = tmpChan.Text;
                 slofs = Strings.InStr(channelpol, ":", CompareMethod.Text);
-                channelpol = channelpol.Remove(1, slofs);
+                channelpol = channelpol.Remove(0, slofs);
                 if (Strings.InStr(channelpol, "18", CompareMethod.Text) != 0)
                 {
                     polarization = polarization | 12;
