@@ -26,6 +26,11 @@ namespace Lanlerix.Tests
             return Conversions.ToString(NewLateBinding.LateGet(main.LngSource, null, name, new object[0], null, null, null));
         }
 
+        private static string Language(Main main, int index)
+        {
+            return Conversions.ToString(NewLateBinding.LateGet(main.LngSource, null, "strLanguagesLong", new object[] { index }, null, null, null));
+        }
+
         private static void ChooseReceiver(Main main, int device)
         {
             main.gSelectedDevice = (byte)device;
@@ -224,6 +229,8 @@ namespace Lanlerix.Tests
 
         private static void BuildClarkeTech(Main main)
         {
+            // audio languages as the language class names them: 0 English, 6 German, 9 Italian
+            string english = Language(main, 0), german = Language(main, 6), italian = Language(main, 9);
             TreeNode astra = AddSat(main, "Astra 19.2E", "19.2°E");
             TreeNode hotbird = AddSat(main, "Hotbird 13.0E", "13.0°E");
             TreeNode hispasat = AddSat(main, "Hispasat 30.0W", "30.0°W");
@@ -243,12 +250,12 @@ namespace Lanlerix.Tests
             TreeNode t4 = AddTransponder(main, hotbird, "11766 V", "DVB-S", "27500", "3/4", "318", "12400");
             AddTransponder(main, hispasat, "12092 V", "DVB-S", "27500", "7/8", "1", "42");
 
-            AddChannel(main, astra, t1, "Das Erste HD", 4, "10301", "5101", "5104", "5101", "5100", new[] { "5102 Deutsch", "5106 Englisch/AC3" }, null);
-            AddChannel(main, astra, t1, "ZDF HD", 4, "11110", "6110", "6130", "6110", "6100", new[] { "6120 Deutsch" }, null);
+            AddChannel(main, astra, t1, "Das Erste HD", 4, "10301", "5101", "5104", "5101", "5100", new[] { "5102 " + german, "5106 " + english + "/AC3" }, null);
+            AddChannel(main, astra, t1, "ZDF HD", 4, "11110", "6110", "6130", "6110", "6100", new[] { "6120 " + german }, null);
             AddChannel(main, astra, t2, "Sky Cinema", 5, "10", "255", "0", "255", "100", new[] { "256" }, new[] { "NDS", "Nagravision" });
-            AddChannel(main, astra, t3, "Bayern 3", 6, "28400", "0", "0", "3401", "3400", new[] { "3401 Deutsch" }, null);
-            AddChannel(main, hotbird, t4, "Rai 1", 4, "3401", "512", "576", "512", "257", new[] { "650 Italienisch" }, null);
-            AddChannel(main, hotbird, t4, "Radio Maria", 7, "3560", "0", "0", "730", "720", new[] { "730 Italienisch" }, new[] { "Seca" });
+            AddChannel(main, astra, t3, "Bayern 3", 6, "28400", "0", "0", "3401", "3400", new[] { "3401 " + german }, null);
+            AddChannel(main, hotbird, t4, "Rai 1", 4, "3401", "512", "576", "512", "257", new[] { "650 " + italian }, null);
+            AddChannel(main, hotbird, t4, "Radio Maria", 7, "3560", "0", "0", "730", "720", new[] { "730 " + italian }, new[] { "Seca" });
 
             foreach (string name in new[] { "Rai 1", "Radio Maria" }) CopyToMainList(main, hotbird, name);
             foreach (string name in new[] { "Das Erste HD", "Bayern 3", "Sky Cinema", "ZDF HD" }) CopyToMainList(main, astra, name);
