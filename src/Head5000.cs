@@ -1048,8 +1048,9 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36)] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 1] = (byte)((firstID >> 8) & 255);
                 }
+                int iOhneVID = Strings.InStr(tmpChan.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
                 tnCH = (TreeNode)tmpChan.Nodes[3];
-                firstID = Main.GetID(tnCH.Text);
+                firstID = iOhneVID == 0 ? Main.GetID(tnCH.Text) : 0;
                 checked
                 {
                     Main.gByteField[fbyte + (loop1 * 36) + 2] = (byte)(firstID & 255);
@@ -1063,7 +1064,7 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 4] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 5] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[5];
+                tnCH = (TreeNode)tmpChan.Nodes[5 - iOhneVID];
                 firstID = Main.GetID(tnCH.Text);
                 checked
                 {
@@ -1095,7 +1096,7 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 8] = (byte)(index & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 9] = (byte)((index >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[4];
+                tnCH = (TreeNode)tmpChan.Nodes[4 - iOhneVID];
                 firstID = Main.GetID(tnCH.Text);
                 checked
                 {

@@ -10,20 +10,15 @@ using Xunit;
 
 namespace Lanlerix.Tests
 {
-    // Clarke-Tech (.ndf) and He@d PVR-5000 (.bin): a list built in the program is written by the
-    // receiver's Write and comes back through its Read as the File menu handlers call them.
+    // Clarke-Tech (.ndf) and He@d PVR-5000 (.bin): a list entered by hand is written by the receiver's
+    // Write and comes back through its Read as the File menu handlers call them.
     public class ReceiverTests
     {
         private const int ClarkeTech = 1, Head5000 = 2;
 
         private static object Call(Main main, string method, params object[] args)
         {
-            return typeof(Main).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(main, args);
-        }
-
-        private static string Lng(Main main, string name)
-        {
-            return Conversions.ToString(NewLateBinding.LateGet(main.LngSource, null, name, new object[0], null, null, null));
+            return typeof(Main).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, args);
         }
 
         private static string Language(Main main, int index)
@@ -31,48 +26,97 @@ namespace Lanlerix.Tests
             return Conversions.ToString(NewLateBinding.LateGet(main.LngSource, null, "strLanguagesLong", new object[] { index }, null, null, null));
         }
 
-        private static void ChooseReceiver(Main main, int device)
+        // Options: receiver, automatic FEC, optimized saving
+        private static void Options(Main main, int device, bool autoFec, bool optimized)
         {
-            main.gSelectedDevice = (byte)device;
-            Call(main, "SetDevice", device);
-        }
-
-        private static TreeNode AddSat(Main main, string name, string position)
-        {
-            return main.AddSat2Tree(new Main.SATURL { Name = name, Position = position, Band = "Ku", Updated = "" });
-        }
-
-        private static TreeNode AddTransponder(Main main, TreeNode sat, string text, string mode, string symbol, string fec, string nid, string tid)
-        {
-            var tn = new TreeNode(text, 3, 3);
-            sat.Nodes[3].Nodes.Add(tn);
-            main.CreateTransponderData(ref tn, "", mode, symbol, fec, ref nid, ref tid);
-            return tn;
-        }
-
-        // imageIndex: 4 TV, 5 TV encrypted, 6 radio, 7 radio encrypted
-        private static TreeNode AddChannel(Main main, TreeNode sat, TreeNode trans, string name, int imageIndex, string sid, string vid, string teletext, string pcr, string pmt, string[] audio, string[] ca)
-        {
-            TreeNode ch = main.CreateChannel(name, sid, vid, teletext, pcr, pmt);
-            ch.ImageIndex = imageIndex;
-            ch.SelectedImageIndex = imageIndex;
-            foreach (string a in audio) ch.Nodes[2].Nodes.Add(new TreeNode(a, 8, 8));
-            if (imageIndex == 5 || imageIndex == 7)
+            TestSupport.OnDialog<dlgOptions>(dlg =>
             {
-                ch.Nodes[1].Text = Lng(main, "gstrEncrypted");
-                foreach (string c in ca ?? new string[0]) ch.Nodes[1].Nodes.Add(new TreeNode(c, 9, 9));
-            }
-            return main.AddChannel2Sat(ref sat, ref trans, ch);
+                dlg.cbReceiver.SelectedIndex = device - 1;
+                dlg.chkFEC.Checked = autoFec;
+                dlg.chkSaveOptimal.Checked = optimized;
+                dlg.OK_Button.PerformClick();
+            });
+            main.mnuOptionsEinstellungen.PerformClick();
+        }
+
+        private static void NewList(Main main, int device)
+        {
+            Options(main, device, false, false);
+            Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+        }
+
+        // the tree's context menu "add" on the satellite root, a satellite's transponders or its TV/radio folder
+        private static void Add<T>(Main main, TreeNode hit, Action<T> enter) where T : Form
+        {
+            main.tnHitNode = hit;
+            TestSupport.OnDialog<T>(enter);
+            Call(main, "ctxSatAdd_Click", main.ctxSatAdd, EventArgs.Empty);
+        }
+
+        private static TreeNode Satellite(Main main, string name, string position, bool west, Action<dlgSatellite> more = null)
+        {
+            Add<dlgSatellite>(main, main.SatView.Nodes[0], dlg =>
+            {
+                dlg.txtName.Text = name;
+                dlg.txtPosition.Text = position;
+                dlg.cbOstWest.SelectedIndex = west ? 1 : 0;
+                dlg.cbDis10.SelectedIndex = 0;
+                more?.Invoke(dlg);
+                dlg.OK_Button.PerformClick();
+            });
+            return main.LookUpSat(name);
+        }
+
+        private static void Transponder(Main main, TreeNode sat, string freq, string pol, string mode, string symbol, string fec, string nid, string tid)
+        {
+            Add<dlgTransponder>(main, sat.Nodes[3], dlg =>
+            {
+                dlg.txtFreq.Text = freq;
+                dlg.cbPol.SelectedIndex = "HVRL".IndexOf(pol);
+                dlg.cbMode.Text = mode;
+                dlg.txtSymbol.Text = symbol;
+                dlg.cbFEC.Text = fec;
+                dlg.txtNID.Text = nid;
+                dlg.txtTID.Text = tid;
+                dlg.OK_Button.PerformClick();
+            });
+        }
+
+        // audio: "PID language" entries, the first PID also in the Audio ID field; ca: null for an unencrypted channel
+        private static void Channel(Main main, TreeNode sat, string trans, string name, bool tv, string sid, string vid, string teletext, string pcr, string pmt, string[] audio, string[] ca)
+        {
+            Add<dlgKanal>(main, sat.Nodes[tv ? 1 : 2], dlg =>
+            {
+                dlg.txtName.Text = name;
+                dlg.cbRadioTV.SelectedIndex = tv ? 1 : 0;
+                dlg.cbTransponder.SelectedIndex = dlg.cbTransponder.Items.IndexOf(trans);
+                dlg.txtSID.Text = sid;
+                dlg.txtVID.Text = vid;
+                dlg.txtTID.Text = teletext;
+                dlg.txtPCR.Text = pcr;
+                dlg.txtPMT.Text = pmt;
+                dlg.cbAudio.Items.AddRange(audio);
+                dlg.txtAID.Text = audio[0].Split(' ')[0];
+                if (ca != null)
+                {
+                    dlg.cbCrypt.Items.AddRange(ca);
+                    dlg.chkCrypted.Checked = true;
+                }
+                dlg.OK_Button.PerformClick();
+            });
         }
 
         // the context menu "copy to list" on a channel of the tree
-        private static void CopyToMainList(Main main, TreeNode sat, string name)
+        private static void CopyToMainList(Main main, TreeNode sat, params string[] names)
         {
-            main.tnHitNode = main.FindChannel(sat, name);
-            Call(main, "ctxSatCopy2Liste_Click", main.ctxSatCopy2Liste, EventArgs.Empty);
+            foreach (string name in names)
+            {
+                main.tnHitNode = main.FindChannel(sat, name);
+                Call(main, "ctxSatCopy2Liste_Click", main.ctxSatCopy2Liste, EventArgs.Empty);
+            }
         }
 
-        // the context menu "add to favourite n" on the selected rows of the main list
+        // the main list's context menu "add to favourite n", one channel after the other
         private static void AddToFavourite(Main main, int fav, params string[] names)
         {
             main.tabControl.SelectedIndex = 0;
@@ -83,6 +127,17 @@ namespace Lanlerix.Tests
                 Call(main, "ctxTabAddFAV_MouseEnter", main.ctxTabAddFAV, EventArgs.Empty);
                 Call(main, "ToolStripMenuItem1_Click", main.ctxTabAddFAV.DropDownItems[fav - 1], EventArgs.Empty);
             }
+        }
+
+        private static void RenameFavourite(Main main, int fav, string name)
+        {
+            main.tabControl.SelectedIndex = fav;
+            TestSupport.OnDialog<frmRename>(dlg =>
+            {
+                dlg.txtName.Text = name;
+                dlg.OK_Button.PerformClick();
+            });
+            Call(main, "ctxTabRename_Click", main.ctxTabRename, EventArgs.Empty);
         }
 
         // File > Save as, after the file dialog: the dialog opens (creates) the file, the receiver writes it
@@ -109,9 +164,11 @@ namespace Lanlerix.Tests
             return Strings.Trim(text.Substring(text.IndexOf(':') + 1));
         }
 
-        private static string Number(TreeNode info)
+        // a channel's ID entry ("SID: 10301", "PCR ID: 5101", a missing VID is 0)
+        private static string Id(TreeNode channel, string label)
         {
-            return Conversion.Val(Value(info)).ToString();
+            TreeNode entry = channel.Nodes.Cast<TreeNode>().FirstOrDefault(n => n.Text.StartsWith(label));
+            return label + " " + (entry == null ? 0 : Conversion.Val(Value(entry)));
         }
 
         // satellites, transponders, channels, main list and favourites as the user sees them
@@ -131,14 +188,13 @@ namespace Lanlerix.Tests
                         if (tp.Nodes.Count > i && tp.Nodes[i].ImageIndex == 2) line += " | " + Value(tp.Nodes[i]);
                     all.Add(line);
                 }
-                for (int group = 1; group <= 2; group++)
-                    foreach (TreeNode ch in sat.Nodes[group].Nodes)
-                        all.Add("CH " + sat.Text + " " + ch.Text + " | " + ch.ImageIndex
-                            + " | SID " + Number(ch.Nodes[0]) + " | VID " + Number(ch.Nodes[3])
-                            + " | TT " + Number(ch.Nodes[4]) + " | PCR " + Number(ch.Nodes[5]) + " | PMT " + Number(ch.Nodes[6])
-                            + " | " + ch.Nodes[1].Text + " " + string.Join(",", ch.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n))
-                            + " | " + string.Join(",", ch.Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text.Trim()))
-                            + " | " + ch.LastNode.Text);
+                // the channels of a satellite: in the file they are ordered by the main list
+                all.AddRange(sat.Nodes[1].Nodes.Cast<TreeNode>().Concat(sat.Nodes[2].Nodes.Cast<TreeNode>()).Select(ch =>
+                    "CH " + sat.Text + " " + ch.Text + " | " + ch.ImageIndex + " | " + Id(ch, "SID") + " | " + Id(ch, "VID") + " | " + Id(ch, "Teletext")
+                    + " | " + Id(ch, "PCR") + " | " + Id(ch, "PMT")
+                    + " | " + ch.Nodes[1].Text + " " + string.Join(",", ch.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n))
+                    + " | " + string.Join(",", ch.Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text.Trim()))
+                    + " | " + ch.LastNode.Text).OrderBy(l => l));
             }
             all.AddRange(Lists(main, favNames));
             return all;
@@ -183,21 +239,19 @@ namespace Lanlerix.Tests
             main.gridAlle.Rows[Row(main, delete)].Selected = true;
             TestSupport.MessageBoxes(() => Call(main, "ctxTabDelete_Click", main.ctxTabDelete, EventArgs.Empty), DialogResult.Yes);
 
-            main.tabControl.TabPages[2].Text = "Sport";
+            RenameFavourite(main, 2, "Sport");
         }
 
-        // New list, the list built, Save as; loaded back from File > Last files; changed, Save, loaded again.
+        // New list, the list entered by hand, Save as; loaded back from File > Last files; changed, Save, loaded again.
         private static void RoundTrip(int device, string path, Action<Main> build, int[] satInfo, int[] transInfo, bool favNames, string moveUp, string delete)
         {
             TestSupport.Run(() =>
             {
                 var main = TestSupport.MainForm;
-                ChooseReceiver(main, device);
-                bool autoFec = main.gbAutoFec;
-                main.gbAutoFec = false;
+                bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
                 try
                 {
-                    Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+                    NewList(main, device);
                     build(main);
                     List<string> built = Snapshot(main, satInfo, transInfo, favNames);
 
@@ -221,7 +275,7 @@ namespace Lanlerix.Tests
                 }
                 finally
                 {
-                    main.gbAutoFec = autoFec;
+                    Options(main, main.gSelectedDevice, autoFec, optimized);
                     File.Delete(path);
                 }
             });
@@ -231,60 +285,67 @@ namespace Lanlerix.Tests
         {
             // audio languages as the language class names them: 0 English, 6 German, 9 Italian
             string english = Language(main, 0), german = Language(main, 6), italian = Language(main, 9);
-            TreeNode astra = AddSat(main, "Astra 19.2E", "19.2°E");
-            TreeNode hotbird = AddSat(main, "Hotbird 13.0E", "13.0°E");
-            TreeNode hispasat = AddSat(main, "Hispasat 30.0W", "30.0°W");
-            astra.Nodes[0].Nodes[3].Text = "LNB: Single";
-            astra.Nodes[0].Nodes[9].Text = "DiSEqC level: 1.0";
-            astra.Nodes[0].Nodes[10].Text = "DiSEqC 1.0 Position: B";
-            astra.Nodes[0].Nodes[13].Text = "DiSEqC Positioner ID: 3";
-            foreach (TreeNode sat in new[] { hotbird, hispasat })
+            TreeNode astra = Satellite(main, "Astra 19.2E", "19.2", false, dlg =>
             {
-                sat.Nodes[0].Nodes[10].Text = "DiSEqC 1.0 Position: A";
-                sat.Nodes[0].Nodes[13].Text = "DiSEqC Positioner ID: 0";
-            }
+                dlg.cbLNB.SelectedIndex = 0;        // Single
+                dlg.cbDisLevel.SelectedIndex = 1;   // 1.0
+                dlg.cbDis10.SelectedIndex = 1;      // B
+                dlg.txtDisID.Text = "3";
+            });
+            TreeNode hotbird = Satellite(main, "Hotbird 13.0E", "13.0", false);
+            Satellite(main, "Hispasat 30.0W", "30.0", true);
 
-            TreeNode t1 = AddTransponder(main, astra, "11494 H", "DVBS2-8PSK", "22000", "2/3", "1", "1093");
-            TreeNode t2 = AddTransponder(main, astra, "10744 H", "DVB-S", "22000", "5/6", "1", "1001");
-            TreeNode t3 = AddTransponder(main, astra, "11361 H", "DVBS2-QPSK", "22000", "3/4", "1", "1057");
-            TreeNode t4 = AddTransponder(main, hotbird, "11766 V", "DVB-S", "27500", "3/4", "318", "12400");
-            AddTransponder(main, hispasat, "12092 V", "DVB-S", "27500", "7/8", "1", "42");
+            Transponder(main, astra, "11494", "H", "DVBS2-8PSK", "22000", "2/3", "1", "1093");
+            Transponder(main, astra, "10744", "H", "DVB-S", "22000", "5/6", "1", "1001");
+            Transponder(main, astra, "11361", "H", "DVB-S", "22000", "3/4", "1", "1057");
+            Transponder(main, hotbird, "11766", "V", "DVB-S", "27500", "3/4", "318", "12400");
+            Transponder(main, main.LookUpSat("Hispasat 30.0W"), "12092", "V", "DVB-S", "27500", "7/8", "1", "42");
+            // edited: the mode chosen from the receiver's modes
+            main.tnHitNode = main.LookUpTransponder(astra, "11361 H");
+            TestSupport.OnDialog<dlgTransponder>(dlg =>
+            {
+                dlg.cbMode.SelectedIndex = 1;
+                dlg.OK_Button.PerformClick();
+            });
+            Call(main, "ctxSatEdit_Click", main.ctxSatEdit, EventArgs.Empty);
 
-            AddChannel(main, astra, t1, "Das Erste HD", 4, "10301", "5101", "5104", "5101", "5100", new[] { "5102 " + german, "5106 " + english + "/AC3" }, null);
-            AddChannel(main, astra, t1, "ZDF HD", 4, "11110", "6110", "6130", "6110", "6100", new[] { "6120 " + german }, null);
-            AddChannel(main, astra, t2, "Sky Cinema", 5, "10", "255", "0", "255", "100", new[] { "256" }, new[] { "NDS", "Nagravision" });
-            AddChannel(main, astra, t3, "Bayern 3", 6, "28400", "0", "0", "3401", "3400", new[] { "3401 " + german }, null);
-            AddChannel(main, hotbird, t4, "Rai 1", 4, "3401", "512", "576", "512", "257", new[] { "650 " + italian }, null);
-            AddChannel(main, hotbird, t4, "Radio Maria", 7, "3560", "0", "0", "730", "720", new[] { "730 " + italian }, new[] { "Seca" });
+            Channel(main, astra, "11494 H", "Das Erste HD", true, "10301", "5101", "5104", "5101", "5100", new[] { "5102 " + german, "5106 " + english + "/AC3" }, null);
+            Channel(main, astra, "11494 H", "ZDF HD", true, "11110", "6110", "6130", "6110", "6100", new[] { "6120 " + german }, null);
+            Channel(main, astra, "10744 H", "Sky Cinema", true, "10", "255", "", "255", "100", new[] { "256" }, new[] { "NDS", "Nagravision" });
+            Channel(main, astra, "11361 H", "Bayern 3", false, "28400", "", "", "3401", "3400", new[] { "3401 " + german }, null);
+            Channel(main, hotbird, "11766 V", "Rai 1", true, "3401", "512", "576", "512", "257", new[] { "650 " + italian }, null);
+            Channel(main, hotbird, "11766 V", "Radio Maria", false, "3560", "", "", "730", "720", new[] { "730 " + italian }, new[] { "Seca" });
 
-            foreach (string name in new[] { "Rai 1", "Radio Maria" }) CopyToMainList(main, hotbird, name);
-            foreach (string name in new[] { "Das Erste HD", "Bayern 3", "Sky Cinema", "ZDF HD" }) CopyToMainList(main, astra, name);
+            CopyToMainList(main, hotbird, "Rai 1", "Radio Maria");
+            CopyToMainList(main, astra, "Das Erste HD", "Bayern 3", "Sky Cinema", "ZDF HD");
             AddToFavourite(main, 1, "Das Erste HD", "ZDF HD", "Bayern 3");
             AddToFavourite(main, 2, "Sky Cinema", "Rai 1", "Radio Maria");
-            main.tabControl.TabPages[2].Text = "Filme";
+            RenameFavourite(main, 2, "Filme");
             main.btnAddTerres.PerformClick();
         }
 
         private static void BuildHead5000(Main main)
         {
-            TreeNode astra = AddSat(main, "Astra 19.2E", "19.2°E");
-            TreeNode hotbird = AddSat(main, "Hotbird 13.0E", "13.0°E");
-            TreeNode thor = AddSat(main, "Thor 0.8W", "0.8°W");
+            TreeNode astra = Satellite(main, "Astra 19.2E", "19.2", false);
+            TreeNode hotbird = Satellite(main, "Hotbird 13.0E", "13.0", false);
+            TreeNode thor = Satellite(main, "Thor 0.8W", "0.8", true);
 
-            TreeNode t1 = AddTransponder(main, astra, "11494 H", "DVB-S", "22000", "2/3", "0", "0");
-            TreeNode t2 = AddTransponder(main, astra, "12603 H", "DVB-S", "22000", "5/6", "0", "0");
-            TreeNode t3 = AddTransponder(main, hotbird, "11766 V", "DVB-S", "27500", "3/4", "0", "0");
-            TreeNode t4 = AddTransponder(main, thor, "10872 V", "DVB-S", "25000", "7/8", "0", "0");
+            Transponder(main, astra, "11494", "H", "DVB-S", "22000", "2/3", "0", "0");
+            Transponder(main, astra, "12603", "H", "DVB-S", "22000", "5/6", "0", "0");
+            Transponder(main, hotbird, "11766", "V", "DVB-S", "27500", "3/4", "0", "0");
+            Transponder(main, thor, "10872", "V", "DVB-S", "25000", "7/8", "0", "0");
 
-            AddChannel(main, astra, t1, "Das Erste HD", 4, "10301", "5101", "5104", "5101", "5091", new[] { "5102" }, null);
-            AddChannel(main, astra, t2, "Sky Cinema", 5, "10", "255", "0", "255", "245", new[] { "256" }, null);
-            AddChannel(main, astra, t1, "Bayern 3", 6, "28400", "0", "0", "3401", "3391", new[] { "3401" }, null);
-            AddChannel(main, hotbird, t3, "Rai 1", 4, "3401", "512", "576", "512", "502", new[] { "650" }, null);
-            AddChannel(main, thor, t4, "NRK1", 5, "1101", "512", "0", "512", "502", new[] { "640" }, null);
+            // the .bin format keeps one audio PID without language, no CA systems, and PMT as PCR - 10
+            Channel(main, astra, "11494 H", "Das Erste HD", true, "10301", "5101", "5104", "5101", "5091", new[] { "5102" }, null);
+            Channel(main, astra, "12603 H", "Sky Cinema", true, "10", "255", "", "255", "245", new[] { "256" }, new string[0]);
+            Channel(main, astra, "11494 H", "Bayern 3", false, "28400", "", "33", "3401", "3391", new[] { "3401" }, null);
+            Channel(main, hotbird, "11766 V", "Rai 1", true, "3401", "512", "576", "512", "502", new[] { "650" }, null);
+            Channel(main, thor, "10872 V", "NRK1", true, "1101", "512", "", "512", "502", new[] { "640" }, new string[0]);
 
             CopyToMainList(main, hotbird, "Rai 1");
-            foreach (string name in new[] { "Das Erste HD", "Bayern 3", "Sky Cinema" }) CopyToMainList(main, astra, name);
+            CopyToMainList(main, astra, "Das Erste HD", "Bayern 3", "Sky Cinema");
             CopyToMainList(main, thor, "NRK1");
+            // favourites are flags of the channels: their order is the main list's
             AddToFavourite(main, 1, "Rai 1", "Das Erste HD", "Bayern 3");
             AddToFavourite(main, 2, "Das Erste HD", "Sky Cinema");
             AddToFavourite(main, 8, "Sky Cinema", "NRK1");
@@ -300,7 +361,7 @@ namespace Lanlerix.Tests
         [Fact]
         public void Head5000ListComesBackFromItsFile()
         {
-            // the .bin format keeps satellite position, frequency, symbol rate and FEC; favourites as flags, without names
+            // the .bin format keeps satellite position, frequency, symbol rate and FEC; favourites without names
             RoundTrip(Head5000, Path.Combine(Path.GetTempPath(), "lanlerix-test.bin"), BuildHead5000,
                 new[] { 0 }, new[] { 2, 3 }, false, "Bayern 3", "Das Erste HD");
         }
@@ -312,19 +373,17 @@ namespace Lanlerix.Tests
             TestSupport.Run(() =>
             {
                 var main = TestSupport.MainForm;
-                bool optimized = main.gSaveOptimized;
+                bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
                 try
                 {
                     foreach (var receiver in new[] { Tuple.Create(ClarkeTech, (Action<Main>)BuildClarkeTech, "Hotbird 13.0E,Astra 19.2E,Terrestrial"),
                                                      Tuple.Create(Head5000, (Action<Main>)BuildHead5000, "Hotbird 13.0E,Astra 19.2E,Thor 0.8W") })
                     {
-                        ChooseReceiver(main, receiver.Item1);
-                        Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+                        NewList(main, receiver.Item1);
                         receiver.Item2(main);
                         List<string> lists = Lists(main, true);
-                        main.gSaveOptimized = true;
+                        Options(main, receiver.Item1, false, true);
                         SaveAs(main, path);
-                        main.gSaveOptimized = optimized;
 
                         Assert.NotEqual(0, Load(main, path));
                         Assert.Equal(receiver.Item3, string.Join(",", main.SatView.Nodes[0].Nodes.Cast<TreeNode>().Select(sat => sat.Text)));
@@ -333,7 +392,7 @@ namespace Lanlerix.Tests
                 }
                 finally
                 {
-                    main.gSaveOptimized = optimized;
+                    Options(main, main.gSelectedDevice, autoFec, optimized);
                     File.Delete(path);
                 }
             });
@@ -347,26 +406,26 @@ namespace Lanlerix.Tests
             TestSupport.Run(() =>
             {
                 var main = TestSupport.MainForm;
+                bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
                 try
                 {
-                    ChooseReceiver(main, ClarkeTech);
-                    Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+                    NewList(main, ClarkeTech);
                     BuildClarkeTech(main);
                     SaveAs(main, ndf);
-                    ChooseReceiver(main, Head5000);
-                    Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+                    NewList(main, Head5000);
                     BuildHead5000(main);
                     SaveAs(main, bin);
 
                     Assert.Equal(0, Load(main, ndf));
                     Assert.Equal(0, main.SatView.Nodes[0].Nodes.Count);
-                    ChooseReceiver(main, ClarkeTech);
+                    Options(main, ClarkeTech, false, false);
                     Assert.Equal(0, Load(main, bin));
                     Assert.Equal(0, main.SatView.Nodes[0].Nodes.Count);
                     Assert.NotEqual(0, Load(main, ndf));
                 }
                 finally
                 {
+                    Options(main, main.gSelectedDevice, autoFec, optimized);
                     File.Delete(ndf);
                     File.Delete(bin);
                 }

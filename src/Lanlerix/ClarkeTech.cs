@@ -1717,12 +1717,13 @@ namespace Lanlerix
 				Main.gByteField[iRC] = checked((byte)(iID & 0xFF));
 				Main.gByteField[checked(iRC + 1)] = checked((byte)(iID >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
-				sName = tnSAT.Nodes[6].Text;
+				int iOhneVID = Strings.InStr(tnSAT.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
+				sName = tnSAT.Nodes[6 - iOhneVID].Text;
 				iID = checked(Main.GetID(sName) & 0x3FFF);
 				Main.gByteField[iRC] = checked((byte)(iID & 0xFF));
 				Main.gByteField[checked(iRC + 1)] = checked((byte)(iID >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
-				sName = tnSAT.Nodes[5].Text;
+				sName = tnSAT.Nodes[5 - iOhneVID].Text;
 				iID = checked(Main.GetID(sName) & 0x3FFF);
 				Main.gByteField[iRC] = checked((byte)(iID & 0xFF));
 				Main.gByteField[checked(iRC + 1)] = checked((byte)(iID >> 8 & 0xFF));
@@ -1800,7 +1801,7 @@ namespace Lanlerix
 					i2 = checked(i2 + 1);
 				}
 				iRC = checked(iRC + tnChannel.Nodes.Count * 3);
-				tnChannel = tnSAT.Nodes[4];
+				tnChannel = tnSAT.Nodes[4 - iOhneVID];
 				sName = tnChannel.Text;
 				iPos = Strings.InStr(sName, ":", CompareMethod.Text);
 				if (iPos > 0)
