@@ -143,13 +143,15 @@ namespace Lanlerix
 
             TreeNode tnInfo = tnSatellite.Nodes[0];
             tnSatellite.Text = txtName.Text;
+            // positions keep one decimal, as the sites give them and the receivers read them
+            string strPosition = Conversion.Val(txtPosition.Text).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
             if (cbOstWest.SelectedIndex == 1)
             {
-                tnInfo.Nodes[0].Text = "Position: " + Strings.Trim(txtPosition.Text) + "°W";
+                tnInfo.Nodes[0].Text = "Position: " + strPosition + "°W";
             }
             else
             {
-                tnInfo.Nodes[0].Text = "Position: " + Strings.Trim(txtPosition.Text) + "°E";
+                tnInfo.Nodes[0].Text = "Position: " + strPosition + "°E";
             }
             tnInfo.Nodes[3].Text = "LNB: " + cbLNB.Text;
             tnInfo.Nodes[4].Text = "LNB Freq. Low: " + Strings.Trim(txtLNBLow.Text);

@@ -69,7 +69,7 @@ namespace Lanlerix.Tests
                 TestSupport.OnDialog<dlgSatellite>(dlg =>
                 {
                     dlg.txtName.Text = "Hotbird";
-                    dlg.txtPosition.Text = "13.0";
+                    dlg.txtPosition.Text = "13";
                     dlg.cbOstWest.SelectedIndex = 0;
                     dlg.cbLNB.SelectedIndex = 0;
                     dlg.txtLNBLow.Text = "9750";
