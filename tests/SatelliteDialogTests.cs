@@ -97,7 +97,7 @@ namespace Lanlerix.Tests
                 Assert.Equal(expected, Texts(sat.Nodes[0].Nodes).Where((t, i) => i == 0 || i >= 3));
 
                 // Edit: the dialog shows the node's values; a rename reaches the lists.
-                main.gridAlle.Rows.Add(null, "Rai 1", "Hotbird");
+                DataGridViewRow row = main.gridAlle.Rows[main.gridAlle.Rows.Add(null, "Rai 1", "Hotbird")];
                 string shown = null;
                 TestSupport.OnDialog<dlgSatellite>(dlg =>
                 {
@@ -114,7 +114,6 @@ namespace Lanlerix.Tests
                 Assert.Equal("Hotbird 13W", sat.Text);
                 expected[0] = "Position: 13.0°W";
                 Assert.Equal(expected, Texts(sat.Nodes[0].Nodes).Where((t, i) => i == 0 || i >= 3));
-                DataGridViewRow row = main.gridAlle.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[1].Value, "Rai 1"));
                 Assert.Equal("Hotbird 13W", row.Cells[2].Value);
 
                 main.gridAlle.Rows.Remove(row);
