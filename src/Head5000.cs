@@ -356,6 +356,7 @@ namespace Lanlerix
                     Main.gRndID = checked(Main.gRndID + 1);
                 }
                 tn = new TreeNode(sname);
+                tn.ForeColor = System.Drawing.Color.Black;
 
                 if ((lid & 32768) > 0)
                 {
@@ -1005,7 +1006,7 @@ namespace Lanlerix
                 tmpChan = tnSat.Nodes[0].LastNode;
                 channelpol = tmpChan.Text;
                 slofs = Strings.InStr(channelpol, ":", CompareMethod.Text);
-                channelpol = channelpol.Remove(1, slofs);
+                channelpol = channelpol.Remove(0, slofs);
                 if (Strings.InStr(channelpol, "18", CompareMethod.Text) != 0)
                 {
                     polarization = polarization | 12;

@@ -703,6 +703,7 @@ namespace Lanlerix
 					sName = sName + Conversions.ToString(Strings.Chr(Main.gByteField[checked(k + iChar)]));
 				}
 				ndChild = new TreeNode(sName);
+				ndChild.ForeColor = System.Drawing.Color.Black;
         
 				// SID
 				k = checked(k + j + 1);

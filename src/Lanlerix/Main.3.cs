@@ -317,14 +317,14 @@ namespace Lanlerix
 			int num = 1;
 			do
 			{
-				int num2 = 1;
-				do
+				int num2 = 0;
+				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1))
 				{
 					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
 					if (treeNode.ForeColor == Color.Black)
 					{
 						string value = strPack(treeNode.Text);
-						int num3 = 1;
+						int num3 = 0;
 						do
 						{
 							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
@@ -404,7 +404,6 @@ namespace Lanlerix
 					}
 					num2 = checked(num2 + 1);
 				}
-				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
 				num = checked(num + 1);
 			}
 			while (num <= 2);
@@ -415,14 +414,14 @@ namespace Lanlerix
 			int num = 1;
 			do
 			{
-				int num2 = 1;
-				do
+				int num2 = 0;
+				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1))
 				{
 					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
 					if (treeNode.ForeColor == Color.Black)
 					{
 						string value = Conversions.ToString(GetID(treeNode.Nodes[0].Text));
-						int num3 = 1;
+						int num3 = 0;
 						do
 						{
 							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
@@ -502,7 +501,6 @@ namespace Lanlerix
 					}
 					num2 = checked(num2 + 1);
 				}
-				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
 				num = checked(num + 1);
 			}
 			while (num <= 2);
@@ -514,7 +512,7 @@ namespace Lanlerix
 			do
 			{
 				int num2 = checked(tnSat.Nodes[num].Nodes.Count - 1);
-				do
+				while (num2 >= 0)
 				{
 					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
 					if (treeNode.ForeColor != Color.Black)
@@ -586,7 +584,6 @@ namespace Lanlerix
 					treeNode.Remove();
 					num2 = checked(num2 - 1);
 				}
-				while (num2 >= 0);
 				num = checked(num + 1);
 			}
 			while (num <= 2);
