@@ -356,6 +356,7 @@ namespace Lanlerix
                     Main.gRndID = checked(Main.gRndID + 1);
                 }
                 tn = new TreeNode(sname);
+                tn.ForeColor = System.Drawing.Color.Black;
 
                 if ((lid & 32768) > 0)
                 {
