@@ -604,8 +604,8 @@ namespace Lanlerix {
 		private void SatView_AfterSelect(object sender, TreeViewEventArgs e)
 		{
 			bMouseDown = false;
-			bool isCtrl = (Control.ModifierKeys & Keys.Control) != 0;
-			bool isShift = (Control.ModifierKeys & Keys.Shift) != 0;
+			bool isCtrl = !((GetAsyncKeyState((int)Keys.ControlKey) & 32768) == 0);
+			bool isShift = !((GetAsyncKeyState((int)Keys.ShiftKey) & 32768) == 0);
 			EndNode = SatView.SelectedNode;
 
 			if (isCtrl)
