@@ -119,6 +119,8 @@ namespace Lanlerix.Tests
             foreach (TreeNode root in main.SatView.Nodes)
                 root.Nodes.Clear();
             main.gridAlle.Rows.Clear();
+            foreach (DataGridView grid in main.colGrids)
+                grid.Rows.Clear();
         }
 
         // Runs the body on the main window with the given source and receiver (Clarke-Tech unless given); restores the options after.

@@ -47,7 +47,20 @@ namespace Lanlerix.Tests
             ready.WaitOne();
             invoker = created;
             watcher = timer;
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => invoker.Invoke((MethodInvoker)(() => { foreach (Form f in new List<Form>(EnumerateForms())) f.Dispose(); }));
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                // Mono's finalizers of live forms crash at unload: close them and end the UI thread first.
+                invoker.Invoke((MethodInvoker)(() =>
+                {
+                    watcher.Dispose();
+                    foreach (Form f in new List<Form>(EnumerateForms())) f.Dispose();
+                    invoker.Dispose();
+                    Application.ExitThread();
+                }));
+                thread.Join(10000);
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            };
         }
 
         /// <summary>The folder of the checkout (where Lanlerix.csproj is).</summary>
