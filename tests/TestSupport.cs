@@ -47,6 +47,20 @@ namespace Lanlerix.Tests
             ready.WaitOne();
             invoker = created;
             watcher = timer;
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                // Mono's finalizers of live forms crash at unload: close them and end the UI thread first.
+                invoker.Invoke((MethodInvoker)(() =>
+                {
+                    watcher.Dispose();
+                    foreach (Form f in new List<Form>(EnumerateForms())) f.Dispose();
+                    invoker.Dispose();
+                    Application.ExitThread();
+                }));
+                thread.Join(10000);
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            };
         }
 
         /// <summary>The folder of the checkout (where Lanlerix.csproj is).</summary>
@@ -163,7 +177,7 @@ namespace Lanlerix.Tests
                 {
                     var handler = dialogHandlers[i].Value;
                     dialogHandlers.RemoveAt(i);
-                    handler(form);
+                    form.BeginInvoke((MethodInvoker)(() => handler(form)));
                 }
             }
         }

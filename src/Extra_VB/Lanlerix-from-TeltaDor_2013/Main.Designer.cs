@@ -566,11 +566,11 @@ namespace Lanlerix
 		[System.Runtime.CompilerServices.AccessedThroughProperty("DataGridViewTextBoxColumn48")]
 		private System.Windows.Forms.DataGridViewTextBoxColumn _DataGridViewTextBoxColumn48;
 
-		// user32's GetAsyncKeyState is not there under Mono: the state of the Ctrl and Shift keys from Windows Forms
+		// user32's GetAsyncKeyState is not there under Mono: Shift and Ctrl are read from Windows Forms.
 		private static int GetAsyncKeyState(int vKey)
 		{
-			System.Windows.Forms.Keys key = vKey == (int)System.Windows.Forms.Keys.ControlKey ? System.Windows.Forms.Keys.Control : System.Windows.Forms.Keys.Shift;
-			return (System.Windows.Forms.Control.ModifierKeys & key) == key ? 32768 : 0;
+			Keys modifier = vKey == (int)Keys.ControlKey ? Keys.Control : (vKey == (int)Keys.ShiftKey ? Keys.Shift : Keys.None);
+			return modifier != Keys.None && (ModifierKeys & modifier) == modifier ? 32768 : 0;
 		}
 	}
 }
