@@ -33,6 +33,7 @@ namespace Lanlerix.Tests
         {
             Main main = TestSupport.MainForm;
             Handler(main, "SetDevice", 2);
+            main.gSelectedDevice = 2;
             main.tnHitNode = main.SatView.Nodes[0];
             TestSupport.MessageBoxes(() => Handler(main, "ctxSat_Remove_Click"), DialogResult.Yes);
             while (main.SatView.Nodes.Count > 4)

@@ -73,6 +73,7 @@ namespace Lanlerix.Tests
                 {
                     Main main = TestSupport.MainForm;
                     Call(main, "SetDevice", 4);
+                    main.gSelectedDevice = 4;
                     main.gSaveOptimized = false;
                     main.gbUsePicons = false;
                     main.mnuDateiNeueListe.PerformClick();
@@ -155,6 +156,7 @@ namespace Lanlerix.Tests
                 {
                     Main main = TestSupport.MainForm;
                     Call(main, "SetDevice", 4);
+                    main.gSelectedDevice = 4;
                     main.mnuDateiNeueListe.PerformClick();
 
                     // mnuLoadfile_Click shows gmsgFormatErr when Read answers 0
