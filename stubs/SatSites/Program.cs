@@ -4,7 +4,7 @@
 // No page is canned: each is rendered from the data file (sites.txt; its top describes the format), which is
 // read again when it changes. Unknown URL: 404.
 //
-// Run (from /work/main):
+// Run (from the project folder):
 //   cd stubs/SatSites && dotnet build && cd ../..
 //   mono stubs/SatSites/bin/Debug/net48/SatSites.exe 8077 stubs/SatSites/sites.txt &
 //   http_proxy=http://127.0.0.1:8077 mono bin/Debug/net48/Lanlerix.exe
