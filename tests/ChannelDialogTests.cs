@@ -68,7 +68,7 @@ namespace Lanlerix.Tests
                 Assert.Equal("Das Erste|" + tnSat.Text + "|11836 H|1|28106|101|102|104|101|100|False", strShown);
                 Assert.Equal("Das Erste HD", tnChan.Text);
                 Assert.Equal(5, tnChan.ImageIndex);
-                Assert.Equal(Lng(main, "gstrEncrypted"), tnChan.Nodes[1].Text);
+                Assert.Equal(TestSupport.Lng(main, "gstrEncrypted"), tnChan.Nodes[1].Text);
                 Assert.Equal(new[] { "Seca" }, Texts(tnChan.Nodes[1]));
                 Assert.Equal(new[] { "102 Deutsch", "110 Français" }, Texts(tnChan.Nodes[2]));
                 Assert.Equal("12109 H", tnChan.LastNode.Text);
@@ -111,7 +111,7 @@ namespace Lanlerix.Tests
                 tnSat.Remove();
                 main.SatRom = satRom;
 
-                Assert.Equal(new[] { Lng(main, "gmsgKanalNamefehlt"), Lng(main, "gmsgKanalNamedoppelt"), "Audio ID " + Lng(main, "gmsgKanalNumErr") }, boxes);
+                Assert.Equal(new[] { TestSupport.Lng(main, "gmsgKanalNamefehlt"), TestSupport.Lng(main, "gmsgKanalNamedoppelt"), "Audio ID " + TestSupport.Lng(main, "gmsgKanalNumErr") }, boxes);
                 TreeNode tnNew = main.FindChannel(tnSat, "ZDF");
                 Assert.Equal(4, tnNew.ImageIndex);
                 Assert.Equal(new[] { "SID: 28006", "120", "VID: 110", "11836 H" }, new[] { tnNew.Nodes[0].Text, tnNew.Nodes[2].Nodes[0].Text, tnNew.Nodes[3].Text, tnNew.LastNode.Text });
@@ -136,7 +136,7 @@ namespace Lanlerix.Tests
                         dlg.btnAdd.PerformClick();
                     }
                 });
-                Assert.Equal(new[] { Lng(main, "gmsgAID"), Lng(main, "gmsgAIDRange"), Lng(main, "gmsgAIDRange"), Lng(main, "gmsgAIDUSed") }, boxes);
+                Assert.Equal(new[] { TestSupport.Lng(main, "gmsgAID"), TestSupport.Lng(main, "gmsgAIDRange"), TestSupport.Lng(main, "gmsgAIDRange"), TestSupport.Lng(main, "gmsgAIDUSed") }, boxes);
                 Assert.Equal(new[] { "102 Deutsch", "8191" }, dlg.GetAudio());
                 dlg.Close();
             });
@@ -149,11 +149,6 @@ namespace Lanlerix.Tests
             var r = tn.Bounds;
             typeof(Main).GetMethod("SatView_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(main, new object[] { main.SatView, new MouseEventArgs(MouseButtons.Right, 1, r.X + 2, r.Y + r.Height / 2, 0) });
-        }
-
-        private static string Lng(Main main, string name)
-        {
-            return (string)main.LngSource.GetType().GetField(name).GetValue(main.LngSource);
         }
 
         private static string[] Texts(TreeNode tnParent)

@@ -17,15 +17,7 @@ namespace Lanlerix.Tests
     {
         private static void Handler(Main main, string name, params object[] args)
         {
-            MethodInfo method = typeof(Main).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            try
-            {
-                method.Invoke(main, args.Length == 0 ? new object[] { main, EventArgs.Empty } : args);
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            TestSupport.Call(main, name, args.Length == 0 ? new object[] { main, EventArgs.Empty } : args);
         }
 
         // An empty tree and empty lists, the He@d PVR-5000 (8 favourites), then two satellites synchronized.

@@ -16,11 +16,6 @@ namespace Lanlerix.Tests
     {
         private const int ClarkeTech = 1, Head5000 = 2;
 
-        private static object Call(Main main, string method, params object[] args)
-        {
-            return typeof(Main).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, args);
-        }
-
         private static string Language(Main main, int index)
         {
             return Conversions.ToString(NewLateBinding.LateGet(main.LngSource, null, "strLanguagesLong", new object[] { index }, null, null, null));
@@ -42,7 +37,7 @@ namespace Lanlerix.Tests
         private static void NewList(Main main, int device)
         {
             Options(main, device, false, false);
-            Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+            TestSupport.Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
         }
 
         // the tree's context menu "add" on the satellite root, a satellite's transponders or its TV/radio folder
@@ -50,7 +45,7 @@ namespace Lanlerix.Tests
         {
             main.tnHitNode = hit;
             TestSupport.OnDialog<T>(enter);
-            Call(main, "ctxSatAdd_Click", main.ctxSatAdd, EventArgs.Empty);
+            TestSupport.Call(main, "ctxSatAdd_Click", main.ctxSatAdd, EventArgs.Empty);
         }
 
         private static TreeNode Satellite(Main main, string name, string position, bool west, Action<dlgSatellite> more = null)
@@ -112,7 +107,7 @@ namespace Lanlerix.Tests
             foreach (string name in names)
             {
                 main.tnHitNode = main.FindChannel(sat, name);
-                Call(main, "ctxSatCopy2Liste_Click", main.ctxSatCopy2Liste, EventArgs.Empty);
+                TestSupport.Call(main, "ctxSatCopy2Liste_Click", main.ctxSatCopy2Liste, EventArgs.Empty);
             }
         }
 
@@ -124,8 +119,8 @@ namespace Lanlerix.Tests
             {
                 main.gridAlle.ClearSelection();
                 main.gridAlle.Rows[Row(main, name)].Selected = true;
-                Call(main, "ctxTabAddFAV_MouseEnter", main.ctxTabAddFAV, EventArgs.Empty);
-                Call(main, "ToolStripMenuItem1_Click", main.ctxTabAddFAV.DropDownItems[fav - 1], EventArgs.Empty);
+                TestSupport.Call(main, "ctxTabAddFAV_MouseEnter", main.ctxTabAddFAV, EventArgs.Empty);
+                TestSupport.Call(main, "ToolStripMenuItem1_Click", main.ctxTabAddFAV.DropDownItems[fav - 1], EventArgs.Empty);
             }
         }
 
@@ -137,7 +132,7 @@ namespace Lanlerix.Tests
                 dlg.txtName.Text = name;
                 dlg.OK_Button.PerformClick();
             });
-            Call(main, "ctxTabRename_Click", main.ctxTabRename, EventArgs.Empty);
+            TestSupport.Call(main, "ctxTabRename_Click", main.ctxTabRename, EventArgs.Empty);
         }
 
         // File > Save as, after the file dialog: the dialog opens (creates) the file, the receiver writes it
@@ -146,7 +141,7 @@ namespace Lanlerix.Tests
             File.Create(path).Dispose();
             typeof(Main).GetField("fileName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, path);
             NewLateBinding.LateCall(main.SatRom, null, "Write", new object[] { path }, null, null, new bool[] { true }, true);
-            Call(main, "RememberFileName", path);
+            TestSupport.Call(main, "RememberFileName", path);
         }
 
         // File > Load, after the file dialog: tree and lists emptied, the receiver reads the file
@@ -232,12 +227,12 @@ namespace Lanlerix.Tests
             main.gridAlle.ClearSelection();
             main.gridAlle.CurrentCell = main.gridAlle.Rows[Row(main, moveUp)].Cells[1];
             main.gridAlle.Rows[Row(main, moveUp)].Selected = true;
-            Call(main, "ctxTabMoveUp_Click", main.ctxTabMoveUp, EventArgs.Empty);
+            TestSupport.Call(main, "ctxTabMoveUp_Click", main.ctxTabMoveUp, EventArgs.Empty);
 
             main.gridAlle.ClearSelection();
             main.gridAlle.CurrentCell = main.gridAlle.Rows[Row(main, delete)].Cells[1];
             main.gridAlle.Rows[Row(main, delete)].Selected = true;
-            TestSupport.MessageBoxes(() => Call(main, "ctxTabDelete_Click", main.ctxTabDelete, EventArgs.Empty), DialogResult.Yes);
+            TestSupport.MessageBoxes(() => TestSupport.Call(main, "ctxTabDelete_Click", main.ctxTabDelete, EventArgs.Empty), DialogResult.Yes);
 
             RenameFavourite(main, 2, "Sport");
         }
@@ -259,8 +254,8 @@ namespace Lanlerix.Tests
                     ToolStripItem lastFile = main.mnuLastFiles.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == path);
                     Assert.True(lastFile.Available);
 
-                    Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
-                    Call(main, "mnuLastfile1_Click", lastFile, EventArgs.Empty);
+                    TestSupport.Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+                    TestSupport.Call(main, "mnuLastfile1_Click", lastFile, EventArgs.Empty);
                     Assert.Equal(built, Snapshot(main, satInfo, transInfo, favNames));
 
                     Change(main, moveUp, delete);
@@ -268,9 +263,9 @@ namespace Lanlerix.Tests
                     Assert.NotEqual(built, changed);
                     // the file holds the channels of the main list: the one deleted there is gone from the tree too
                     changed.RemoveAll(line => line.StartsWith("CH ") && line.Contains(" " + delete + " | "));
-                    Call(main, "mnuDateiListeSpeichern_Click", main.mnuDateiListeSpeichern, EventArgs.Empty);
-                    Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
-                    Call(main, "mnuLastfile1_Click", lastFile, EventArgs.Empty);
+                    TestSupport.Call(main, "mnuDateiListeSpeichern_Click", main.mnuDateiListeSpeichern, EventArgs.Empty);
+                    TestSupport.Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
+                    TestSupport.Call(main, "mnuLastfile1_Click", lastFile, EventArgs.Empty);
                     Assert.Equal(changed, Snapshot(main, satInfo, transInfo, favNames));
                 }
                 finally
@@ -307,7 +302,7 @@ namespace Lanlerix.Tests
                 dlg.cbMode.SelectedIndex = 1;
                 dlg.OK_Button.PerformClick();
             });
-            Call(main, "ctxSatEdit_Click", main.ctxSatEdit, EventArgs.Empty);
+            TestSupport.Call(main, "ctxSatEdit_Click", main.ctxSatEdit, EventArgs.Empty);
 
             Channel(main, astra, "11494 H", "Das Erste HD", true, "10301", "5101", "5104", "5101", "5100", new[] { "5102 " + german, "5106 " + english + "/AC3" }, null);
             Channel(main, astra, "11494 H", "ZDF HD", true, "11110", "6110", "6130", "6110", "6100", new[] { "6120 " + german }, null);

@@ -10,11 +10,6 @@ namespace Lanlerix.Tests
 {
     public class SamsungTests
     {
-        private static void Call(Main main, string name, params object[] args)
-        {
-            typeof(Main).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, args);
-        }
-
         private static TreeNode Transponder(Main main, TreeNode sat, string name, string mode)
         {
             var tp = new TreeNode(name, 3, 3);
@@ -60,7 +55,7 @@ namespace Lanlerix.Tests
             grid.CurrentCell = row.Cells[1];
             row.Selected = true;
             // the right click on the list opens its context menu
-            Call(main, "ctmTabs_Opening", grid, new System.ComponentModel.CancelEventArgs());
+            TestSupport.Call(main, "ctmTabs_Opening", grid, new System.ComponentModel.CancelEventArgs());
         }
 
         [Fact]
@@ -72,7 +67,7 @@ namespace Lanlerix.Tests
                 TestSupport.Run(() =>
                 {
                     Main main = TestSupport.MainForm;
-                    Call(main, "SetDevice", 4);
+                    TestSupport.Call(main, "SetDevice", 4);
                     main.gSelectedDevice = 4;
                     main.gSaveOptimized = false;
                     main.gbUsePicons = false;
@@ -98,7 +93,7 @@ namespace Lanlerix.Tests
                     main.AddChannel2Grid(ref grid, ref zdf);
                     grid = main.gridFAV2;
                     main.AddChannel2Grid(ref grid, ref radio);
-                    Call(main, "SaveButtonsEnabled");
+                    TestSupport.Call(main, "SaveButtonsEnabled");
                     string tree = Tree(main);
                     int asked = 0;
 
@@ -112,7 +107,7 @@ namespace Lanlerix.Tests
                     main.mnuDateiListeSpeichern.PerformClick();
                     Assert.Equal(2, asked);
 
-                    Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(file), EventArgs.Empty);
+                    TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(file), EventArgs.Empty);
                     Assert.Equal(tree, Tree(main));
                     Assert.Equal("Eigener Sat/ZDF,Eigener Sat/RTL,Eigener Sat/Radio Eins,Eigener Sat/ARD", Names(main.gridAlle));
                     Assert.Equal("Eigener Sat/ARD,Eigener Sat/ZDF", Names(main.gridFAV1));
@@ -125,7 +120,7 @@ namespace Lanlerix.Tests
                     TestSupport.MessageBoxes(() => main.ctxTabDelete.PerformClick(), DialogResult.Yes);
                     main.mnuDateiListeSpeichern.PerformClick();
 
-                    Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(file), EventArgs.Empty);
+                    TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(file), EventArgs.Empty);
                     Assert.Equal("Eigener Sat/RTL,Eigener Sat/ZDF,Eigener Sat/ARD", Names(main.gridAlle));
                     Assert.Equal("Eigener Sat/ARD,Eigener Sat/ZDF", Names(main.gridFAV1));
                     Assert.Equal("", Names(main.gridFAV2));
@@ -155,7 +150,7 @@ namespace Lanlerix.Tests
                 TestSupport.Run(() =>
                 {
                     Main main = TestSupport.MainForm;
-                    Call(main, "SetDevice", 4);
+                    TestSupport.Call(main, "SetDevice", 4);
                     main.gSelectedDevice = 4;
                     main.mnuDateiNeueListe.PerformClick();
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Xunit;
@@ -12,11 +10,6 @@ namespace Lanlerix.Tests
     // dlgSatellite and dlgTransponder, opened by New and Edit of the satellite tree's context menu.
     public class SatelliteDialogTests
     {
-        private static string Lng(Main main, string name)
-        {
-            return Conversions.ToString(NewLateBinding.LateGet(main.LngSource, null, name, new object[0], null, null, null));
-        }
-
         // A satellite in the tree, put there as a load or the satellite list does it.
         private static TreeNode AddSat(Main main, string name)
         {
@@ -36,14 +29,7 @@ namespace Lanlerix.Tests
                 main.SatRom = new ClarkeTech();
             }
             main.tnHitNode = node;
-            try
-            {
-                typeof(Main).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main.ctmSat, EventArgs.Empty });
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            TestSupport.Call(main, handler, main.ctmSat, EventArgs.Empty);
         }
 
         // Runs after the dialog handler has returned: a message box shown from within the handler itself is not answered.
@@ -91,7 +77,7 @@ namespace Lanlerix.Tests
                 string[] expected =
                 {
                     "Position: 13.0°E", "LNB: Single", "LNB Freq. Low: 9750", "LNB Freq. High: 10700", "Power/Switch: 18V",
-                    "22kHz: " + Lng(main, "gstrAn"), "12V: " + Lng(main, "gstrAus"), "DiSEqC level: 1.0", "DiSEqC 1.0 Position: B",
+                    "22kHz: " + TestSupport.Lng(main, "gstrAn"), "12V: " + TestSupport.Lng(main, "gstrAus"), "DiSEqC level: 1.0", "DiSEqC 1.0 Position: B",
                     "DiSEqC 1.1 Position: 3", "DiSEqC Positioner Level: USAL", "DiSEqC Positioner ID: 7"
                 };
                 Assert.Equal(expected, Texts(sat.Nodes[0].Nodes).Where((t, i) => i == 0 || i >= 3));
@@ -202,7 +188,7 @@ namespace Lanlerix.Tests
                     dlg.Cancel_Button.PerformClick();
                 }));
                 Menu(main, "ctxSatAdd_Click", root);
-                Assert.Equal(new[] { Lng(main, "gmsgSatName"), Lng(main, "gmsgDispID") }, messages);
+                Assert.Equal(new[] { TestSupport.Lng(main, "gmsgSatName"), TestSupport.Lng(main, "gmsgDispID") }, messages);
                 Assert.True(open);
                 Assert.Equal(count, root.Nodes.Count);
 
@@ -231,7 +217,7 @@ namespace Lanlerix.Tests
                     dlg.Cancel_Button.PerformClick();
                 }));
                 Menu(main, "ctxSatAdd_Click", sat.Nodes[3]);
-                Assert.Equal(new[] { Lng(main, "gmsgdlgTransFreqErr"), Lng(main, "gmsgdlgTransSymErr"), Lng(main, "gmsgdlgTransNIDErr"), Lng(main, "gsmgdlgTransTIDErr") }, messages);
+                Assert.Equal(new[] { TestSupport.Lng(main, "gmsgdlgTransFreqErr"), TestSupport.Lng(main, "gmsgdlgTransSymErr"), TestSupport.Lng(main, "gmsgdlgTransNIDErr"), TestSupport.Lng(main, "gsmgdlgTransTIDErr") }, messages);
                 Assert.True(open);
                 Assert.Empty(sat.Nodes[3].Nodes);
 

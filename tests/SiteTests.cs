@@ -74,11 +74,6 @@ namespace Lanlerix.Tests
             }
         }
 
-        private static string Lng(Main main, string name)
-        {
-            return (string)main.LngSource.GetType().GetField(name).GetValue(main.LngSource);
-        }
-
         private static string Language(Main main, string code)
         {
             string[] codes = { "ENG", "FRE", "SWE", "FIN", "HUN", "CZE", "GER", "POR", "SPA", "ITA", "DAN", "RUS", "ARA", "BUL", "CAT", "DUT", "EQY", "GRE",
@@ -191,7 +186,7 @@ namespace Lanlerix.Tests
                     {
                         var shown = main.cbSatListe.Items.Cast<object>().Zip(main.cbPosition.Items.Cast<object>(), (n, p) => n + " @ " + p);
                         Assert.Equal(Sorted(Sats.Select(s => s[0] + " @ " + s[1])), Sorted(shown));
-                        Assert.Equal(Sats.Count + " " + Lng(main, "gmsgSatsFound"), main.ToolStripStatusLabel.Text);
+                        Assert.Equal(Sats.Count + " " + TestSupport.Lng(main, "gmsgSatsFound"), main.ToolStripStatusLabel.Text);
                     }
                 }
                 finally
@@ -226,7 +221,7 @@ namespace Lanlerix.Tests
                 {
                     TreeNode ch = Child(sat.Nodes[c.Radio ? 2 : 1], c.Name);
                     Assert.Equal("SID: " + c.Sid, ch.Nodes[0].Text);
-                    Assert.Equal(Lng(main, c.Ca.Length > 0 ? "gstrEncrypted" : "gstrNotEncrypted"), ch.Nodes[1].Text);
+                    Assert.Equal(TestSupport.Lng(main, c.Ca.Length > 0 ? "gstrEncrypted" : "gstrNotEncrypted"), ch.Nodes[1].Text);
                     Assert.Equal(c.Ca, Texts(ch.Nodes[1]));
                     var audio = Texts(ch.Nodes[2]);
                     Assert.Equal(c.Audio.Length, audio.Count);
@@ -348,7 +343,7 @@ namespace Lanlerix.Tests
             WithSource(2, main =>
             {
                 var boxes = TestSupport.MessageBoxes(() => main.mnuNewsletter.PerformClick());
-                Assert.Equal(new[] { Lng(main, "gmsgfrmNewsLetter") }, boxes);
+                Assert.Equal(new[] { TestSupport.Lng(main, "gmsgfrmNewsLetter") }, boxes);
             });
         }
 
@@ -405,7 +400,7 @@ namespace Lanlerix.Tests
                 {
                     var boxes = TestSupport.MessageBoxes(() => Options(main, 1, 1), DialogResult.Ignore);
                     Assert.Equal(4, boxes.Count);
-                    Assert.Equal(Lng(main, "gmsgInternetOff"), boxes[3]);
+                    Assert.Equal(TestSupport.Lng(main, "gmsgInternetOff"), boxes[3]);
                     Assert.Empty(main.cbSatListe.Items);
                     Assert.Empty(main.cbPosition.Items);
                 }

@@ -159,6 +159,26 @@ namespace Lanlerix.Tests
             return texts;
         }
 
+        /// <summary>A text of the main window's language class, read late-bound as the program reads it.</summary>
+        public static string Lng(Main main, string name)
+        {
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(main.LngSource, null, name, new object[0], null, null, null));
+        }
+
+        /// <summary>Calls a member of Main that its menus, buttons or receivers call; its exception reaches the test.</summary>
+        public static object Call(Main main, string name, params object[] args)
+        {
+            try
+            {
+                return typeof(Main).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(main, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
         private static void Watch()
         {
             foreach (Form form in new List<Form>(EnumerateForms()))
