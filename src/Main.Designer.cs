@@ -266,6 +266,7 @@ namespace Lanlerix
 						break;
 					}
 				}
+				RenumberAllGrids();
 			}
 		}
 

@@ -330,6 +330,25 @@ namespace Lanlerix
                 tnKanal.Nodes.Add(new TreeNode(strTransAlt, 3, 3));
             }
 
+            // Zeilen der Gesamtliste und der Favoriten mit dem alten Namen umbenennen
+            if (Operators.CompareString(strName, strNameAlt, false) != 0)
+            {
+                Main frmMain = My.MyProject.Forms.Main;
+                System.Collections.ArrayList colListen = new System.Collections.ArrayList { frmMain.gridAlle };
+                foreach (object objGrid in frmMain.colGrids)
+                {
+                    colListen.Add(objGrid);
+                }
+                foreach (DataGridView gridListe in colListen)
+                {
+                    DataGridViewRow gridRow;
+                    while ((gridRow = frmMain.LookupGridRow4Channel(gridListe, tnSat.Text, strNameAlt)) != null)
+                    {
+                        gridRow.Cells[1].Value = strName;
+                    }
+                }
+            }
+
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

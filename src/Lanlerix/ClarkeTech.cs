@@ -1737,7 +1737,7 @@ namespace Lanlerix
 				sName = Strings.Trim(sName);
 				sName = sSat + "§" + sName;
 				tnChannel = (TreeNode)transcomp[sName];
-				if (Strings.InStr(tnChannel.Nodes[1].Text, "DVB-S2", CompareMethod.Binary) > 0)
+				if (Strings.InStr(tnChannel.Nodes[1].Text, "DVB-S2", CompareMethod.Binary) > 0 | Strings.InStr(tnChannel.Nodes[1].Text, "DVBS2", CompareMethod.Binary) > 0)
 				{
 					iID = checked(iID | 16384);
 				}
@@ -2156,7 +2156,7 @@ namespace Lanlerix
 
 		public void Write(string strFileName)
 		{
-			FileStream objFile = File.Open(strFileName, FileMode.OpenOrCreate);
+			FileStream objFile = File.Open(strFileName, FileMode.Create);
 
 			if (!Information.IsNothing(objFile))
 			{

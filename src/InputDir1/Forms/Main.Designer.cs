@@ -334,7 +334,16 @@ namespace Lanlerix {
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
+				global::System.EventHandler value_1 = new global::System.EventHandler(this.ctxTabCut_Click);
+				global::System.Windows.Forms.ToolStripButton tempLocal = this._btnCut;
+				if ((tempLocal != null)) {
+					tempLocal.Click -= value_1;
+				}
 				this._btnCut = value;
+				tempLocal = this._btnCut;
+				if ((tempLocal != null)) {
+					tempLocal.Click += value_1;
+				}
 			}
 		}
 		
@@ -344,7 +353,16 @@ namespace Lanlerix {
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
+				global::System.EventHandler value_1 = new global::System.EventHandler(this.ctxTabCopy_Click);
+				global::System.Windows.Forms.ToolStripButton tempLocal = this._btnCopy;
+				if ((tempLocal != null)) {
+					tempLocal.Click -= value_1;
+				}
 				this._btnCopy = value;
+				tempLocal = this._btnCopy;
+				if ((tempLocal != null)) {
+					tempLocal.Click += value_1;
+				}
 			}
 		}
 		
@@ -354,7 +372,16 @@ namespace Lanlerix {
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
+				global::System.EventHandler value_1 = new global::System.EventHandler(this.ctxTabInsert_Click);
+				global::System.Windows.Forms.ToolStripButton tempLocal = this._btnInsert;
+				if ((tempLocal != null)) {
+					tempLocal.Click -= value_1;
+				}
 				this._btnInsert = value;
+				tempLocal = this._btnInsert;
+				if ((tempLocal != null)) {
+					tempLocal.Click += value_1;
+				}
 			}
 		}
 		

@@ -710,7 +710,7 @@ namespace Lanlerix
 			object satItem = colSats[cbSatListe.SelectedIndex + 1];
 			gSAT = satItem == null ? default(SATURL) : (SATURL)satItem;
 
-            if (LookUpSat(gSAT.Name) == null)
+            if (LookUpSat(gSAT.Name) == null & SatRom != null)
             {
                 btnAddSat.Enabled = true;
             }
@@ -729,7 +729,7 @@ namespace Lanlerix
 			object satItem = colSats[cbSatListe.SelectedIndex + 1];
 			gSAT = satItem == null ? default(SATURL) : (SATURL)satItem;
 
-			if (LookUpSat(gSAT.Name) == null)
+			if (LookUpSat(gSAT.Name) == null & SatRom != null)
 			{
 				btnAddSat.Enabled = true;
 			}

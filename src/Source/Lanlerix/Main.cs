@@ -534,6 +534,8 @@ namespace Lanlerix
             node2.ImageIndex = 2;
             node2.SelectedImageIndex = 2;
             tnTrans.Nodes.Add(node2);
+            tnTrans.Nodes.Add(new TreeNode("NID : ", 2, 2));
+            tnTrans.Nodes.Add(new TreeNode("TID : ", 2, 2));
         }
 
         public bool isHDChannel(TreeNode tnSat, TreeNode tnChan)

@@ -95,6 +95,7 @@ namespace Lanlerix
 			colFiles = zip.EntryFileNames;
 			if (colFiles.Contains("FineTune_Digital") == false | colFiles.Contains("map-ChKey") == false)
 			{
+				zip.Dispose();
 				result = 0;
 				return result;
 			}

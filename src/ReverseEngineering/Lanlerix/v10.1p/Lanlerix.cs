@@ -244,7 +244,6 @@ namespace Lanlerix
             ctxTabLeeren.Enabled = false;
             ctxTabRename.Enabled = false;
             ctxTabInsert.Enabled = false;
-            btnAddTerres.Enabled = true;
         }
 
 
