@@ -9,7 +9,7 @@ namespace Lanlerix.Tests
         // A satellite with two transponders and a TV channel on the first, built by the program's own code as Samsung's reader does.
         private static TreeNode LoadChannel(Main main, out TreeNode tnTrans1, out TreeNode tnTrans2)
         {
-            TreeNode tnSat = main.AddSat2Tree(new Main.SATURL { Name = "Astra 19.2E", Position = "19.2E", Band = "Ku", Updated = "" });
+            TreeNode tnSat = main.AddSat2Tree(new Main.SATURL { Name = "Astra 19.2E", Position = "19.2°E", Band = "Ku", Updated = "" });
             string strNID = "1", strTID = "1051";
             tnTrans1 = tnSat.Nodes[3].Nodes.Add("11836 H", "11836 H", 3, 3);
             main.CreateTransponderData(ref tnTrans1, "", "DVB-S", "27500", "3/4", ref strNID, ref strTID);
@@ -34,6 +34,13 @@ namespace Lanlerix.Tests
                 TreeNode tnTrans1, tnTrans2;
                 TreeNode tnChan = LoadChannel(main, out tnTrans1, out tnTrans2);
                 TreeNode tnSat = tnChan.Parent.Parent;
+                // the channel in the main list and in favourite 1
+                DataGridView grid = main.gridAlle;
+                main.AddChannel2Grid(ref grid, ref tnChan);
+                DataGridViewRow rowAll = main.LookupGridRow4Channel(grid, tnSat.Text, "Das Erste");
+                grid = main.gridFAV1;
+                main.AddChannel2Grid(ref grid, ref tnChan);
+                DataGridViewRow rowFav = main.LookupGridRow4Channel(grid, tnSat.Text, "Das Erste");
                 string strShown = null;
                 // The dialog's handler posts its work, so that the dialogs and boxes it opens are answered too.
                 TestSupport.OnDialog<dlgKanal>(dlg => dlg.BeginInvoke((MethodInvoker)(() =>
@@ -64,9 +71,12 @@ namespace Lanlerix.Tests
                 main.ctxSatEdit.PerformClick();
                 tnSat.Remove();
                 main.SatRom = satRom;
+                main.gridAlle.Rows.Remove(rowAll);
+                main.gridFAV1.Rows.Remove(rowFav);
 
                 Assert.Equal("Das Erste|" + tnSat.Text + "|11836 H|1|28106|101|102|104|101|100|False", strShown);
                 Assert.Equal("Das Erste HD", tnChan.Text);
+                Assert.Equal(new object[] { "Das Erste HD", "Das Erste HD" }, new[] { rowAll.Cells[1].Value, rowFav.Cells[1].Value });
                 Assert.Equal(5, tnChan.ImageIndex);
                 Assert.Equal(TestSupport.Lng(main, "gstrEncrypted"), tnChan.Nodes[1].Text);
                 Assert.Equal(new[] { "Seca" }, Texts(tnChan.Nodes[1]));

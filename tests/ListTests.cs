@@ -102,6 +102,7 @@ namespace Lanlerix.Tests
                 Assert.Contains("Mit dem Löschen dieses Kanals", Assert.Single(boxes));
                 Assert.DoesNotContain("Das Erste HD", Texts(tv));
                 Assert.Equal(new[] { "3sat" }, Names(main.gridAlle));
+                Assert.Equal(new[] { "1" }, Numbers(main.gridAlle));
                 Assert.Empty(Names(main.gridFAV1));
                 Assert.DoesNotContain("Das Erste HD", Texts(Node(main.SatView.Nodes[3], "Astra 1KR")));
                 Assert.DoesNotContain("Das Erste HD", Texts(Node(Node(main.SatView.Nodes[1], "ARD"), "Astra 1KR").Nodes[0]));
@@ -260,15 +261,15 @@ namespace Lanlerix.Tests
                 Drop(main, "Astra 1KR", "3sat", "arte HD", "ZDFinfo");
 
                 Select(main.gridAlle, 0, 1);
-                Handler(main, "ctxTabCopy_Click");
+                main.btnCopy.PerformClick();
                 main.tabControl.SelectedIndex = 1;
-                Handler(main, "ctxTabInsert_Click");
+                main.btnInsert.PerformClick();
                 Handler(main, "ctxTabInsert_Click");
                 Assert.Equal(new[] { "3sat", "arte HD" }, Names(main.gridFAV1));
                 Assert.Equal("0 Kanäle eingefügt, 2 Kanäle ausgelassen, da schon vorhanden!", main.ToolStripStatusLabel.Text);
 
                 Select(main.gridFAV1, 0);
-                Handler(main, "ctxTabCut_Click");
+                main.btnCut.PerformClick();
                 main.tabControl.SelectedIndex = 3;
                 Handler(main, "ctxTabInsert_Click");
                 Assert.Equal(new[] { "arte HD" }, Names(main.gridFAV1));

@@ -247,6 +247,8 @@ namespace Lanlerix.Tests
                 try
                 {
                     NewList(main, device);
+                    // the terrestrial transponders are the Clarke-Tech's only
+                    Assert.Equal(device == ClarkeTech, main.btnAddTerres.Enabled);
                     build(main);
                     List<string> built = Snapshot(main, satInfo, transInfo, favNames);
 
@@ -264,6 +266,8 @@ namespace Lanlerix.Tests
                     // the file holds the channels of the main list: the one deleted there is gone from the tree too
                     changed.RemoveAll(line => line.StartsWith("CH ") && line.Contains(" " + delete + " | "));
                     TestSupport.Call(main, "mnuDateiListeSpeichern_Click", main.mnuDateiListeSpeichern, EventArgs.Empty);
+                    // saved over the longer file: it holds just what was written
+                    Assert.Equal(main.gByteFieldLen, new FileInfo(path).Length);
                     TestSupport.Call(main, "mnuDateiNeueListe_Click", main.mnuDateiNeueListe, EventArgs.Empty);
                     TestSupport.Call(main, "mnuLastfile1_Click", lastFile, EventArgs.Empty);
                     Assert.Equal(changed, Snapshot(main, satInfo, transInfo, favNames));
@@ -359,6 +363,49 @@ namespace Lanlerix.Tests
             // the .bin format keeps satellite position, frequency, symbol rate and FEC; favourites without names
             RoundTrip(Head5000, Path.Combine(Path.GetTempPath(), "lanlerix-test.bin"), BuildHead5000,
                 new[] { 0 }, new[] { 2, 3 }, false, "Bayern 3", "Das Erste HD");
+        }
+
+        // a TV channel's video PID in a Clarke-Tech file: after its name, SID, two PIDs and the marks 1, 255
+        private static int VideoPid(byte[] file, string name)
+        {
+            byte[] key = new[] { (byte)name.Length }.Concat(name.Select(c => (byte)c)).ToArray();
+            int at = Enumerable.Range(0, file.Length - key.Length).First(i => file.Skip(i).Take(key.Length).SequenceEqual(key)) + key.Length + 6;
+            Assert.Equal(new byte[] { 1, 255 }, file.Skip(at).Take(2));
+            return file[at + 2] | file[at + 3] << 8;
+        }
+
+        // the DVB-S2 mark (bit 0x4000 of the video PID) under the receiver's mode names and under the web sites' name
+        [Fact]
+        public void ClarkeTechMarksTheVideoPidOfDvbS2Channels()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "lanlerix-dvbs2.ndf");
+            TestSupport.Run(() =>
+            {
+                var main = TestSupport.MainForm;
+                bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
+                try
+                {
+                    NewList(main, ClarkeTech);
+                    TreeNode astra = Satellite(main, "Astra 19.2E", "19.2", false);
+                    Transponder(main, astra, "11494", "H", "DVBS2-QPSK", "22000", "2/3", "1", "1093");
+                    Transponder(main, astra, "11523", "H", "DVB-S", "22000", "5/6", "1", "1095");
+                    Transponder(main, astra, "10744", "H", "DVB-S", "22000", "5/6", "1", "1001");
+                    main.LookUpTransponder(astra, "11523 H").Nodes[1].Text = "Mode : DVB-S2";
+                    Channel(main, astra, "11494 H", "Das Erste HD", true, "10301", "5101", "", "5101", "5100", new[] { "5102" }, null);
+                    Channel(main, astra, "11523 H", "ZDF HD", true, "11110", "6110", "", "6110", "6100", new[] { "6120" }, null);
+                    Channel(main, astra, "10744 H", "Sky Cinema", true, "10", "255", "", "255", "100", new[] { "256" }, null);
+                    CopyToMainList(main, astra, "Das Erste HD", "ZDF HD", "Sky Cinema");
+                    SaveAs(main, path);
+
+                    byte[] file = File.ReadAllBytes(path);
+                    Assert.Equal(new[] { 5101 | 0x4000, 6110 | 0x4000, 255 }, new[] { "Das Erste HD", "ZDF HD", "Sky Cinema" }.Select(name => VideoPid(file, name)));
+                }
+                finally
+                {
+                    Options(main, main.gSelectedDevice, autoFec, optimized);
+                    File.Delete(path);
+                }
+            });
         }
 
         [Fact]

@@ -157,6 +157,7 @@ namespace Lanlerix.Tests
                     // mnuLoadfile_Click shows gmsgFormatErr when Read answers 0
                     Assert.Equal(0, Conversions.ToInteger(NewLateBinding.LateGet(main.SatRom, null, "Read", new object[] { text }, null, null, null)));
                     Assert.Equal(0, Conversions.ToInteger(NewLateBinding.LateGet(main.SatRom, null, "Read", new object[] { zip }, null, null, null)));
+                    File.Open(zip, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();   // the failed load has let the file go
 
                     TestSupport.OnDialog<dlgSamsung>(d => d.Cancel_Button.PerformClick());
                     var boxes = TestSupport.MessageBoxes(() =>

@@ -177,6 +177,8 @@ namespace Lanlerix.Tests
             {
                 var keys = new[] { "SatelliteSource", "GetSatsFromINet", "AutoNewsLetter" };
                 var saved = keys.Select(k => Interaction.GetSetting(Main.strAppsTitle, "Options", k, "")).ToList();
+                string receiver = Interaction.GetSetting(Main.strAppsTitle, "Receiver", "Selected", "");
+                Interaction.SaveSetting(Main.strAppsTitle, "Receiver", "Selected", "0");
                 Interaction.SaveSetting(Main.strAppsTitle, "Options", "SatelliteSource", source.ToString());
                 Interaction.SaveSetting(Main.strAppsTitle, "Options", "GetSatsFromINet", "1");
                 Interaction.SaveSetting(Main.strAppsTitle, "Options", "AutoNewsLetter", "0");
@@ -187,12 +189,15 @@ namespace Lanlerix.Tests
                         var shown = main.cbSatListe.Items.Cast<object>().Zip(main.cbPosition.Items.Cast<object>(), (n, p) => n + " @ " + p);
                         Assert.Equal(Sorted(Sats.Select(s => s[0] + " @ " + s[1])), Sorted(shown));
                         Assert.Equal(Sats.Count + " " + TestSupport.Lng(main, "gmsgSatsFound"), main.ToolStripStatusLabel.Text);
+                        // the first start: no receiver is chosen yet, so no satellite can be added
+                        Assert.False(main.btnAddSat.Enabled);
                     }
                 }
                 finally
                 {
                     for (int i = 0; i < keys.Length; i++)
                         Interaction.SaveSetting(Main.strAppsTitle, "Options", keys[i], saved[i]);
+                    Interaction.SaveSetting(Main.strAppsTitle, "Receiver", "Selected", receiver);
                 }
             });
         }
@@ -229,6 +234,8 @@ namespace Lanlerix.Tests
                         Assert.StartsWith(c.Audio[i][1] == null ? c.Audio[i][0] : c.Audio[i][0] + " " + Language(main, c.Audio[i][1]), audio[i]);
                     Assert.Equal(c.Tp, ch.LastNode.Text);
                     Assert.Contains(c.Name, Texts(Child(sat.Nodes[3], c.Tp)));
+                    // each source hands the writers the same transponder entries: number, mode, symbol rate, FEC, NID, TID
+                    Assert.Equal(new[] { "NID", "TID" }, Child(sat.Nodes[3], c.Tp).Nodes.Cast<TreeNode>().Skip(4).Take(2).Select(n => n.Text.Substring(0, 3)));
                 }
                 foreach (var p in data.GroupBy(c => c.Provider))
                 {
