@@ -150,6 +150,7 @@ namespace Lanlerix
             int lswitch;
             TreeNode tnt;
             TreeNode tn2;
+            TreeNodeCollection tncNodes;
             DataGridView grid;
 
             i = 3840;
@@ -438,20 +439,27 @@ namespace Lanlerix
 
                 if ((lid & 32768) == 0)
                 {
-                    tnSat.Nodes[1].Nodes.Add(tn);
+                    tncNodes = tnSat.Nodes[1].Nodes;
                 }
                 else
                 {
-                    tnSat.Nodes[2].Nodes.Add(tn);
+                    tncNodes = tnSat.Nodes[2].Nodes;
                 }
-                tnt = new TreeNode(tn2.Text);
-                tnt.ImageIndex = 3;
-                tnt.SelectedImageIndex = 3;
-                tn.Nodes.Add(tnt);
-                tnt = new TreeNode(tn.Text);
-                tnt.ImageIndex = tn.ImageIndex;
-                tnt.SelectedImageIndex = tn.SelectedImageIndex;
-                tn2.Nodes.Add(tnt);
+                if (Main.SortinNode(ref tncNodes, ref tn, true) != null)
+                {
+                    tnt = new TreeNode(tn2.Text);
+                    tnt.ImageIndex = 3;
+                    tnt.SelectedImageIndex = 3;
+                    tn.Nodes.Add(tnt);
+                    tnt = new TreeNode(tn.Text);
+                    tnt.ImageIndex = tn.ImageIndex;
+                    tnt.SelectedImageIndex = tn.SelectedImageIndex;
+                    tn2.Nodes.Add(tnt);
+                }
+                else
+                {
+                    tn = Main.FindChannel(tnSat, tn.Text);
+                }
                 grid = Main.gridAlle;
                 Main.AddChannel2Grid(ref grid, ref tn);
                 Main.gridAlle = grid;

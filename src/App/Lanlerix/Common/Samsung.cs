@@ -244,7 +244,7 @@ namespace Lanlerix
 				zip.RemoveEntry("ServiceProviders");
 			}
 			zip.UpdateFile(strName, "");
-			if (My.MyProject.Forms.Main.gSourceIsFile)
+			if (zip.Name != null)
 			{
 				zip.Save();
 			}
