@@ -62,6 +62,7 @@ namespace Lanlerix.Tests
         public void HandMadeListIsSavedAsScmForTheChosenSeriesAndLoadsBackWithItsChanges()
         {
             string file = Path.Combine(Path.GetTempPath(), "lanlerix-samsung-" + Guid.NewGuid().ToString("N") + ".scm");
+            string bin = Path.ChangeExtension(file, ".bin"), other = Path.ChangeExtension(file, ".c.scm");
             try
             {
                 TestSupport.Run(() =>
@@ -126,11 +127,36 @@ namespace Lanlerix.Tests
                     Assert.Equal("", Names(main.gridFAV2));
                     // the TV keeps only the channels of the main list
                     Assert.Equal(tree.Replace(",Radio Eins", ""), Tree(main));
+
+                    // a list loaded from a He@d file is saved for Samsung under the name given, the series asked
+                    TestSupport.Call(main, "SetDevice", 2);
+                    main.gSelectedDevice = 2;
+                    main.mnuDateiNeueListe.PerformClick();
+                    sat = Satellite(main, "Eigener Sat", "13.0°E");
+                    tp1 = Transponder(main, sat, "11766 H", "DVB-S");
+                    grid = main.gridAlle;
+                    foreach (string name in new[] { "Nordlicht Eins", "Bergfunk Alpen", "Nordlicht Zwei HD" })
+                    {
+                        TreeNode c = Channel(main, sat, tp1, name, true);
+                        c.Nodes[2].Nodes.Add(new TreeNode("102", 8, 8));
+                        main.AddChannel2Grid(ref grid, ref c);
+                    }
+                    NewLateBinding.LateCall(main.SatRom, null, "Write", new object[] { bin }, null, null, new bool[] { true }, true);
+                    TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(bin), EventArgs.Empty);
+                    TestSupport.Call(main, "SetDevice", 4);
+                    main.gSelectedDevice = 4;
+                    TestSupport.OnDialog<dlgSamsung>(d => { asked++; d.rbSerieC.Checked = true; d.OK_Button.PerformClick(); });
+                    NewLateBinding.LateCall(main.SatRom, null, "Write", new object[] { other }, null, null, new bool[] { true }, true);
+                    Assert.Equal(3, asked);
+                    TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(other), EventArgs.Empty);
+                    Assert.Equal("Eigener Sat/Nordlicht Eins,Eigener Sat/Bergfunk Alpen,Eigener Sat/Nordlicht Zwei HD", Names(main.gridAlle));
                 });
             }
             finally
             {
                 File.Delete(file);
+                File.Delete(bin);
+                File.Delete(other);
             }
         }
 

@@ -277,7 +277,7 @@ namespace Lanlerix.Tests
                     gone.Text = "Zz alt";
                     gone.Nodes[0].Text = "SID: 29999";
                     foreach (TreeNode list in new[] { sat.Nodes[1], sat.Nodes[2] })
-                        foreach (TreeNode ch in list.Nodes)
+                        foreach (TreeNode ch in list.Nodes.Cast<TreeNode>().Reverse())
                         {
                             DataGridView grid = main.gridAlle;
                             TreeNode node = ch;
