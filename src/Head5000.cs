@@ -150,7 +150,6 @@ namespace Lanlerix
             int lswitch;
             TreeNode tnt;
             TreeNode tn2;
-            TreeNodeCollection tncNodes;
             DataGridView grid;
 
             i = 3840;
@@ -437,29 +436,7 @@ namespace Lanlerix
 
                 tn2 = Main.LookUpTransponder(tnSat, newfreq.ToString() + s);
 
-                if ((lid & 32768) == 0)
-                {
-                    tncNodes = tnSat.Nodes[1].Nodes;
-                }
-                else
-                {
-                    tncNodes = tnSat.Nodes[2].Nodes;
-                }
-                if (Main.SortinNode(ref tncNodes, ref tn, true) != null)
-                {
-                    tnt = new TreeNode(tn2.Text);
-                    tnt.ImageIndex = 3;
-                    tnt.SelectedImageIndex = 3;
-                    tn.Nodes.Add(tnt);
-                    tnt = new TreeNode(tn.Text);
-                    tnt.ImageIndex = tn.ImageIndex;
-                    tnt.SelectedImageIndex = tn.SelectedImageIndex;
-                    tn2.Nodes.Add(tnt);
-                }
-                else
-                {
-                    tn = Main.FindChannel(tnSat, tn.Text);
-                }
+                tn = Main.AddChannel2Sat(ref tnSat, ref tn2, tn);
                 grid = Main.gridAlle;
                 Main.AddChannel2Grid(ref grid, ref tn);
                 Main.gridAlle = grid;
