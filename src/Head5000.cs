@@ -48,7 +48,7 @@ namespace Lanlerix
             int i;
             int fieldlen;
             string s = "";
-            System.IO.FileStream fs = System.IO.File.Open(Conversions.ToString(strFileName), System.IO.FileMode.Open);
+            System.IO.FileStream fs = System.IO.File.Open(Conversions.ToString(strFileName), System.IO.FileMode.Open, System.IO.FileAccess.Read);
             if (fs != null)
             {
                 Main.gByteField = new byte[checked((int)fs.Length + 1)];

@@ -26,6 +26,7 @@ namespace Lanlerix
                 return;
             }
             CVSHead = txtHeadline.Text;
+            if (!CVSHead.EndsWith(";")) CVSHead = CVSHead + ";";
             do
             {
                 j = Strings.InStr(CVSHead, ";", CompareMethod.Binary);
@@ -71,21 +72,21 @@ namespace Lanlerix
 
             cbKanal.SelectedIndex = 0;
             CSVHead = Conversions.ToString(cbKanal.Items[0]);
-            if (Strings.InStr(CSVtmp, CSVHead, CompareMethod.Binary) > 0)
+            if (Strings.InStr(";" + CSVtmp, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
             {
                 btnKanal.Text = Conversions.ToString(LngText("gstrRemove"));
             }
 
             cbSat.SelectedIndex = 0;
             CSVHead = Conversions.ToString(cbSat.Items[0]);
-            if (Strings.InStr(CSVtmp, CSVHead, CompareMethod.Binary) > 0)
+            if (Strings.InStr(";" + CSVtmp, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
             {
                 btnSat.Text = Conversions.ToString(LngText("gstrRemove"));
             }
 
             cbTrans.SelectedIndex = 0;
             CSVHead = Conversions.ToString(cbTrans.Items[0]);
-            if (Strings.InStr(CSVtmp, CSVHead, CompareMethod.Binary) > 0)
+            if (Strings.InStr(";" + CSVtmp, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
             {
                 btnTrans.Text = Conversions.ToString(LngText("gstrRemove"));
             }
@@ -112,7 +113,7 @@ namespace Lanlerix
             if (i != -1)
             {
                 string CSVHead = Conversions.ToString(cbSat.Items[i]);
-                if (Strings.InStr(txtHeadline.Text, CSVHead, CompareMethod.Binary) > 0)
+                if (Strings.InStr(";" + txtHeadline.Text, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
                 {
                     btnSat.Text = Conversions.ToString(LngText("gstrRemove"));
                 }
@@ -129,7 +130,7 @@ namespace Lanlerix
             if (i != -1)
             {
                 string CSVHead = Conversions.ToString(cbTrans.Items[i]);
-                if (Strings.InStr(txtHeadline.Text, CSVHead, CompareMethod.Binary) > 0)
+                if (Strings.InStr(";" + txtHeadline.Text, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
                 {
                     btnTrans.Text = Conversions.ToString(LngText("gstrRemove"));
                 }
@@ -146,7 +147,7 @@ namespace Lanlerix
             if (i != -1)
             {
                 string CSVHead = Conversions.ToString(cbKanal.Items[i]);
-                if (Strings.InStr(txtHeadline.Text, CSVHead, CompareMethod.Binary) > 0)
+                if (Strings.InStr(";" + txtHeadline.Text, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
                 {
                     btnKanal.Text = Conversions.ToString(LngText("gstrRemove"));
                 }
@@ -171,7 +172,7 @@ namespace Lanlerix
             }
             else
             {
-                i = Strings.InStr(CVSTmp, CSVHead, CompareMethod.Binary);
+                i = Strings.InStr(";" + CVSTmp, ";" + CSVHead + ";", CompareMethod.Binary);
                 CVSTmp = CVSTmp.Remove(i - 1, CSVHead.Length + 1);
                 btnSat.Text = Conversions.ToString(LngText("gstrAdd"));
             }
@@ -195,7 +196,7 @@ namespace Lanlerix
             }
             else
             {
-                i = Strings.InStr(CVSTmp, CSVHead, CompareMethod.Binary);
+                i = Strings.InStr(";" + CVSTmp, ";" + CSVHead + ";", CompareMethod.Binary);
                 CVSTmp = CVSTmp.Remove(i - 1, CSVHead.Length + 1);
                 btnTrans.Text = Conversions.ToString(LngText("gstrAdd"));
             }
@@ -219,7 +220,7 @@ namespace Lanlerix
             }
             else
             {
-                i = Strings.InStr(CVSTmp, CSVHead, CompareMethod.Binary);
+                i = Strings.InStr(";" + CVSTmp, ";" + CSVHead + ";", CompareMethod.Binary);
                 CVSTmp = CVSTmp.Remove(i - 1, CSVHead.Length + 1);
                 btnKanal.Text = Conversions.ToString(LngText("gstrAdd"));
             }
@@ -270,17 +271,23 @@ namespace Lanlerix
                         }
 
                         Cursor = Cursors.WaitCursor;
-                        int Max = CSVHead.Length;
-                        for (i = 1; i <= Max; i++)
+                        try
                         {
-                            myStream.WriteByte((byte)Strings.Asc(CSVHead.Substring(i - 1, 1)));
-                        }
+                            int Max = CSVHead.Length;
+                            for (i = 1; i <= Max; i++)
+                            {
+                                myStream.WriteByte((byte)Strings.Asc(CSVHead.Substring(i - 1, 1)));
+                            }
 
-                        myStream.WriteByte(13);
-                        myStream.WriteByte(10);
-                        WriteTableAsCSV(myStream, DB);
-                        myStream.Close();
-                        Cursor = Cursors.Default;
+                            myStream.WriteByte(13);
+                            myStream.WriteByte(10);
+                            WriteTableAsCSV(myStream, DB);
+                        }
+                        finally
+                        {
+                            myStream.Close();
+                            Cursor = Cursors.Default;
+                        }
                         return;
                     }
                 }
@@ -295,6 +302,7 @@ namespace Lanlerix
         {
             int I, J, K, Max;
             string CVSTmp = txtHeadline.Text;
+            if (!CVSTmp.EndsWith(";")) CVSTmp = CVSTmp + ";";
             string strWorkingSat;
             TreeNode strWorkingNode = null, strWorkingTP = null, strWorkingChannel = null;
             Max = gridItem.Rows.Count - 2;
@@ -503,6 +511,7 @@ namespace Lanlerix
         public void WriteCSVItem(FileStream myStream, string strFeld)
         {
             int i;
+            if (Strings.InStr(strFeld, ";", CompareMethod.Binary) > 0) strFeld = "\"" + strFeld.Replace("\"", "\"\"") + "\"";
             int L = strFeld.Length;
             for (i = 1; i <= L; i++)
             {

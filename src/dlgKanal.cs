@@ -142,29 +142,33 @@ namespace Lanlerix
 
         private void btnAudio_Click(object sender, EventArgs e)
         {
-            dlgAudio dlg = new dlgAudio();
-            dlg.SetAudio(GetEintraege(cbAudio));
-            if (dlg.ShowDialog(this) == DialogResult.OK)
+            using (dlgAudio dlg = new dlgAudio())
             {
-                cbAudio.Items.Clear();
-                cbAudio.Items.AddRange(dlg.GetAudio());
-                ZeigeAudio();
+                dlg.SetAudio(GetEintraege(cbAudio));
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    cbAudio.Items.Clear();
+                    cbAudio.Items.AddRange(dlg.GetAudio());
+                    ZeigeAudio();
+                }
             }
         }
 
         private void btnCrypt_Click(object sender, EventArgs e)
         {
-            dlgEncryption dlg = new dlgEncryption();
-            dlg.SetEncryption(GetEintraege(cbCrypt));
-            if (dlg.ShowDialog(this) == DialogResult.OK)
+            using (dlgEncryption dlg = new dlgEncryption())
             {
-                cbCrypt.Items.Clear();
-                cbCrypt.Items.AddRange(dlg.GetEncryption());
-                if (cbCrypt.Items.Count > 0)
+                dlg.SetEncryption(GetEintraege(cbCrypt));
+                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    cbCrypt.SelectedIndex = 0;
+                    cbCrypt.Items.Clear();
+                    cbCrypt.Items.AddRange(dlg.GetEncryption());
+                    if (cbCrypt.Items.Count > 0)
+                    {
+                        cbCrypt.SelectedIndex = 0;
+                    }
+                    chkCrypted.Checked = cbCrypt.Items.Count > 0;
                 }
-                chkCrypted.Checked = cbCrypt.Items.Count > 0;
             }
         }
 

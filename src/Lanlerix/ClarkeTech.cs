@@ -125,7 +125,7 @@ namespace Lanlerix
 			int i;
 
             sMagic = "";
-            FileStream objFile = File.Open(Conversions.ToString(strFileName), FileMode.Open);
+            FileStream objFile = File.Open(Conversions.ToString(strFileName), FileMode.Open, FileAccess.Read);
 
             if (!Information.IsNothing(objFile))
 			{

@@ -97,9 +97,10 @@ namespace Lanlerix
         private void ctxExport_Click(object sender, EventArgs e)
         {
             // display Export Options
-            dlgCSVFormat dlgCSVForm2 = new dlgCSVFormat();
-
-            dlgCSVForm2.ShowDialog();
+            using (dlgCSVFormat dlgCSVForm2 = new dlgCSVFormat())
+            {
+                dlgCSVForm2.ShowDialog();
+            }
         }
 
 

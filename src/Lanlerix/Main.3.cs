@@ -153,7 +153,7 @@ namespace Lanlerix
 					empty2,
 					text
 				});
-				gridTab.Rows[num].HeaderCell.Value = Conversions.ToString(num);
+				gridTab.Rows[num].HeaderCell.Value = Conversions.ToString(checked(num + 1));
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace Lanlerix
 								num2 = num3;
 								continue;
 							}
-							num3 = checked(num2 - 1);
+							num3 = num2;
 						}
 						else
 						{
@@ -854,12 +854,14 @@ namespace Lanlerix
 
 		public object GetPicon(string strFName)
 		{
-			Bitmap bitmap = new Bitmap(100, bmpProvider);
-			if (Operators.CompareString(strFName, "", TextCompare: false) == 0)
+			using (Bitmap bitmap = new Bitmap(100, bmpProvider))
 			{
-				return PictureBox1.Image;
+				if (Operators.CompareString(strFName, "", TextCompare: false) == 0)
+				{
+					return PictureBox1.Image;
+				}
+				return Image.FromFile(strFName);
 			}
-			return Image.FromFile(strFName);
 		}
 
 		private void HandleLastRow()

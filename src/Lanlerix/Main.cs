@@ -72,7 +72,7 @@ namespace Lanlerix {
                                         if ((tnTT.Nodes.Count > 2)) {
                                             tnTop = tnTT.Nodes[2]; 
                                         } else {
-                                            return;
+                                            break;
                                         }
                                     } else {
                                         tnTop = tnTop.NextNode;

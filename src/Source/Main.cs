@@ -544,7 +544,7 @@ namespace Lanlerix {
 			string FullName;
 			string lastName;
 			int pos;
-			if (tnHitNode.ImageIndex == 1 | tnHitNode.ImageIndex == 2 & tnHitNode.Parent.ImageIndex == 1)
+			if (tnHitNode.ImageIndex == 1 || tnHitNode.ImageIndex == 2 && tnHitNode.Parent.ImageIndex == 1)
 			{
 				dlg = new dlgSatellite();
 				if (tnHitNode.ImageIndex == 1)
@@ -568,7 +568,7 @@ namespace Lanlerix {
 					}
 				}
 			}
-			else if (tnHitNode.ImageIndex == 3 & tnHitNode.Parent.ImageIndex == 3 && tnHitNode.Parent.Parent.ImageIndex == 1)
+			else if (tnHitNode.ImageIndex == 3 && tnHitNode.Parent.ImageIndex == 3 && tnHitNode.Parent.Parent.ImageIndex == 1)
 			{
 				dlgTransponder dlg2 = new dlgTransponder();
 				dlg2.SetTransponder(tnHitNode);
@@ -593,7 +593,7 @@ namespace Lanlerix {
 				SaveButtonsEnabled();
 				dlg2.ShowDialog();
 			}
-			else if ((tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 5) & tnHitNode.Parent.ImageIndex == 4 | (tnHitNode.ImageIndex == 6 | tnHitNode.ImageIndex == 7) & tnHitNode.Parent.ImageIndex == 6)
+			else if ((tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 5) && tnHitNode.Parent.ImageIndex == 4 || (tnHitNode.ImageIndex == 6 | tnHitNode.ImageIndex == 7) && tnHitNode.Parent.ImageIndex == 6)
 			{
 				dlgKanal dlg3 = new dlgKanal();
 				dlg3.SetChannel(ref tnHitNode);
@@ -612,7 +612,7 @@ namespace Lanlerix {
 			if (isCtrl)
 			{
 				int i;
-				int curIdx = Information.UBound(SelectedNodes, 1) - 1;
+				int curIdx = Information.UBound(SelectedNodes, 1);
 				bool nodeFound = false;
 				for (i = 0; i <= curIdx; i++)
 				{
@@ -626,7 +626,7 @@ namespace Lanlerix {
 				{
 					SelectedNodes[i] = SelectedNodes[curIdx];
 					SatView.SelectedNode.BackColor = Color.Transparent;
-					SelectedNodes = (TreeNode[])Utils.CopyArray(SelectedNodes, new TreeNode[curIdx + 1]);
+					SelectedNodes = (TreeNode[])Utils.CopyArray(SelectedNodes, new TreeNode[curIdx]);
 				}
 				else
 				{

@@ -212,6 +212,7 @@ namespace Lanlerix
             frmMain.DataGridViewTextBoxColumn23.HeaderText = "Sprache";
             frmMain.DataGridViewTextBoxColumn24.HeaderText = "Verschlüsselung";
             frmMain.TabPage7.Text = "Favoriten 6";
+            frmMain.DataGridViewTextBoxColumn25.HeaderText = "Name";
             frmMain.DataGridViewTextBoxColumn26.HeaderText = "Satellit";
             frmMain.DataGridViewTextBoxColumn27.HeaderText = "Radio/TV";
             frmMain.DataGridViewTextBoxColumn28.HeaderText = "Sprache";

@@ -433,6 +433,7 @@ namespace Lanlerix
 
             frmMain.TabPage7.Text = "Favorits 6";
 
+            frmMain.DataGridViewTextBoxColumn25.HeaderText = "Name";
             frmMain.DataGridViewTextBoxColumn26.HeaderText = "Satellite";
             frmMain.DataGridViewTextBoxColumn27.HeaderText = "Radio/TV";
             frmMain.DataGridViewTextBoxColumn28.HeaderText = "Language";

@@ -170,7 +170,7 @@ namespace Lanlerix
 				if (tnHitNode != null)
 				{
 					iTested += TestNodeAndAdd2Grid(tnHitNode);
-					ToolStripStatusLabel.Text = Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gmsgAdded1CH", new object[] {}, null, null, null));
+					ToolStripStatusLabel.Text = iTested == 1 ? Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gmsgAdded1CH", new object[] {}, null, null, null)) : Conversions.ToString(iTested.ToString() + " " + NewLateBinding.LateGet(LngSource, null, "gmsgAddedNCHs", new object[] {}, null, null, null));
 					GridsJustieren();
 				}
 			}
@@ -356,6 +356,7 @@ namespace Lanlerix
 					view.AutoResizeColumn(1);
 					view.AutoResizeColumn(2);
 					view.AutoResizeColumn(3);
+					view.AutoResizeColumn(5);
 					view.Columns[5].Width = view.Columns[5].Width + bmpAntenne;
 				}
 			}
@@ -419,7 +420,7 @@ namespace Lanlerix
 			FileStream Channeldat;
 			try
 			{
-				Channeldat = new FileStream(fileName, FileMode.Open);
+				Channeldat = new FileStream(fileName, FileMode.Open, FileAccess.Read);
 			}
 			catch (IOException)
 			{

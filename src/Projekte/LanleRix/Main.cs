@@ -26,6 +26,10 @@ namespace Lanlerix
 				{
 					NodesCollection.Insert(0, tnNew);
 				}
+				else if (Operators.CompareString(tnNew.Text, NodesCollection[0].Text, false) == 0)
+				{
+					return null;
+				}
 				else
 				{
 					NodesCollection.Add(tnNew);
@@ -513,7 +517,10 @@ namespace Lanlerix
 			var oldSelectedDevice = this.gSelectedDevice;
 			dlgOptions _dlgOptions = new dlgOptions();
 			int oldBaseFunctionNo = this.gBaseFunctionNo;
-			_dlgOptions.ShowDialog();
+			using (_dlgOptions)
+			{
+				_dlgOptions.ShowDialog();
+			}
 			if (oldSelectedDevice != this.gSelectedDevice)
 			{
 				SetDevice(this.gSelectedDevice);
@@ -543,7 +550,7 @@ namespace Lanlerix
 			{
 				foreach (TreeNode node_crt in NodesCrt.Nodes[1].Nodes)
 				{
-					node_crt.Nodes[2].TreeView.Visible = false;
+					node_crt.Nodes[2].EnsureVisible();
 				}
 			}
 		}

@@ -270,7 +270,7 @@ namespace Lanlerix
 			TreeNode myParent = null;
 			TreeNode theNode = null;
 			bool bWrap = false;
-			if (bFirst)
+			if (bFirst | Operators.CompareString(strSuchBegriff, txtSuchwort.Text, false) != 0)
 			{
 				bFirst = false;
 
@@ -350,8 +350,8 @@ namespace Lanlerix
 					{
 						idx = 0;
 
-						// Zweiter durchlauf, dann Ende
-						if (bWrap)
+						// Zweiter durchlauf oder letzter Knoten, dann Ende
+						if (bWrap || tnSuch.NextNode == null)
 						{
 							break;
 						}
