@@ -72,6 +72,16 @@ namespace Lanlerix.Tests
             }
         }
 
+        // Runs the action with the Ctrl key held, as Mono's keyboard state reports it to Control.ModifierKeys.
+        private static void WithCtrl(Action action)
+        {
+            object keyboard = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            keys[(int)Keys.ControlKey] = 0x80;
+            try { action(); }
+            finally { keys[(int)Keys.ControlKey] = 0; }
+        }
+
         private static void Select(DataGridView grid, params int[] rows)
         {
             grid.ClearSelection();
@@ -142,6 +152,11 @@ namespace Lanlerix.Tests
                 main.tnHitNode = main.LookUpSat("Hot Bird 13B");
                 TestSupport.MessageBoxes(() => Handler(main, "ctxSat_Remove_Click"), DialogResult.Yes);
                 Assert.Equal(new[] { "Astra 1KR" }, Texts(main.SatView.Nodes[0]));
+                // the menu opened again over the empty tree still edits the removed satellite, which has no parent
+                string edited = null;
+                TestSupport.OnDialog<dlgSatellite>(dlg => { edited = dlg.txtName.Text; dlg.Cancel_Button.PerformClick(); });
+                Handler(main, "ctxSatEdit_Click");
+                Assert.Equal("Hot Bird 13B", edited);
                 Assert.Equal(new[] { "3sat" }, Names(main.gridAlle));
                 Assert.DoesNotContain("RAI", Texts(main.SatView.Nodes[1]));
                 Assert.DoesNotContain("Hot Bird 13B", Texts(main.SatView.Nodes[3]));
@@ -194,6 +209,45 @@ namespace Lanlerix.Tests
                 Assert.Equal(new[] { "ZDFinfo", "Das Erste HD", "Sky Cinema HD", "arte HD", "Rai 1 HD" }, Names(main.gridAlle));
                 Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Numbers(main.gridAlle));
                 Assert.Equal("4 neue Kanäle in die Gesamtliste aufgenommen!", main.ToolStripStatusLabel.Text);
+            });
+        }
+
+        [Fact]
+        public void CtrlClickTakesANodeOutOfTheSelection()
+        {
+            TestSupport.Run(() =>
+            {
+                Main main = Fresh();
+                TreeNode tv = main.LookUpSat("Astra 1KR").Nodes[1];
+                main.SatView.SelectedNode = Node(tv, "3sat");
+                WithCtrl(() =>
+                {
+                    main.SatView.SelectedNode = Node(tv, "Sky 3D");
+                    main.SatView.SelectedNode = Node(tv, "ZDFinfo");
+                    main.SatView.SelectedNode = Node(tv, "3sat");
+                });
+                main.tnHitNode = Node(tv, "Sky 3D");
+                Handler(main, "ctxSatCopy2Liste_Click");
+                Assert.Equal(new[] { "Sky 3D", "ZDFinfo" }, Names(main.gridAlle).OrderBy(n => n));
+            });
+        }
+
+        // A receiver's file hands over each channel with its number; number 0 is below all rows.
+        [Fact]
+        public void AChannelNumberedBelowAllRowsIsAddedToTheMainList()
+        {
+            TestSupport.Run(() =>
+            {
+                Main main = Fresh();
+                DataGridView grid = main.gridAlle;
+                var numbered = new[] { "3sat", "arte HD", "ZDFinfo" };
+                var numbers = new[] { 1, 2, 0 };
+                for (int i = 0; i < 3; i++)
+                {
+                    TreeNode channel = main.FindChannel(main.LookUpSat("Astra 1KR"), numbered[i]);
+                    main.InsertChannel2Grid(ref grid, ref channel, ref numbers[i]);
+                }
+                Assert.Equal(numbered, Names(main.gridAlle));
             });
         }
 
@@ -376,39 +430,57 @@ namespace Lanlerix.Tests
                 Main main = Fresh();
                 Drop(main, "Astra 1KR", "3sat");
                 Interaction.SaveSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "FieldCount", "0");
+                Action<Action<dlgCSVFormat>> export = body =>
+                {
+                    Exception failure = null;
+                    TestSupport.OnDialog<dlgCSVFormat>(dlg => dlg.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try { body(dlg); }
+                        catch (Exception e) { failure = e; }
+                        finally { dlg.Close(); }
+                    }));
+                    Handler(main, "ctxExport_Click");
+                    if (failure != null)
+                        ExceptionDispatchInfo.Capture(failure).Throw();
+                };
                 var boxes = new List<string>();
                 string headline = null;
-                Exception failure = null;
-                TestSupport.OnDialog<dlgCSVFormat>(dlg => dlg.BeginInvoke((MethodInvoker)delegate
+                export(dlg =>
                 {
-                    try
-                    {
-                        boxes.AddRange(TestSupport.MessageBoxes(() => dlg.btnGenerate.PerformClick()));
-                        dlg.cbKanal.SelectedIndex = dlg.cbKanal.Items.IndexOf("Kanal");
-                        dlg.btnKanal.PerformClick();
-                        boxes.AddRange(TestSupport.MessageBoxes(() => dlg.OK_Button.PerformClick()));
-                        dlg.btnSat.PerformClick();   // the satellite field is the one offered first
-                        dlg.cbTrans.SelectedIndex = dlg.cbTrans.Items.IndexOf("Frequenz");
-                        dlg.btnTrans.PerformClick();
-                        headline = dlg.txtHeadline.Text;
-                        dlg.OK_Button.PerformClick();
-                    }
-                    catch (Exception e)
-                    {
-                        failure = e;
-                    }
-                    finally
-                    {
-                        dlg.Close();
-                    }
-                }));
-                Handler(main, "ctxExport_Click");
-                if (failure != null)
-                    ExceptionDispatchInfo.Capture(failure).Throw();
+                    boxes.AddRange(TestSupport.MessageBoxes(() => dlg.btnGenerate.PerformClick()));
+                    dlg.cbKanal.SelectedIndex = dlg.cbKanal.Items.IndexOf("Kanal");
+                    dlg.btnKanal.PerformClick();
+                    boxes.AddRange(TestSupport.MessageBoxes(() => dlg.OK_Button.PerformClick()));
+                    dlg.btnSat.PerformClick();   // the satellite field is the one offered first
+                    dlg.cbTrans.SelectedIndex = dlg.cbTrans.Items.IndexOf("Frequenz");
+                    dlg.btnTrans.PerformClick();
+                    headline = dlg.txtHeadline.Text;
+                    dlg.OK_Button.PerformClick();
+                });
 
                 Assert.Equal(new[] { "Exportformat undefiniert!", "Das Feld Satellit fehlt! Es muss immer an einer Stelle definiert sein!" }, boxes);
                 Assert.Equal("Kanal;Satellit;Frequenz;", headline);
                 Assert.Equal("3", Interaction.GetSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "FieldCount", ""));
+
+                // "Position" lies inside "DiSEqC Positioner Level": offered to add, and taken out as a whole;
+                // the last field saved without its closing semicolon
+                string offered = null;
+                export(dlg =>
+                {
+                    dlg.cbSat.SelectedIndex = dlg.cbSat.Items.IndexOf("DiSEqC Positioner Level");
+                    dlg.btnSat.PerformClick();
+                    dlg.cbSat.SelectedIndex = dlg.cbSat.Items.IndexOf("Position");
+                    offered = dlg.btnSat.Text;
+                    dlg.btnSat.PerformClick();
+                    dlg.btnSat.PerformClick();
+                    headline = dlg.txtHeadline.Text;
+                    dlg.txtHeadline.Text = headline.TrimEnd(';');
+                    dlg.OK_Button.PerformClick();
+                });
+                Assert.Equal(TestSupport.Lng(main, "gstrAdd"), offered);
+                Assert.Equal("Kanal;Satellit;Frequenz;DiSEqC Positioner Level;", headline);
+                Assert.Equal("4", Interaction.GetSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "FieldCount", ""));
+                Assert.Equal("DiSEqC Positioner Level", Interaction.GetSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "Field4", ""));
             });
         }
 
@@ -435,6 +507,12 @@ namespace Lanlerix.Tests
                         "Sky Music;Astra 1KR; 19.2°E;11914;H; 9/10; 131;1024;Radio;verschlüsselt;",
                         "Rai 1 HD;Hot Bird 13B; 13.0°E;10992;V; 2/3; 3401;3420;TV;FTA;",
                     }, File.ReadAllLines(file, Encoding.GetEncoding(1252)));
+
+                    // a format whose last field has no closing semicolon
+                    dlg.txtHeadline.Text = "Kanal;Frequenz";
+                    using (var stream = new FileStream(file, FileMode.Create))
+                        dlg.WriteTableAsCSV(stream, main.gridAlle);
+                    Assert.Equal(new[] { "3sat;11953;", "Sky Music;11914;", "Rai 1 HD;10992;" }, File.ReadAllLines(file, Encoding.GetEncoding(1252)));
                 }
                 finally
                 {
@@ -499,6 +577,43 @@ namespace Lanlerix.Tests
                     "Satellitenauswahl\\Astra 1KR\\Radio Kanäle\\Sky Music",
                 }, found);
                 Assert.Single(boxes);
+            });
+        }
+
+        [Fact]
+        public void SearchTakesAChangedWordAndEndsAfterTheLastFolder()
+        {
+            TestSupport.Run(() =>
+            {
+                Main main = Fresh();
+                Drop(main, "Astra 1KR", "Sky 3D", "3sat", "arte HD", "Sky Music");
+                Handler(main, "btnSuchen_Click");
+                dlgSuchen dlg = Application.OpenForms.OfType<dlgSuchen>().Single();
+                dlg.txtSuchwort.Text = "sky";
+                dlg.OK_Button.PerformClick();
+                dlg.txtSuchwort.Text = "arte";
+                main.gridAlle.ClearSelection();
+                dlg.OK_Button.PerformClick();
+                Assert.Equal(new[] { "arte HD" }, main.gridAlle.SelectedRows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+                dlg.Close();
+
+                // a match in the satellite's last folder (its transponders), then one click more
+                Handler(main, "btnSuchen_Click");
+                dlg = Application.OpenForms.OfType<dlgSuchen>().Single();
+                dlg.cbSuchFeld.SelectedIndex = dlg.cbSuchFeld.Items.IndexOf("Hot Bird 13B");
+                dlg.txtSuchwort.Text = "1";
+                var found = new List<string>();
+                List<string> boxes = TestSupport.MessageBoxes(() =>
+                {
+                    for (int i = 0; i < 8 && dlg.Visible; i++)
+                    {
+                        dlg.OK_Button.PerformClick();
+                        found.Add(main.SatView.SelectedNode.Text);
+                    }
+                });
+                Assert.Equal(new[] { "Rai 1 HD", "R101", "Rai Radio 1", "10992 V", "11766 H", "11766 H" }, found);
+                Assert.Single(boxes);
+                Assert.False(dlg.Visible);
             });
         }
 
