@@ -18,6 +18,7 @@ namespace Lanlerix.Tests
     public class SiteTests
     {
         private const string Astra = "Astra 1KR";
+        private const string Eutelsat = "Eutelsat 16A";
 
         private class Channel
         {
@@ -252,6 +253,7 @@ namespace Lanlerix.Tests
 
         // A receiver's list (1 Clarke-Tech, 2 He@d PVR-5000) written when the site had other channels (one renamed, one with a SID the site no
         // longer has), loaded through the recent-files menu: the sync renames the first in the lists and drops the second.
+        // Two channels listed first under an old name each match two channels of the site, by SID or by packed name: one rename each.
         // A satellite added after the load and synchronized without radio channels is cleaned up too.
         [Theory]
         [InlineData(1)]
@@ -268,6 +270,7 @@ namespace Lanlerix.Tests
                 try
                 {
                     TreeNode sat = AddAndSync(main, Astra, 0);
+                    TreeNode eutelsat = AddAndSync(main, Eutelsat, 0);
                     var data = Channels.Where(c => c.Sat == Astra).ToList();
                     TreeNode renamed = sat.Nodes[1].Nodes[0];
                     string renamedName = renamed.Text;
@@ -276,7 +279,9 @@ namespace Lanlerix.Tests
                     string goneName = gone.Text;
                     gone.Text = "Zz alt";
                     gone.Nodes[0].Text = "SID: 29999";
-                    foreach (TreeNode list in new[] { sat.Nodes[1], sat.Nodes[2] })
+                    Child(eutelsat.Nodes[1], "Movistar Deportes HD").Text = "Canal+ Deportes HD";   // SID also of TVE 24h
+                    Child(eutelsat.Nodes[2], "Radio 3").Text = "RADIO 3";                           // packs as Radio3 too
+                    foreach (TreeNode list in new[] { sat.Nodes[1], sat.Nodes[2], eutelsat.Nodes[1], eutelsat.Nodes[2] })
                         foreach (TreeNode ch in list.Nodes.Cast<TreeNode>().Reverse())
                         {
                             DataGridView grid = main.gridAlle;
@@ -291,13 +296,20 @@ namespace Lanlerix.Tests
                     Assert.True(main.gbAutoCleanup);
                     sat = main.LookUpSat(Astra);
                     Assert.Contains(renamedName + " alt", Texts(sat.Nodes[1]));
-                    RightClick(main, sat);
-                    Assert.Empty(TestSupport.MessageBoxes(() => main.ctxSatScanAll.PerformClick()));
+                    eutelsat = main.LookUpSat(Eutelsat);
+                    foreach (TreeNode synced in new[] { sat, eutelsat })
+                    {
+                        RightClick(main, synced);
+                        Assert.Empty(TestSupport.MessageBoxes(() => main.ctxSatScanAll.PerformClick()));
+                    }
 
                     Assert.Equal(Sorted(data.Where(c => !c.Radio).Select(c => c.Name)), Sorted(Texts(sat.Nodes[1])));
                     Assert.Equal(Sorted(data.Where(c => c.Radio).Select(c => c.Name)), Sorted(Texts(sat.Nodes[2])));
+                    var sixteen = Channels.Where(c => c.Sat == Eutelsat).ToList();
+                    Assert.Equal(Sorted(sixteen.Where(c => !c.Radio).Select(c => c.Name)), Sorted(Texts(eutelsat.Nodes[1])));
+                    Assert.Equal(Sorted(sixteen.Where(c => c.Radio).Select(c => c.Name)), Sorted(Texts(eutelsat.Nodes[2])));
                     var rows = main.gridAlle.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[1].Value);
-                    Assert.Equal(Sorted(data.Select(c => c.Name).Where(n => n != goneName)), Sorted(rows));
+                    Assert.Equal(Sorted(data.Concat(sixteen).Select(c => c.Name).Where(n => n != goneName)), Sorted(rows));
 
                     TreeNode hotBird = AddAndSync(main, "Hot Bird 13B", 2);
                     var pay = Channels.Where(c => c.Sat == "Hot Bird 13B" && c.Ca.Length > 0).ToList();

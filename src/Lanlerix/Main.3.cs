@@ -397,6 +397,7 @@ namespace Lanlerix
 								}
 								num2 = checked(num2 - 1);
 								treeNode.Remove();
+								break;
 							}
 							num3 = checked(num3 + 1);
 						}
@@ -494,6 +495,7 @@ namespace Lanlerix
 								}
 								num2 = checked(num2 - 1);
 								treeNode.Remove();
+								break;
 							}
 							num3 = checked(num3 + 1);
 						}
