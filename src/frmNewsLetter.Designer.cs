@@ -35,6 +35,11 @@ namespace Lanlerix
 				{
 					components.Dispose();
 				}
+				if (disposing)
+				{
+					titleFont.Dispose();
+					textFont.Dispose();
+				}
 			}
 			finally
 			{

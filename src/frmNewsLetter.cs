@@ -12,6 +12,8 @@ namespace Lanlerix
 	{
 		private int xLinks;
 		private int yOben;
+		private Font titleFont = new Font("Sans Serif", 10, FontStyle.Bold);
+		private Font textFont = new Font("Sans Serif", 10, FontStyle.Regular);
 
 		public frmNewsLetter()
 		{
@@ -45,8 +47,6 @@ namespace Lanlerix
 			TreeNode locNode = null;
 			TreeNode langNode = null;
 			string newText = null;
-			var titleFont = new Font("Sans Serif", 10, FontStyle.Bold);
-			var textFont = new Font("Sans Serif", 10, FontStyle.Regular);
 			txtNewsBox.ReadOnly = true;
 			txtNewsBox.AcceptsTab = true;
 			txtNewsBox.Font = textFont;
@@ -62,8 +62,9 @@ namespace Lanlerix
 					{
 						if (showAll | Operators.CompareString(locNode.Text, selectedItem, false) == 0)
 						{
+							int titlePos = txtNewsBox.TextLength;
 							txtNewsBox.AppendText(locNode.Text + "\r\n");
-							txtNewsBox.Find(locNode.Text);
+							txtNewsBox.Find(locNode.Text, titlePos, RichTextBoxFinds.None);
 							txtNewsBox.SelectionFont = titleFont;
 							langNode = null;
 							do

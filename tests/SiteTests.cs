@@ -327,7 +327,7 @@ namespace Lanlerix.Tests
         }
 
         // The program reads the newsletter in a thread of its own after the satellite list (see NewsletterOpensByItselfWhenSet);
-        // here it is read on the spot, once the threads of earlier loads have ended.
+        // here it is read on the spot, once the threads of earlier loads have ended. The last date has two news and no heading after it.
         [Theory]
         [InlineData(0)]
         [InlineData(1)]

@@ -111,8 +111,7 @@ namespace SatSites
             return h.ToString();
         }
 
-        // "baslik" = date line, "guncelleme" = news line. Each date opens with a line without "@", which the
-        // parser reads and drops: it reads one line past the end of a date and its last date only once.
+        // "baslik" = date line, "guncelleme" = news line.
         static string NewsPage(SiteData d)
         {
             var h = new Html();
@@ -121,12 +120,9 @@ namespace SatSites
             foreach (var day in d.News.GroupBy(n => n.Date).OrderByDescending(g => g.Key))
             {
                 h.L($"<tr><td class=\"baslik\">{day.Key}</td></tr>");
-                h.L($"<tr><td class=\"guncelleme\"><b>FlySat</b> updates of {day.Key} <b>{day.Key}</b></td></tr>");
                 foreach (var n in day)
                     h.L($"<tr><td class=\"guncelleme\"><b>{n.Channel}</b> {n.Text} <b>{n.Sat.Name}</b> @ {n.Sat.Num}\u00b0{n.Sat.Dir}</td></tr>");
             }
-            h.L("<tr><td class=\"baslik\">Older news</td></tr>");
-            h.L("<tr><td class=\"guncelleme\"><b>FlySat</b> older news are in the archive <b>archive</b></td></tr>");
             h.L("</table>").L("</body>").L("</html>");
             return h.ToString();
         }
@@ -239,7 +235,7 @@ namespace SatSites
                     h.L("</ul></li></ul>");
                 }
             }
-            h.L("<center>").L("<table width=\"100%\"><tr><td>KingOfSat stand-in</td></tr></table>").L("</center>");
+            h.L("<center>").L("KingOfSat stand-in").L("</center>");
             h.L("</div>").L("</body>").L("</html>");
             return h.ToString();
         }

@@ -171,7 +171,7 @@ namespace Lanlerix
 				while (true)
 				{
 					pos = Strings.InStr(pos, strSite, "<table width=", CompareMethod.Text);
-					if (pos <= strtListeEnde)
+					if (pos <= strtListeEnde & pos > 0)
 					{
 						pos = Strings.InStr(pos, strSite, "border=", CompareMethod.Text);
 						strSendAs = this.GetDataBetween(ref pos, strSite);
@@ -197,6 +197,7 @@ namespace Lanlerix
 							pos = Strings.InStr(strSatPos, ", ", CompareMethod.Text);
 							strSatPos = strSatPos.Remove(0, pos + 1);
 							strSatPos = strSatPos.Replace("&deg;", "°");
+							strSat = strSatPos;
 							foreach (SATURL _tempVar_cSatCrt in this.colSats)
 							{
 								cSatCrt = _tempVar_cSatCrt;
@@ -331,6 +332,10 @@ namespace Lanlerix
 						do
 						{
 							strt = Strings.InStr(pos, strSite, "guncelleme", CompareMethod.Binary);
+							if (strt == 0 | (strt > absatz & absatz > 0))
+							{
+								break;
+							}
 							strTransponder = this.GetLine(strSite, ref strt);
 							pos = strt;
 
@@ -348,13 +353,13 @@ namespace Lanlerix
 								{
 									continue;
 								}
-								strt = Strings.InStr(posende, strTransponder, "<b>", CompareMethod.Binary);
-								if (strt == 0)
-								{
-									strt = Strings.InStr(posende, strTransponder, "<left", CompareMethod.Text);
-								}
-								strDescription = Strings.Trim(strTransponder.Substring(posende + 3, strt - posende - 4));
 							}
+							strt = Strings.InStr(posende, strTransponder, "<b>", CompareMethod.Binary);
+							if (strt == 0)
+							{
+								strt = Strings.InStr(posende, strTransponder, "<left", CompareMethod.Text);
+							}
+							strDescription = Strings.Trim(strTransponder.Substring(posende + 3, strt - posende - 4));
 
 							if (Strings.InStr(strKanal, "<", CompareMethod.Binary) > 0)
 							{
@@ -372,6 +377,7 @@ namespace Lanlerix
 									strPosition = strPosition.Replace("°", ".0°");
 								}
 
+								strsat = strPosition;
 								foreach (SATURL _tempVar_cSatCrt in this.colSats)
 								{
 									cSatCrt = _tempVar_cSatCrt;
@@ -414,7 +420,7 @@ namespace Lanlerix
 
 
 							}
-						} while (!(pos >= absatz));
+						} while (!(pos >= absatz & absatz > 0));
 
 						pos = absatz - 1;
 					}
@@ -430,15 +436,16 @@ namespace Lanlerix
 		}
 		private void mnuNewsletter_Click(object sender, EventArgs e)
 		{
-			frmNewsLetter _frmNewsLetter = new frmNewsLetter();
-
-			if (this.gtnSatNewsLetter == null)
+			using (frmNewsLetter _frmNewsLetter = new frmNewsLetter())
 			{
-				Interaction.MsgBox(NewLateBinding.LateGet(this.LngSource, null, "gmsgfrmNewsLetter", new object[] { }, null, null, null), MsgBoxStyle.OkCancel | MsgBoxStyle.Critical | MsgBoxStyle.Question, Main.strAppsTitle);
-			}
-			else
-			{
-				_frmNewsLetter.ShowDialog();
+				if (this.gtnSatNewsLetter == null)
+				{
+					Interaction.MsgBox(NewLateBinding.LateGet(this.LngSource, null, "gmsgfrmNewsLetter", new object[] { }, null, null, null), MsgBoxStyle.Critical, Main.strAppsTitle);
+				}
+				else
+				{
+					_frmNewsLetter.ShowDialog();
+				}
 			}
 		}
 		private void Timer1_Tick(object sender, EventArgs e)
