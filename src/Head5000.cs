@@ -53,6 +53,7 @@ namespace Lanlerix
             {
                 Main.gByteField = new byte[checked((int)fs.Length + 1)];
                 fieldlen = fs.Read(Main.gByteField, 0, checked((int)fs.Length));
+                fs.Close();
                 Main.gByteFieldLen = fieldlen;
                 if (fieldlen > 3)
                 {
@@ -72,7 +73,6 @@ namespace Lanlerix
                         GetData();
                     }
                 }
-                fs.Close();
             }
             else
             {
@@ -1003,11 +1003,11 @@ namespace Lanlerix
                 tmpChan = tnSat.Nodes[0].Nodes[1];
                 if (Strings.InStr(tmpChan.Text, "12", CompareMethod.Text) != 0)
                 {
-                    polarization = polarization | 32;
+                    polarization = polarization | 16;
                 }
                 else if (Strings.InStr(tmpChan.Text, "22", CompareMethod.Text) != 0)
                 {
-                    polarization = polarization | 64;
+                    polarization = polarization | 32;
                 }
                 checked
                 {
@@ -1035,6 +1035,7 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 1] = (byte)((firstID >> 8) & 255);
                 }
                 int iOhneVID = Strings.InStr(tmpChan.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
+                int iOhneTT = Strings.InStr(tmpChan.Nodes[4 - iOhneVID].Text, "Teletext", CompareMethod.Binary) == 1 ? 0 : 1;
                 tnCH = (TreeNode)tmpChan.Nodes[3];
                 firstID = iOhneVID == 0 ? Main.GetID(tnCH.Text) : 0;
                 checked
@@ -1050,7 +1051,7 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 4] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 5] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[5 - iOhneVID];
+                tnCH = (TreeNode)tmpChan.Nodes[5 - iOhneVID - iOhneTT];
                 firstID = Main.GetID(tnCH.Text);
                 checked
                 {
@@ -1083,7 +1084,7 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 9] = (byte)((index >> 8) & 255);
                 }
                 tnCH = (TreeNode)tmpChan.Nodes[4 - iOhneVID];
-                firstID = Main.GetID(tnCH.Text);
+                firstID = iOhneTT == 0 ? Main.GetID(tnCH.Text) : 0;
                 checked
                 {
                     Main.gByteField[fbyte + (loop1 * 36) + 10] = (byte)(firstID & 255);
@@ -1161,7 +1162,7 @@ namespace Lanlerix
             Main.StatusProgressBar.Value = 131071;
             Main.StatusProgressBar.Visible = false;
             int satcount = TmpCol.Count;
-            int tpcount = checked(colTP.Count + 54);
+            int tpcount = colTP.Count;
             int channelcount = Main.gridAlle.Rows.Count;
             bool loading = false;
             Main.UpdateStatusChannelLoad(ref satcount, ref tpcount, ref channelcount, ref loading);
@@ -1173,13 +1174,13 @@ namespace Lanlerix
 
         public void Write(string strFileName)
         {
+            Main.gByteFieldLen = PutData();
             System.IO.FileStream fs = System.IO.File.Open(strFileName, System.IO.FileMode.OpenOrCreate);
             if (fs == null)
             {
                 return;
             }
 
-            Main.gByteFieldLen = PutData();
             fs.Write(Main.gByteField, 0, Main.gByteFieldLen);
             fs.Close();
         }

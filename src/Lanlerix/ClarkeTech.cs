@@ -72,11 +72,13 @@ namespace Lanlerix
 		{
             TreeNode result;
             int i;
+            int iName;
             string Program = "";
 
             i = 0;
             do
             {
+                iName = iProgStart;
                 iProgStart += Main.gByteField[iProgStart] + 1 + 6;
                 iProgStart += Main.gByteField[iProgStart] * 3 + 1;
                 iProgStart += Main.gByteField[iProgStart] * 3 + 1;
@@ -88,14 +90,14 @@ namespace Lanlerix
                 }
                 iProgStart += 2;
                 i += 1;
-            } while (!(i == iIndex | iProgStart + 50 > Main.gByteFieldLen));
+            } while (!(i == iIndex + 1 | iProgStart + 50 > Main.gByteFieldLen));
 
-            byte bytAnzBuchstaben = Main.gByteField[iProgStart];
+            byte bytAnzBuchstaben = Main.gByteField[iName];
             ushort usIndex = Main.MakeUShort(Main.gByteField[iProgStart - 2], Main.gByteField[iProgStart - 1]);
 
             for (i = 1; i <= bytAnzBuchstaben; i++)
             {
-                Program = Program + Conversions.ToString(Strings.Chr(Main.gByteField[iProgStart + i]));
+                Program = Program + Conversions.ToString(Strings.Chr(Main.gByteField[iName + i]));
             }
 
             if (FileType == 1)
@@ -132,6 +134,7 @@ namespace Lanlerix
 				// Read all Bytes from the open file and get the length
 				Main.gByteField = new byte[checked((int)objFile.Length + 1)];
 				iRC = objFile.Read(Main.gByteField, 0, checked((int)objFile.Length));
+				objFile.Close();
 				Main.gByteFieldLen = iRC;
                 // Check the file signature
                 if (iRC > 3)
@@ -154,7 +157,6 @@ namespace Lanlerix
 						iRC = 0;
 					}
 				}
-				objFile.Close();
 			}
 			else
 			{
@@ -1006,7 +1008,14 @@ namespace Lanlerix
 					{
 						iID = Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
 						k = checked(k + 2);
-						ndChild = (TreeNode)collFav[iID.ToString()];
+						if (collFav.Contains(iID.ToString()))
+						{
+							ndChild = (TreeNode)collFav[iID.ToString()];
+						}
+						else
+						{
+							ndChild = FindChannelByIndex(iProgramStart, iTransStart, iID);
+						}
 						Main.AddChannel2Grid(ref gridFav, ref ndChild);
 					}
 					Main.SetChannelNumber(ref gridFav, 1);
@@ -1719,12 +1728,13 @@ namespace Lanlerix
 				Main.gByteField[checked(iRC + 1)] = checked((byte)(iID >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
 				int iOhneVID = Strings.InStr(tnSAT.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
-				sName = tnSAT.Nodes[6 - iOhneVID].Text;
+				int iOhneTT = Strings.InStr(tnSAT.Nodes[4 - iOhneVID].Text, "Teletext", CompareMethod.Binary) == 1 ? 0 : 1;
+				sName = tnSAT.Nodes[6 - iOhneVID - iOhneTT].Text;
 				iID = checked(Main.GetID(sName) & 0x3FFF);
 				Main.gByteField[iRC] = checked((byte)(iID & 0xFF));
 				Main.gByteField[checked(iRC + 1)] = checked((byte)(iID >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
-				sName = tnSAT.Nodes[5 - iOhneVID].Text;
+				sName = tnSAT.Nodes[5 - iOhneVID - iOhneTT].Text;
 				iID = checked(Main.GetID(sName) & 0x3FFF);
 				Main.gByteField[iRC] = checked((byte)(iID & 0xFF));
 				Main.gByteField[checked(iRC + 1)] = checked((byte)(iID >> 8 & 0xFF));
@@ -1736,7 +1746,7 @@ namespace Lanlerix
 				sName = checked(Strings.Mid(tnChannel.Text, iPos + 1, Strings.Len(tnChannel.Text) - iPos));
 				sName = Strings.Trim(sName);
 				sName = sSat + "§" + sName;
-				tnChannel = (TreeNode)transcomp[sName];
+				tnChannel = (TreeNode)(Operators.CompareString(sSat, DVBT_TITEL, false) == 0 ? transterr : transcomp)[sName];
 				if (Strings.InStr(tnChannel.Nodes[1].Text, "DVB-S2", CompareMethod.Binary) > 0 | Strings.InStr(tnChannel.Nodes[1].Text, "DVBS2", CompareMethod.Binary) > 0)
 				{
 					iID = checked(iID | 16384);
@@ -1804,7 +1814,7 @@ namespace Lanlerix
 				iRC = checked(iRC + tnChannel.Nodes.Count * 3);
 				tnChannel = tnSAT.Nodes[4 - iOhneVID];
 				sName = tnChannel.Text;
-				iPos = Strings.InStr(sName, ":", CompareMethod.Text);
+				iPos = iOhneTT == 0 ? Strings.InStr(sName, ":", CompareMethod.Text) : 0;
 				if (iPos > 0)
 				{
 					iTransCount = Strings.InStr(sName, "/", CompareMethod.Text);
@@ -2156,11 +2166,11 @@ namespace Lanlerix
 
 		public void Write(string strFileName)
 		{
+			Main.gByteFieldLen = PutData();
 			FileStream objFile = File.Open(strFileName, FileMode.Create);
 
 			if (!Information.IsNothing(objFile))
 			{
-				Main.gByteFieldLen = PutData();
 				objFile.Write(Main.gByteField, 0, Main.gByteFieldLen);
 				objFile.Close();
 			}

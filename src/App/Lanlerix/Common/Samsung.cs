@@ -252,6 +252,7 @@ namespace Lanlerix
 			{
 				zip.Save(strZipFileName);
 			}
+			zip.Dispose();
 			int iSats = this.colUsedSats.Count;
 			int iTrans = this.colTransIndex.Count;
 			int iChannels = My.MyProject.Forms.Main.gridAlle.Rows.Count - 1;
@@ -267,7 +268,7 @@ namespace Lanlerix
 			this.colSatIndex.Clear();
 			short iAsc;
 			Main.SATURL mysat = new Main.SATURL();
-			do
+			while (k < iFilelen)
 			{
 				var i = My.MyProject.Forms.Main.Make4Byte(My.MyProject.Forms.Main.gByteField[k + 1], My.MyProject.Forms.Main.gByteField[k + 2], My.MyProject.Forms.Main.gByteField[k + 3], My.MyProject.Forms.Main.gByteField[k + 4]);
 				int iSatidx = default(int);
@@ -321,7 +322,7 @@ namespace Lanlerix
 				k += 145;
 				iProz += 145;
 				My.MyProject.Forms.Main.StatusProgressBar.Value = iProz;
-			} while (k < iFilelen);
+			}
 		}
 		public string Fec2String(int iFec)
 		{
@@ -651,7 +652,7 @@ namespace Lanlerix
 							else
 							{
 								noteSatlst = noteSatlst.Nodes[1];
-								nodeProv2 = new TreeNode(noteChan.Text, 4, 4);
+								nodeProv2 = new TreeNode(noteChan.Text, 6, 6);
 							}
 							noteSatlst.Nodes.Add(nodeProv2);
 						}
@@ -779,7 +780,7 @@ namespace Lanlerix
 			{
 				strSender = "";
 				iProviderPosition = My.MyProject.Forms.Main.gByteField[k + 3];
-				iProviderPosition = My.MyProject.Forms.Main.gByteField[k + 2] + iProviderPosition * 8;
+				iProviderPosition = My.MyProject.Forms.Main.gByteField[k + 2] + iProviderPosition * 256;
 				if (this.iProvMax < iProviderPosition)
 				{
 					this.iProvMax = iProviderPosition;
@@ -997,6 +998,7 @@ namespace Lanlerix
 			if (this.colTransNumber.Count == 0)
 			{
 				result = MagicNumber != 0;
+				this.zip.Dispose();
 				return result;
 			}
 			// Lese die ChannelListe
@@ -1116,7 +1118,7 @@ namespace Lanlerix
 				{
 					var iByte = (byte)Conversions.ToChar(Strings.Mid(s, i, 1));
 					My.MyProject.Forms.Main.gByteField[k + 7 + i * 2] = iByte;
-					My.MyProject.Forms.Main.gByteField[k + 8 + i * 2] = 0;
+					My.MyProject.Forms.Main.gByteField[k + 6 + i * 2] = (byte)(Conversions.ToChar(Strings.Mid(s, i, 1)) >> 8);
 				}
 
 				s = noteAlt.Nodes[0].Nodes[0].Text;
@@ -1455,8 +1457,8 @@ namespace Lanlerix
 				var i2 = s.Length;
 				for (j1 = 1; j1 <= i2; j1++)
 				{
-					My.MyProject.Forms.Main.gByteField[k + 36 + (j1 - 1) * 2] = 0;
-					My.MyProject.Forms.Main.gByteField[k + 37 + (j1 - 1) * 2] = (byte)Strings.Asc(s[j1 - 1]);
+					My.MyProject.Forms.Main.gByteField[k + 36 + (j1 - 1) * 2] = (byte)((int)s[j1 - 1] >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 37 + (j1 - 1) * 2] = (byte)((int)s[j1 - 1] & 0xFF);
 				}
 
 				if ((noteChan.ImageIndex == 5 | noteChan.ImageIndex == 7))
@@ -1642,8 +1644,8 @@ namespace Lanlerix
 
 				for (i = 1; i <= iC2SProv.Length; i++)
 				{
-					My.MyProject.Forms.Main.gByteField[k + 8 + (i - 1) * 2] = 0;
-					My.MyProject.Forms.Main.gByteField[k + 9 + (i - 1) * 2] = (byte)Strings.Asc(iC2SProv[i - 1]);
+					My.MyProject.Forms.Main.gByteField[k + 8 + (i - 1) * 2] = (byte)((int)iC2SProv[i - 1] >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 9 + (i - 1) * 2] = (byte)((int)iC2SProv[i - 1] & 0xFF);
 				}
 				k = k + 108;
 			}
