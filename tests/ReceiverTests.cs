@@ -365,11 +365,17 @@ namespace Lanlerix.Tests
                 new[] { 0 }, new[] { 2, 3 }, false, "Bayern 3", "Das Erste HD");
         }
 
+        // where a channel's record in a Clarke-Tech file begins: its name's length, then the name
+        private static int Record(byte[] file, string name)
+        {
+            byte[] key = new[] { (byte)name.Length }.Concat(name.Select(c => (byte)c)).ToArray();
+            return Enumerable.Range(0, file.Length - key.Length).First(i => file.Skip(i).Take(key.Length).SequenceEqual(key));
+        }
+
         // a TV channel's video PID in a Clarke-Tech file: after its name, SID, two PIDs and the marks 1, 255
         private static int VideoPid(byte[] file, string name)
         {
-            byte[] key = new[] { (byte)name.Length }.Concat(name.Select(c => (byte)c)).ToArray();
-            int at = Enumerable.Range(0, file.Length - key.Length).First(i => file.Skip(i).Take(key.Length).SequenceEqual(key)) + key.Length + 6;
+            int at = Record(file, name) + name.Length + 1 + 6;
             Assert.Equal(new byte[] { 1, 255 }, file.Skip(at).Take(2));
             return file[at + 2] | file[at + 3] << 8;
         }
@@ -399,6 +405,103 @@ namespace Lanlerix.Tests
 
                     byte[] file = File.ReadAllBytes(path);
                     Assert.Equal(new[] { 5101 | 0x4000, 6110 | 0x4000, 255 }, new[] { "Das Erste HD", "ZDF HD", "Sky Cinema" }.Select(name => VideoPid(file, name)));
+                }
+                finally
+                {
+                    Options(main, main.gSelectedDevice, autoFec, optimized);
+                    File.Delete(path);
+                }
+            });
+        }
+
+        // the receiver's own file: a channel without teletext, a radio channel twice on one satellite with the second in a favourite
+        [Fact]
+        public void ClarkeTechFileOfTheReceiverLoadsAndSavesBack()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "lanlerix-receiver.ndf");
+            TestSupport.Run(() =>
+            {
+                var main = TestSupport.MainForm;
+                bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
+                try
+                {
+                    NewList(main, ClarkeTech);
+                    TreeNode astra = Satellite(main, "Astra 19.2E", "19.2", false);
+                    TreeNode hotbird = Satellite(main, "Hotbird 13.0E", "13.0", false);
+                    Transponder(main, astra, "11494", "H", "DVB-S", "22000", "2/3", "1", "1093");
+                    Transponder(main, hotbird, "11766", "V", "DVB-S", "27500", "3/4", "318", "12400");
+                    Channel(main, astra, "11494 H", "Das Erste HD", true, "10301", "5101", "5104", "5101", "5100", new[] { "5102" }, null);
+                    Channel(main, astra, "11494 H", "Antenne Bayern", false, "28399", "", "", "3391", "3390", new[] { "3391" }, null);
+                    Channel(main, astra, "11494 H", "Bayern 3", false, "28400", "", "", "3401", "3400", new[] { "3401" }, null);
+                    Channel(main, hotbird, "11766 V", "Radio Maria", false, "3560", "", "", "730", "720", new[] { "730" }, null);
+                    Channel(main, astra, "11494 H", "Bayern 1", false, "28401", "", "", "3411", "3410", new[] { "3411" }, null);
+                    CopyToMainList(main, astra, "Das Erste HD", "Antenne Bayern", "Bayern 3");
+                    CopyToMainList(main, hotbird, "Radio Maria");
+                    CopyToMainList(main, astra, "Bayern 1");
+                    AddToFavourite(main, 1, "Bayern 1");
+                    SaveAs(main, path);
+
+                    byte[] file = File.ReadAllBytes(path);
+                    // Das Erste HD: after name, SID, PMT, PCR, video PID and one audio PID the teletext entry, left out
+                    int at = Record(file, "Das Erste HD") + 13 + 6 + 4 + 4;
+                    Assert.Equal(new byte[] { 1, 255 }, file.Skip(at).Take(2));
+                    file = file.Take(at).Concat(new byte[] { 0 }).Concat(file.Skip(at + 4)).ToArray();
+                    file[Record(file, "Bayern 1") + 8] = (byte)'3';
+                    File.WriteAllBytes(path, file);
+
+                    Assert.NotEqual(0, Load(main, path));
+                    Assert.StartsWith("FAV1 Bayern 3 | Astra 19.2E |", Lists(main, false).Single(line => line.StartsWith("FAV1 ")));
+                    List<string> loaded = Snapshot(main, new int[0], new int[0], false);
+                    SaveAs(main, path);
+                    Assert.NotEqual(0, Load(main, path));
+                    Assert.Equal(loaded, Snapshot(main, new int[0], new int[0], false));
+
+                    // a save that fails while the file is built (a favourite name outside the receiver's 8-bit characters) leaves the file whole and free
+                    file = File.ReadAllBytes(path);
+                    RenameFavourite(main, 3, "Kinder – Filme");
+                    Assert.ThrowsAny<Exception>(() => TestSupport.Call(main, "mnuDateiListeSpeichern_Click", main.mnuDateiListeSpeichern, EventArgs.Empty));
+                    Assert.Equal(file, File.ReadAllBytes(path));
+                    File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+                }
+                finally
+                {
+                    Options(main, main.gSelectedDevice, autoFec, optimized);
+                    File.Delete(path);
+                }
+            });
+        }
+
+        private static string Bands(Main main)
+        {
+            return string.Join(",", main.SatView.Nodes[0].Nodes.Cast<TreeNode>().Select(sat => sat.Text + " " + sat.Nodes[0].Nodes[1].Text));
+        }
+
+        // the He@d file's LNB entries keep the Band CU/K setting (0-12V, 0/22kHz), which only a file of the receiver brings
+        [Fact]
+        public void Head5000KeepsTheBandSettingOfItsFile()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "lanlerix-band.bin");
+            TestSupport.Run(() =>
+            {
+                var main = TestSupport.MainForm;
+                bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
+                try
+                {
+                    NewList(main, Head5000);
+                    BuildHead5000(main);
+                    SaveAs(main, path);
+                    byte[] file = File.ReadAllBytes(path);
+                    file[28672 + 5] |= 16;
+                    file[28672 + 12 + 5] |= 32;
+                    File.WriteAllBytes(path, file);
+
+                    Assert.NotEqual(0, Load(main, path));
+                    string bands = Bands(main);
+                    Assert.Contains("Band CU/K: 0-12V", bands);
+                    Assert.Contains("Band CU/K: 0/22kHz", bands);
+                    SaveAs(main, path);
+                    Assert.NotEqual(0, Load(main, path));
+                    Assert.Equal(bands, Bands(main));
                 }
                 finally
                 {

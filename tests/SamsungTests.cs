@@ -161,6 +161,42 @@ namespace Lanlerix.Tests
         }
 
         [Fact]
+        public void NamesBeyondLatinComeBackFromTheScm()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "lanlerix-samsung-" + Guid.NewGuid().ToString("N") + ".scm");
+            try
+            {
+                TestSupport.Run(() =>
+                {
+                    Main main = TestSupport.MainForm;
+                    TestSupport.Call(main, "SetDevice", 4);
+                    main.gSelectedDevice = 4;
+                    main.gSaveOptimized = false;
+                    main.gbUsePicons = false;
+                    main.mnuDateiNeueListe.PerformClick();
+                    TreeNode sat = Satellite(main, "Экспресс АМ8", "14.0°W");
+                    TreeNode tp = Transponder(main, sat, "11766 H", "QPSK");
+                    DataGridView grid = main.gridAlle;
+                    foreach (string name in new[] { "Первый канал", "ΕΡΤ1", "NHK ワールド" })
+                    {
+                        TreeNode c = Channel(main, sat, tp, name, true);
+                        main.AddChannel2Grid(ref grid, ref c);
+                    }
+                    File.Create(file).Close();
+                    TestSupport.OnDialog<dlgSamsung>(d => { d.rbSerieE.Checked = true; d.OK_Button.PerformClick(); });
+                    NewLateBinding.LateCall(main.SatRom, null, "Write", new object[] { file }, null, null, new bool[] { true }, true);
+
+                    TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(file), EventArgs.Empty);
+                    Assert.Equal("Экспресс АМ8/Первый канал,Экспресс АМ8/ΕΡΤ1,Экспресс АМ8/NHK ワールド", Names(main.gridAlle));
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void ForeignFileReadsAsFormatErrorAndCancelledSeriesWritesNothing()
         {
             string text = Path.Combine(Path.GetTempPath(), "lanlerix-notalist-" + Guid.NewGuid().ToString("N") + ".scm");
