@@ -423,6 +423,7 @@ namespace Lanlerix.Tests
             {
                 var main = TestSupport.MainForm;
                 bool autoFec = main.gbAutoFec, optimized = main.gSaveOptimized;
+                string favName = null;
                 try
                 {
                     NewList(main, ClarkeTech);
@@ -456,15 +457,18 @@ namespace Lanlerix.Tests
                     Assert.NotEqual(0, Load(main, path));
                     Assert.Equal(loaded, Snapshot(main, new int[0], new int[0], false));
 
-                    // a save that fails while the file is built (a favourite name outside the receiver's 8-bit characters) leaves the file whole and free
-                    file = File.ReadAllBytes(path);
+                    // a favourite name with a character of the code page beyond Latin-1 comes back from the file
+                    favName = main.tabControl.TabPages[3].Text;
                     RenameFavourite(main, 3, "Kinder – Filme");
-                    Assert.ThrowsAny<Exception>(() => TestSupport.Call(main, "mnuDateiListeSpeichern_Click", main.mnuDateiListeSpeichern, EventArgs.Empty));
-                    Assert.Equal(file, File.ReadAllBytes(path));
-                    File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+                    SaveAs(main, path);
+                    main.tabControl.TabPages[3].Text = favName;
+                    Assert.NotEqual(0, Load(main, path));
+                    Assert.Equal("Kinder – Filme", main.tabControl.TabPages[3].Text);
                 }
                 finally
                 {
+                    if (favName != null)
+                        main.tabControl.TabPages[3].Text = favName;
                     Options(main, main.gSelectedDevice, autoFec, optimized);
                     File.Delete(path);
                 }

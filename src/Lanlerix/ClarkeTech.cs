@@ -1354,7 +1354,7 @@ namespace Lanlerix
 						int iLoop = Strings.Len(sName);
 						for (i = 1; i <= iLoop; i++)
 						{
-							bytByte = checked((byte)Conversions.ToChar(Strings.Mid(sName, i, 1)));
+							bytByte = checked((byte)Strings.Asc(Strings.Mid(sName, i, 1)));
 							Main.gByteField[checked(iRC + i)] = bytByte;
 						}
 						iRC = checked(iRC + Strings.Len(sName) + 1);
@@ -1406,7 +1406,7 @@ namespace Lanlerix
 				int iLoop1 = Strings.Len(sName);
 				for (i = 1; i <= iLoop1; i++)
 				{
-					bytByte = checked((byte)Conversions.ToChar(Strings.Mid(sName, i, 1)));
+					bytByte = checked((byte)Strings.Asc(Strings.Mid(sName, i, 1)));
 					Main.gByteField[checked(iRC + i)] = bytByte;
 				}
 				iRC = checked(iRC + Strings.Len(sName) + 1);
@@ -1963,7 +1963,7 @@ namespace Lanlerix
 				int iLoop15 = sName.Length;
 				for (i = 1; i <= iLoop15; i++)
 				{
-					bytByte = checked((byte)Conversions.ToChar(Strings.Mid(sName, i, 1)));
+					bytByte = checked((byte)Strings.Asc(Strings.Mid(sName, i, 1)));
 					Main.gByteField[checked(iRC + i)] = bytByte;
 				}
 				iRC = checked(iRC + sName.Length + 1);
