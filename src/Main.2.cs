@@ -182,10 +182,10 @@ namespace Lanlerix
             StatusProgressBar.Visible = true;
             ToolStripStatusLabel.Text = (Lng("gmsgHole") + " " + Satinfo.Name);
             Application.DoEvents();
+            gbAbort = false;
             string strHtml = GetHtml(Satinfo.Url.AbsoluteUri, WEBERRORS.AskUser);
 
             gtnProvider = null;
-            gbAbort = false;
             if (gbAbort)
             {
                 ToolStripStatusLabel.Text = Conversions.ToString(Lng("gmsgAborted"));
@@ -261,9 +261,8 @@ namespace Lanlerix
                     }
                     ToolStripStatusLabel.Text = Conversions.ToString(Lng("gmsgDone"));
                     Application.DoEvents();
-
-                    webLevel = (byte)(webLevel - 1);
                 }
+                webLevel = (byte)(webLevel - 1);
             }
             if (gBaseFunctionNo == 0)
             {

@@ -21,7 +21,7 @@ namespace Lanlerix
                 strSid = strParts[0];
                 strTemp = "";
                 j = 1;
-                do
+                while (!((j > 9) | (j >= strParts.Length)))
                 {
                     IsPAY = (Microsoft.VisualBasic.Strings.InStr(strParts[j], "MPEG", 
                         Microsoft.VisualBasic.CompareMethod.Binary)) == 0;
@@ -38,7 +38,6 @@ namespace Lanlerix
                     }
                     j = checked(j + 1);
                 }
-                while (!((j > 9) | (j == strParts.Length)));
             }
             else
             {

@@ -570,12 +570,12 @@ namespace Lanlerix
 
                     // searches for columns width 70 or 180
                     i = Microsoft.VisualBasic.Strings.InStr(i, strSite, @"width=70", Microsoft.VisualBasic.CompareMethod.Text);
+                    if (i == 0)
+                        break;
                     P = Microsoft.VisualBasic.Strings.InStr(i, strSite, @"width=70", Microsoft.VisualBasic.CompareMethod.Text);
                     W = Microsoft.VisualBasic.Strings.InStr(i, strSite, @"width=180", Microsoft.VisualBasic.CompareMethod.Text);
 
                    
-                    if (i == 0)
-                        break;
 
 
                     var WebSat = new Main.SATURL();
@@ -583,7 +583,7 @@ namespace Lanlerix
                     // read URL
                      B = Microsoft.VisualBasic.Strings.InStr(i, strSite, "href=", Microsoft.VisualBasic.CompareMethod.Text);
 
-                    if ( B < W )
+                    if ( B < W & B > 0 )
                     {
 
                         L = Microsoft.VisualBasic.Strings.InStr(B, strSite, @">", Microsoft.VisualBasic.CompareMethod.Text);

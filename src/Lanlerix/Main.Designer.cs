@@ -24,7 +24,7 @@ namespace Lanlerix
 
             int j = 1;
             int iTransStart = 0;
-            StatusProgressBar.Minimum = 1;
+            StatusProgressBar.Minimum = 0;
             StatusProgressBar.Maximum = strSite.Length;
             StatusProgressBar.Visible = true;
 
@@ -343,6 +343,8 @@ namespace Lanlerix
 
                 int iPos = i;
                 jPos = Strings.InStr(i, strSite, @"div class=""frqb""", CompareMethod.Text);
+                if (jPos == 0)
+                    jPos = Strings.Len(strSite);
 
                 while (true)
                 {

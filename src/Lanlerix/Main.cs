@@ -266,12 +266,13 @@ namespace Lanlerix {
             System.Text.Encoding wEnc = System.Text.Encoding.Default;
             bool bLoop = true;
             do {
+                bLoop = true;
                 try {
                     
                     if (gBaseFunctionNo != 1) {
-                        returnValue = new System.IO.StreamReader(wClt.OpenRead(webAdress), wEnc).ReadToEnd();
+                        using (System.IO.StreamReader wRdr = new System.IO.StreamReader(wClt.OpenRead(webAdress), wEnc)) returnValue = wRdr.ReadToEnd();
                     } else {
-                        returnValue = new System.IO.StreamReader(wClt.OpenRead(webAdress)).ReadToEnd();
+                        using (System.IO.StreamReader wRdr = new System.IO.StreamReader(wClt.OpenRead(webAdress))) returnValue = wRdr.ReadToEnd();
                     }
 
                     break;
@@ -305,6 +306,7 @@ namespace Lanlerix {
                     }
                 }
             } while (!bLoop);
+            wClt.Dispose();
 
             return returnValue;
         }

@@ -1,7 +1,6 @@
 // Stand-in for the satellite web sites FlySat, KingOfSat and LyngSat, which can't be reached here:
 // renders their pages from the data, in the HTML shape the program's parsers read (they cut the raw text
-// with InStr/Mid at fixed offsets, so every string, line break and leading blank below matters).
-// Lines end in "\n" only and start with a blank: the program's GetLine drops the first character of a line.
+// with InStr/Mid at fixed offsets, so every string and line break below matters). Lines end in "\n" only.
 
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +11,7 @@ namespace SatSites
     class Html
     {
         readonly StringBuilder sb = new StringBuilder();
-        public Html L(string s) { sb.Append(' ').Append(s).Append('\n'); return this; }
+        public Html L(string s) { sb.Append(s).Append('\n'); return this; }
         public override string ToString() => sb.ToString();
     }
 
@@ -213,8 +212,8 @@ namespace SatSites
                 }
                 h.L("</table>");
             }
-            // the parser needs a last "frqb" block and a "10%" cell after the last channel, "<br><center>" and "Legend" at the end
-            h.L("<div class=\"frqb\"></div>").L("<br><center>");
+            // the parser needs a "10%" cell after the last channel, "<br><center>" and "Legend" at the end
+            h.L("<br><center>");
             h.L("<table width=\"100%\"><tr><td width=\"10%\">Clear</td><td>Legend: Clear = free to air, R = radio</td></tr></table>");
             h.L("</center>").L("</div>").L("</body>").L("</html>");
             return h.ToString();
@@ -261,11 +260,7 @@ namespace SatSites
         {
             foreach (string r in Regions)
                 if (path == r + ".html")
-                {
-                    // the parser fails on a page without satellites: a region without any lists them all
-                    var sats = d.SatsByPosition.Where(s => Region(s) == r).ToList();
-                    return RegionPage(r, sats.Count > 0 ? sats : d.SatsByPosition.ToList());
-                }
+                    return RegionPage(r, d.SatsByPosition.Where(s => Region(s) == r).ToList());
             var sat = d.Sats.FirstOrDefault(s => SatPage(s).ToLowerInvariant() == path);
             return sat == null ? null : SatellitePage(d, sat);
         }

@@ -146,9 +146,7 @@ namespace SatSites
             return "";
         }
 
-        // No Content-Length: the body ends when the connection closes. The program never closes its responses
-        // (GetHtml), and Mono frees the connection of such a response only at end of stream; with a length given
-        // it keeps it, and after two pages (the per-host connection limit) the next request waits for ever.
+        // No Content-Length: the body ends when the connection closes.
         static void Answer(NetworkStream net, int code, string reason, string body, bool headOnly)
         {
             byte[] content = new UTF8Encoding(false).GetBytes(body);

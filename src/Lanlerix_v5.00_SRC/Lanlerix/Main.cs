@@ -561,7 +561,7 @@ namespace Lanlerix
 			string strLine = "";
 			do
 				posEnd += 1;
-			while (!(((strStream.Substring(posEnd, 1) ?? "") == ("\n"))) & posEnd < fileLen);
+			while (posEnd < fileLen && !(((strStream.Substring(posEnd, 1) ?? "") == ("\n"))));
 			if (posEnd - posNext > 2)
 			{
 				strLine = strStream.Substring(posNext, posEnd - posNext);
@@ -570,7 +570,7 @@ namespace Lanlerix
 			{
 				strLine = "";
 			}
-			posNext = posEnd + 2;
+			posNext = posEnd + 1;
 			gGetLine = strLine;
 			return gGetLine;
 		}
@@ -607,6 +607,8 @@ namespace Lanlerix
 				do
 				{
 					trNext = Strings.InStr(trEnd, strStream, "</tr", Microsoft.VisualBasic.CompareMethod.Text);
+					if (trNext == 0)
+						trNext = Strings.Len(strStream) + 1;
 					int trPrev = Strings.InStr(trEnd, strStream, "<tr", Microsoft.VisualBasic.CompareMethod.Text);
 					if (trPrev > trNext | trPrev == 0)
 					{

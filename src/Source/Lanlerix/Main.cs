@@ -384,8 +384,8 @@ namespace Lanlerix
                         strString = Strings.Mid(strString, 1, checked(num - 1));
                     }
                     int num3 = checked((int)Math.Round(Conversion.Val(strString)));
-                    tnVorhanden.Nodes[5].Text = "PCR ID: " + checked(num3 - 10).ToString();
-                    tnVorhanden.Nodes[6].Text = "PMT ID: " + checked(num3 - 20).ToString();
+                    tnVorhanden.Nodes[4].Text = "PCR ID: " + checked(num3 - 10).ToString();
+                    tnVorhanden.Nodes[5].Text = "PMT ID: " + checked(num3 - 20).ToString();
                 }
             }
         }
@@ -448,6 +448,8 @@ namespace Lanlerix
                         left = "";
                     }
                     int start = Strings.InStr(index, strLine, ">", CompareMethod.Text);
+                    if (start == 0)
+                        start = Strings.Len(strLine);
                     strLine = left + Strings.Mid(strLine, checked(start + 1), checked(Strings.Len(strLine) - start));
                 }
             }
