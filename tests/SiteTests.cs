@@ -250,6 +250,133 @@ namespace Lanlerix.Tests
             });
         }
 
+        // A satellite whose page lists no transponders yet (the one of the data without a tp): its views stay empty.
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void SynchronizeASatelliteWithoutTransponders(int source)
+        {
+            WithSource(source, main =>
+            {
+                TreeNode sat = AddAndSync(main, Sats.Single(s => Channels.All(c => c.Sat != s[0]))[0], 0);
+                Assert.Empty(sat.Nodes[1].Nodes);
+                Assert.Empty(sat.Nodes[2].Nodes);
+                Assert.Empty(sat.Nodes[3].Nodes);
+            });
+        }
+
+        // Options "PCR and PMT on synchronizing": a second sync renews the channels already there (a radio channel has no VID entry).
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void SynchronizeAgainGeneratesPcrAndPmt(int source)
+        {
+            WithSource(source, main =>
+            {
+                object old = main.gbPCRPMTGenerate;
+                main.gbPCRPMTGenerate = true;
+                try
+                {
+                    TreeNode sat = AddAndSync(main, Astra, 0);
+                    RightClick(main, sat);
+                    Assert.Empty(TestSupport.MessageBoxes(() => main.ctxSatScanAll.PerformClick()));
+                    foreach (Channel c in Channels.Where(c => c.Sat == Astra))
+                    {
+                        TreeNode ch = Child(sat.Nodes[c.Radio ? 2 : 1], c.Name);
+                        int pcr = c.Radio ? 4 : 5;
+                        Assert.StartsWith("PCR ID: ", ch.Nodes[pcr].Text);
+                        Assert.StartsWith("PMT ID: ", ch.Nodes[pcr + 1].Text);
+                        Assert.Equal(c.Tp, ch.LastNode.Text);
+                    }
+                }
+                finally
+                {
+                    main.gbPCRPMTGenerate = old;
+                }
+            });
+        }
+
+        // The readers of a downloaded page at its end: a last line without line break, a row cut off before its closing tag,
+        // a FlySat encryption cell of only the SID and a line break.
+        [Fact]
+        public void PageReadersReachTheEndOfAPage()
+        {
+            TestSupport.Run(() =>
+            {
+                Main main = TestSupport.MainForm;
+                var args = new object[] { "<table><tr><td>Rai 2</td></tr>\n<tr>\n<td>Rai 1 HD</td>\n<td>3401</td>", 0 };
+                foreach (string line in new[] { "<table><tr><td>Rai 2</td></tr>", "<tr>", "<td>Rai 1 HD</td>", "<td>3401</td>" })
+                    Assert.Equal(line, TestSupport.Call(main, "GetLine", args));
+                args[1] = 1;
+                Assert.Equal("<td>Rai 2</td>", TestSupport.Call(main, "GetRow", args));
+                Assert.Equal("\n<td>Rai 1 HD</td>\n<td>3401</td>", TestSupport.Call(main, "GetRow", args));
+                args = new object[] { "3401<br>" };
+                Assert.Equal("", TestSupport.Call(main, "SeparateSID_Encryption", args));
+                Assert.Equal("3401", args[0]);
+            });
+        }
+
+        // The site is down at the first try and the user chooses Retry; then the page is missing (404): no page and no further box.
+        [Fact]
+        public void RetryThenAMissingPageEndsTheDownload()
+        {
+            WithSource(0, main =>
+            {
+                IWebProxy proxy = WebRequest.DefaultWebProxy;
+                var site = new SiteComingUp(ClosedPort());
+                WebRequest.DefaultWebProxy = site;
+                try
+                {
+                    object page = null;
+                    var boxes = TestSupport.MessageBoxes(() => page = TestSupport.Call(main, "GetHtml", "http://www.flysat.com/gone.php", Main.WEBERRORS.AskUser),
+                        DialogResult.Retry, DialogResult.Abort);
+                    Assert.Equal("", page);
+                    Assert.Single(boxes);
+                    Assert.Equal(2, site.Requests);
+                }
+                finally
+                {
+                    WebRequest.DefaultWebProxy = proxy;
+                }
+            });
+        }
+
+        private static int ClosedPort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        // The proxy to a site that can't be reached at the first request and is reached from then on (down again after five requests).
+        private class SiteComingUp : IWebProxy
+        {
+            private readonly Uri down;
+            public int Requests;
+
+            public SiteComingUp(int closedPort)
+            {
+                down = new Uri("http://127.0.0.1:" + closedPort);
+            }
+
+            public ICredentials Credentials { get; set; }
+
+            public Uri GetProxy(Uri destination)
+            {
+                Requests++;
+                return Requests == 1 || Requests > 5 ? down : new Uri("http://127.0.0.1:" + TestSupport.SitesPort);
+            }
+
+            public bool IsBypassed(Uri host)
+            {
+                return false;
+            }
+        }
+
         // A receiver's list (1 Clarke-Tech, 2 He@d PVR-5000) written when the site had other channels (one renamed, one with a SID the site no
         // longer has), loaded through the recent-files menu: the sync renames the first in the lists and drops the second.
         // A satellite added after the load and synchronized without radio channels is cleaned up too.
@@ -397,12 +524,8 @@ namespace Lanlerix.Tests
         {
             WithSource(0, main =>
             {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
                 IWebProxy proxy = WebRequest.DefaultWebProxy;
-                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + closedPort);
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ClosedPort());
                 try
                 {
                     var boxes = TestSupport.MessageBoxes(() => Options(main, 1, 1), DialogResult.Ignore);

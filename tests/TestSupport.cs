@@ -22,7 +22,7 @@ namespace Lanlerix.Tests
         private static readonly System.Windows.Forms.Timer watcher;
         private static readonly List<KeyValuePair<Type, Action<Form>>> dialogHandlers = new List<KeyValuePair<Type, Action<Form>>>();
         private static List<string> boxTexts = new List<string>();
-        private static DialogResult boxAnswer = DialogResult.OK;
+        private static DialogResult[] boxAnswers = { DialogResult.OK };
         private static Process sites;
 
         static TestSupport()
@@ -142,19 +142,20 @@ namespace Lanlerix.Tests
             dialogHandlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => use((T)f)));
         }
 
-        /// <summary>Runs the action; each message box it shows is answered with <paramref name="answer"/>. Returns their texts.</summary>
-        public static List<string> MessageBoxes(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>Runs the action; the message boxes it shows are answered with <paramref name="answers"/> in turn (the last one
+        /// for the rest; OK when none is given). Returns their texts.</summary>
+        public static List<string> MessageBoxes(Action action, params DialogResult[] answers)
         {
             var texts = new List<string>();
             var savedTexts = boxTexts;
-            var savedAnswer = boxAnswer;
+            var savedAnswers = boxAnswers;
             boxTexts = texts;
-            boxAnswer = answer;
+            boxAnswers = answers.Length > 0 ? answers : new[] { DialogResult.OK };
             try { action(); }
             finally
             {
                 boxTexts = savedTexts;
-                boxAnswer = savedAnswer;
+                boxAnswers = savedAnswers;
             }
             return texts;
         }
@@ -189,7 +190,7 @@ namespace Lanlerix.Tests
                 {
                     var field = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     boxTexts.Add((string)field.GetValue(form));
-                    form.DialogResult = boxAnswer;
+                    form.DialogResult = boxAnswers[Math.Min(boxTexts.Count, boxAnswers.Length) - 1];
                     continue;
                 }
                 int i = dialogHandlers.FindIndex(h => h.Key.IsInstanceOfType(form));
