@@ -1043,8 +1043,8 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 2] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 3] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[2].Nodes[0];
-                s = Strings.Trim(tnCH.Text);
+                tnCH = (TreeNode)tmpChan.Nodes[2].FirstNode;
+                s = tnCH == null ? "" : Strings.Trim(tnCH.Text);
                 firstID = checked((int)Math.Round(Conversion.Val(s)));
                 checked
                 {

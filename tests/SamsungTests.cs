@@ -81,6 +81,7 @@ namespace Lanlerix.Tests
                     TreeNode rtl = Channel(main, sat, tp1, "RTL", true);
                     TreeNode ard = Channel(main, sat, tp2, "ARD", true);
                     TreeNode radio = Channel(main, sat, tp2, "Radio Eins", false);
+                    radio.Nodes[4].Text = "PCR: 730";   // a radio channel has no VID entry
                     TreeNode sat2 = Satellite(main, "Zweiter Sat", "19.2°E");
                     Transponder(main, sat2, "10744 H", "QPSK");
                     DataGridView grid = main.gridAlle;
@@ -113,6 +114,7 @@ namespace Lanlerix.Tests
                     Assert.Equal("Eigener Sat/ZDF,Eigener Sat/RTL,Eigener Sat/Radio Eins,Eigener Sat/ARD", Names(main.gridAlle));
                     Assert.Equal("Eigener Sat/ARD,Eigener Sat/ZDF", Names(main.gridFAV1));
                     Assert.Equal("Eigener Sat/Radio Eins", Names(main.gridFAV2));
+                    Assert.Contains("PCR: 730", main.FindChannel(main.LookUpSat("Eigener Sat"), "Radio Eins").Nodes.Cast<TreeNode>().Select(n => n.Text));
 
                     main.tabControl.SelectTab(0);
                     Select(main, main.gridAlle, "ZDF");
@@ -149,6 +151,13 @@ namespace Lanlerix.Tests
                     NewLateBinding.LateCall(main.SatRom, null, "Write", new object[] { other }, null, null, new bool[] { true }, true);
                     Assert.Equal(3, asked);
                     TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(other), EventArgs.Empty);
+                    Assert.Equal("Eigener Sat/Nordlicht Eins,Eigener Sat/Bergfunk Alpen,Eigener Sat/Nordlicht Zwei HD", Names(main.gridAlle));
+
+                    // and the list from the Samsung file, whose channels have no audio PIDs, saved for the He@d again
+                    TestSupport.Call(main, "SetDevice", 2);
+                    main.gSelectedDevice = 2;
+                    NewLateBinding.LateCall(main.SatRom, null, "Write", new object[] { bin }, null, null, new bool[] { true }, true);
+                    TestSupport.Call(main, "mnuLastfile1_Click", new ToolStripMenuItem(bin), EventArgs.Empty);
                     Assert.Equal("Eigener Sat/Nordlicht Eins,Eigener Sat/Bergfunk Alpen,Eigener Sat/Nordlicht Zwei HD", Names(main.gridAlle));
                 });
             }

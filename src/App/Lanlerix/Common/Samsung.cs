@@ -1341,7 +1341,9 @@ namespace Lanlerix
 				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)j1 & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)j1 >> 8 & 0xFF);
 				// ------------- AudioPID
-				sw = noteChan.Nodes[5].Text;
+				int iOhneVID = Strings.InStr(noteChan.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
+				int iOhneTT = Strings.InStr(noteChan.Nodes[4 - iOhneVID].Text, "Teletext", CompareMethod.Binary) == 1 ? 0 : 1;
+				sw = noteChan.Nodes[5 - iOhneVID - iOhneTT].Text;
 				j1 = My.MyProject.Forms.Main.GetID(sw) & 0x3FFF;
 				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)j1 & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)j1 >> 8 & 0xFF);
