@@ -72,21 +72,21 @@ namespace Lanlerix
 
             cbKanal.SelectedIndex = 0;
             CSVHead = Conversions.ToString(cbKanal.Items[0]);
-            if (Strings.InStr(";" + CSVtmp, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
+            if (FeldPos(CSVtmp, CSVHead) > 0)
             {
                 btnKanal.Text = Conversions.ToString(LngText("gstrRemove"));
             }
 
             cbSat.SelectedIndex = 0;
             CSVHead = Conversions.ToString(cbSat.Items[0]);
-            if (Strings.InStr(";" + CSVtmp, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
+            if (FeldPos(CSVtmp, CSVHead) > 0)
             {
                 btnSat.Text = Conversions.ToString(LngText("gstrRemove"));
             }
 
             cbTrans.SelectedIndex = 0;
             CSVHead = Conversions.ToString(cbTrans.Items[0]);
-            if (Strings.InStr(";" + CSVtmp, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
+            if (FeldPos(CSVtmp, CSVHead) > 0)
             {
                 btnTrans.Text = Conversions.ToString(LngText("gstrRemove"));
             }
@@ -113,7 +113,7 @@ namespace Lanlerix
             if (i != -1)
             {
                 string CSVHead = Conversions.ToString(cbSat.Items[i]);
-                if (Strings.InStr(";" + txtHeadline.Text, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
+                if (FeldPos(txtHeadline.Text, CSVHead) > 0)
                 {
                     btnSat.Text = Conversions.ToString(LngText("gstrRemove"));
                 }
@@ -130,7 +130,7 @@ namespace Lanlerix
             if (i != -1)
             {
                 string CSVHead = Conversions.ToString(cbTrans.Items[i]);
-                if (Strings.InStr(";" + txtHeadline.Text, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
+                if (FeldPos(txtHeadline.Text, CSVHead) > 0)
                 {
                     btnTrans.Text = Conversions.ToString(LngText("gstrRemove"));
                 }
@@ -147,7 +147,7 @@ namespace Lanlerix
             if (i != -1)
             {
                 string CSVHead = Conversions.ToString(cbKanal.Items[i]);
-                if (Strings.InStr(";" + txtHeadline.Text, ";" + CSVHead + ";", CompareMethod.Binary) > 0)
+                if (FeldPos(txtHeadline.Text, CSVHead) > 0)
                 {
                     btnKanal.Text = Conversions.ToString(LngText("gstrRemove"));
                 }
@@ -172,7 +172,7 @@ namespace Lanlerix
             }
             else
             {
-                i = Strings.InStr(";" + CVSTmp, ";" + CSVHead + ";", CompareMethod.Binary);
+                i = FeldPos(CVSTmp, CSVHead);
                 CVSTmp = CVSTmp.Remove(i - 1, CSVHead.Length + 1);
                 btnSat.Text = Conversions.ToString(LngText("gstrAdd"));
             }
@@ -196,7 +196,7 @@ namespace Lanlerix
             }
             else
             {
-                i = Strings.InStr(";" + CVSTmp, ";" + CSVHead + ";", CompareMethod.Binary);
+                i = FeldPos(CVSTmp, CSVHead);
                 CVSTmp = CVSTmp.Remove(i - 1, CSVHead.Length + 1);
                 btnTrans.Text = Conversions.ToString(LngText("gstrAdd"));
             }
@@ -220,7 +220,7 @@ namespace Lanlerix
             }
             else
             {
-                i = Strings.InStr(";" + CVSTmp, ";" + CSVHead + ";", CompareMethod.Binary);
+                i = FeldPos(CVSTmp, CSVHead);
                 CVSTmp = CVSTmp.Remove(i - 1, CSVHead.Length + 1);
                 btnKanal.Text = Conversions.ToString(LngText("gstrAdd"));
             }
@@ -506,6 +506,12 @@ namespace Lanlerix
                 myStream.WriteByte(13);
                 myStream.WriteByte(10);
             }
+        }
+
+        // Stelle eines ganzen Feldes (zwischen Semikolons) in der Kopfzeile, 0 wenn es fehlt
+        private static int FeldPos(string strKopf, string strFeld)
+        {
+            return Strings.InStr(";" + strKopf, ";" + strFeld + ";", CompareMethod.Binary);
         }
 
         public void WriteCSVItem(FileStream myStream, string strFeld)

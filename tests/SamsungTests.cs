@@ -58,6 +58,18 @@ namespace Lanlerix.Tests
             TestSupport.Call(main, "ctmTabs_Opening", grid, new System.ComponentModel.CancelEventArgs());
         }
 
+        // Samsung chosen, saved in full and without picons, File > New list
+        private static Main NewSamsungList()
+        {
+            Main main = TestSupport.MainForm;
+            TestSupport.Call(main, "SetDevice", 4);
+            main.gSelectedDevice = 4;
+            main.gSaveOptimized = false;
+            main.gbUsePicons = false;
+            main.mnuDateiNeueListe.PerformClick();
+            return main;
+        }
+
         [Fact]
         public void HandMadeListIsSavedAsScmForTheChosenSeriesAndLoadsBackWithItsChanges()
         {
@@ -67,12 +79,7 @@ namespace Lanlerix.Tests
             {
                 TestSupport.Run(() =>
                 {
-                    Main main = TestSupport.MainForm;
-                    TestSupport.Call(main, "SetDevice", 4);
-                    main.gSelectedDevice = 4;
-                    main.gSaveOptimized = false;
-                    main.gbUsePicons = false;
-                    main.mnuDateiNeueListe.PerformClick();
+                    Main main = NewSamsungList();
 
                     TreeNode sat = Satellite(main, "Eigener Sat", "13.0°E");
                     TreeNode tp1 = Transponder(main, sat, "11766 H", "QPSK");
@@ -177,12 +184,7 @@ namespace Lanlerix.Tests
             {
                 TestSupport.Run(() =>
                 {
-                    Main main = TestSupport.MainForm;
-                    TestSupport.Call(main, "SetDevice", 4);
-                    main.gSelectedDevice = 4;
-                    main.gSaveOptimized = false;
-                    main.gbUsePicons = false;
-                    main.mnuDateiNeueListe.PerformClick();
+                    Main main = NewSamsungList();
                     TreeNode sat = Satellite(main, "Экспресс АМ8", "14.0°W");
                     TreeNode tp = Transponder(main, sat, "11766 H", "QPSK");
                     DataGridView grid = main.gridAlle;
