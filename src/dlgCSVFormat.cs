@@ -476,7 +476,7 @@ namespace Lanlerix
                     }
                     else if (Operators.CompareString(strWorkingSat, "Radio/TV", false) == 0)
                     {
-                        if ((strWorkingChannel.ImageIndex == 4) | (strWorkingChannel.ImageIndex == 5))
+                        if ((strWorkingChannel.ImageIndex == Main.bmpTV) | (strWorkingChannel.ImageIndex == Main.bmpPayTV))
                         {
                             strWorkingSat = "TV";
                         }

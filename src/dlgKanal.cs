@@ -75,7 +75,7 @@ namespace Lanlerix
             {
                 cbTransponder.Items.Add(tn.Text);
             }
-            if (tnNode.ImageIndex == 6 | tnNode.ImageIndex == 7)
+            if (tnNode.ImageIndex == Main.bmpRadio | tnNode.ImageIndex == Main.bmpPayRadio)
             {
                 cbRadioTV.SelectedIndex = 0;
             }
@@ -83,7 +83,7 @@ namespace Lanlerix
             {
                 cbRadioTV.SelectedIndex = 1;
             }
-            chkCrypted.Checked = tnNode.ImageIndex == 5 | tnNode.ImageIndex == 7;
+            chkCrypted.Checked = tnNode.ImageIndex == Main.bmpPayTV | tnNode.ImageIndex == Main.bmpPayRadio;
 
             txtSID.Text = GetWert(tnNode.Nodes[0].Text);
             foreach (TreeNode tn in tnNode.Nodes[1].Nodes)
@@ -104,7 +104,7 @@ namespace Lanlerix
             for (int i = 3; i < tnNode.Nodes.Count; i++)
             {
                 string strText = tnNode.Nodes[i].Text;
-                if (tnNode.Nodes[i].ImageIndex == 3)
+                if (tnNode.Nodes[i].ImageIndex == Main.bmpTransponder)
                 {
                     strTransAlt = strText;
                 }
@@ -230,7 +230,7 @@ namespace Lanlerix
             string strName = Strings.Trim(txtName.Text);
             string strNameAlt = tnKanal.Text;
             bool bTV = cbRadioTV.SelectedIndex == 1;
-            int iBild = bTV ? 4 : 6;
+            int iBild = bTV ? Main.bmpTV : Main.bmpRadio;
             if (chkCrypted.Checked)
             {
                 iBild++;
@@ -250,21 +250,21 @@ namespace Lanlerix
             // Einträge wie CreateChannel, zuletzt der Transponder
             TreeNode tnEintrag;
             tnKanal.Nodes.Clear();
-            tnKanal.Nodes.Add(new TreeNode("SID: " + Strings.Trim(txtSID.Text), 2, 2));
+            tnKanal.Nodes.Add(new TreeNode("SID: " + Strings.Trim(txtSID.Text), Main.bmpDaten, Main.bmpDaten));
             if (chkCrypted.Checked)
             {
-                tnEintrag = new TreeNode(Conversions.ToString(LngText("gstrEncrypted")), 9, 9);
+                tnEintrag = new TreeNode(Conversions.ToString(LngText("gstrEncrypted")), Main.bmpKey, Main.bmpKey);
                 foreach (object strArt in cbCrypt.Items)
                 {
-                    tnEintrag.Nodes.Add(new TreeNode(Conversions.ToString(strArt), 9, 9));
+                    tnEintrag.Nodes.Add(new TreeNode(Conversions.ToString(strArt), Main.bmpKey, Main.bmpKey));
                 }
             }
             else
             {
-                tnEintrag = new TreeNode(Conversions.ToString(LngText("gstrNotEncrypted")), 9, 9);
+                tnEintrag = new TreeNode(Conversions.ToString(LngText("gstrNotEncrypted")), Main.bmpKey, Main.bmpKey);
             }
             tnKanal.Nodes.Add(tnEintrag);
-            tnEintrag = new TreeNode(Conversions.ToString(Operators.AddObject("AudioPID ", LngText("gstrSprache"))), 8, 8);
+            tnEintrag = new TreeNode(Conversions.ToString(Operators.AddObject("AudioPID ", LngText("gstrSprache"))), Main.bmpAudio, Main.bmpAudio);
             string[] strAudio = GetEintraege(cbAudio);
             string strAID = Strings.Trim(txtAID.Text);
             if (strAudio.Length == 0)
@@ -278,21 +278,21 @@ namespace Lanlerix
             }
             foreach (string strEintrag in strAudio)
             {
-                tnEintrag.Nodes.Add(new TreeNode(strEintrag, 8, 8));
+                tnEintrag.Nodes.Add(new TreeNode(strEintrag, Main.bmpAudio, Main.bmpAudio));
             }
             tnKanal.Nodes.Add(tnEintrag);
             if (bTV || bMitVID)
             {
-                tnKanal.Nodes.Add(new TreeNode("VID: " + Strings.Trim(txtVID.Text), 4, 4));
+                tnKanal.Nodes.Add(new TreeNode("VID: " + Strings.Trim(txtVID.Text), Main.bmpTV, Main.bmpTV));
             }
             string strTID = Strings.Trim(txtTID.Text);
             if (strTID.Length > 0)
             {
                 strTID += strTTZusatz;
             }
-            tnKanal.Nodes.Add(new TreeNode("Teletext: " + strTID, 2, 2));
-            tnKanal.Nodes.Add(new TreeNode("PCR: " + Strings.Trim(txtPCR.Text), 2, 2));
-            tnKanal.Nodes.Add(new TreeNode("PMT: " + Strings.Trim(txtPMT.Text), 2, 2));
+            tnKanal.Nodes.Add(new TreeNode("Teletext: " + strTID, Main.bmpDaten, Main.bmpDaten));
+            tnKanal.Nodes.Add(new TreeNode("PCR: " + Strings.Trim(txtPCR.Text), Main.bmpDaten, Main.bmpDaten));
+            tnKanal.Nodes.Add(new TreeNode("PMT: " + Strings.Trim(txtPMT.Text), Main.bmpDaten, Main.bmpDaten));
 
             // Eintrag des Kanals unter seinem Transponder
             TreeNode tnKopie = null;
@@ -305,7 +305,7 @@ namespace Lanlerix
             {
                 foreach (TreeNode tn in tnTrans.Nodes)
                 {
-                    if (tn.ImageIndex != 2 && Operators.CompareString(tn.Text, strNameAlt, false) == 0)
+                    if (tn.ImageIndex != Main.bmpDaten && Operators.CompareString(tn.Text, strNameAlt, false) == 0)
                     {
                         tnKopie = tn;
                         break;
@@ -315,7 +315,7 @@ namespace Lanlerix
             if (cbTransponder.SelectedIndex != -1)
             {
                 tnTrans = tnSat.Nodes[3].Nodes[cbTransponder.SelectedIndex];
-                tnKanal.Nodes.Add(new TreeNode(tnTrans.Text, 3, 3));
+                tnKanal.Nodes.Add(new TreeNode(tnTrans.Text, Main.bmpTransponder, Main.bmpTransponder));
                 if (tnKopie == null || tnKopie.Parent != tnTrans)
                 {
                     if (tnKopie != null)
@@ -331,7 +331,7 @@ namespace Lanlerix
             }
             else if (strTransAlt.Length > 0)
             {
-                tnKanal.Nodes.Add(new TreeNode(strTransAlt, 3, 3));
+                tnKanal.Nodes.Add(new TreeNode(strTransAlt, Main.bmpTransponder, Main.bmpTransponder));
             }
 
             // Zeilen der Gesamtliste und der Favoriten mit dem alten Namen umbenennen
