@@ -11,15 +11,15 @@ namespace Lanlerix.Tests
         {
             TreeNode tnSat = main.AddSat2Tree(new Main.SATURL { Name = "Astra 19.2E", Position = "19.2°E", Band = "Ku", Updated = "" });
             string strNID = "1", strTID = "1051";
-            tnTrans1 = tnSat.Nodes[3].Nodes.Add("11836 H", "11836 H", 3, 3);
+            tnTrans1 = tnSat.Nodes[3].Nodes.Add("11836 H", "11836 H", Main.bmpTransponder, Main.bmpTransponder);
             main.CreateTransponderData(ref tnTrans1, "", "DVB-S", "27500", "3/4", ref strNID, ref strTID);
-            tnTrans2 = tnSat.Nodes[3].Nodes.Add("12109 H", "12109 H", 3, 3);
+            tnTrans2 = tnSat.Nodes[3].Nodes.Add("12109 H", "12109 H", Main.bmpTransponder, Main.bmpTransponder);
             main.CreateTransponderData(ref tnTrans2, "", "DVB-S", "27500", "3/4", ref strNID, ref strTID);
             TreeNode tnChan = main.CreateChannel("Das Erste", 28106, 101, 104, 101, 100);
-            tnChan.ImageIndex = 4;
-            tnChan.SelectedImageIndex = 4;
-            tnChan.Nodes[2].Nodes.Add(new TreeNode("102 Deutsch", 8, 8));
-            tnChan.Nodes[2].Nodes.Add(new TreeNode("106 English/AC3", 8, 8));
+            tnChan.ImageIndex = Main.bmpTV;
+            tnChan.SelectedImageIndex = Main.bmpTV;
+            tnChan.Nodes[2].Nodes.Add(new TreeNode("102 Deutsch", Main.bmpAudio, Main.bmpAudio));
+            tnChan.Nodes[2].Nodes.Add(new TreeNode("106 English/AC3", Main.bmpAudio, Main.bmpAudio));
             return main.AddChannel2Sat(ref tnSat, ref tnTrans1, tnChan);
         }
 
@@ -77,7 +77,7 @@ namespace Lanlerix.Tests
                 Assert.Equal("Das Erste|" + tnSat.Text + "|11836 H|1|28106|101|102|104|101|100|False", strShown);
                 Assert.Equal("Das Erste HD", tnChan.Text);
                 Assert.Equal(new object[] { "Das Erste HD", "Das Erste HD" }, new[] { rowAll.Cells[1].Value, rowFav.Cells[1].Value });
-                Assert.Equal(5, tnChan.ImageIndex);
+                Assert.Equal(Main.bmpPayTV, tnChan.ImageIndex);
                 Assert.Equal(TestSupport.Lng(main, "gstrEncrypted"), tnChan.Nodes[1].Text);
                 Assert.Equal(new[] { "Seca" }, Texts(tnChan.Nodes[1]));
                 Assert.Equal(new[] { "102 Deutsch", "110 Français" }, Texts(tnChan.Nodes[2]));
@@ -123,7 +123,7 @@ namespace Lanlerix.Tests
 
                 Assert.Equal(new[] { TestSupport.Lng(main, "gmsgKanalNamefehlt"), TestSupport.Lng(main, "gmsgKanalNamedoppelt"), "Audio ID " + TestSupport.Lng(main, "gmsgKanalNumErr") }, boxes);
                 TreeNode tnNew = main.FindChannel(tnSat, "ZDF");
-                Assert.Equal(4, tnNew.ImageIndex);
+                Assert.Equal(Main.bmpTV, tnNew.ImageIndex);
                 Assert.Equal(new[] { "SID: 28006", "120", "VID: 110", "11836 H" }, new[] { tnNew.Nodes[0].Text, tnNew.Nodes[2].Nodes[0].Text, tnNew.Nodes[3].Text, tnNew.LastNode.Text });
                 Assert.Contains("ZDF", Texts(tnTrans1));
             });

@@ -139,8 +139,8 @@ namespace Lanlerix.Tests
                 Assert.Single(folder.Nodes.Cast<TreeNode>());
 
                 // Edit: the receiver's FEC list, new values; a channel's link to the transponder follows its text.
-                TreeNode channel = new TreeNode("Rai 1", 4, 4);
-                channel.Nodes.Add(new TreeNode("11954 H", 3, 3));
+                TreeNode channel = new TreeNode("Rai 1", Main.bmpTV, Main.bmpTV);
+                channel.Nodes.Add(new TreeNode("11954 H", Main.bmpTransponder, Main.bmpTransponder));
                 sat.Nodes[1].Nodes.Add(channel);
                 object[] fecs = null;
                 TestSupport.OnDialog<dlgTransponder>(dlg =>
