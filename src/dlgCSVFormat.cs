@@ -103,7 +103,7 @@ namespace Lanlerix
                     DB = (DataGridView)My.MyProject.Forms.Main.colGrids[i];
                 }
 
-                btnGenerate.Enabled = Conversions.ToBoolean(DB.RowCount > 1);
+                btnGenerate.Enabled = DB.RowCount > 1;
             }
         }
 
@@ -251,7 +251,7 @@ namespace Lanlerix
                 if (DB.RowCount > 1)
                 {
                     SaveFileDialog1.InitialDirectory = "c:\\";
-                    SaveFileDialog1.Filter = Conversions.ToString((Operators.AddObject(Operators.AddObject(Operators.AddObject(LngText("gstrCSV"), " (*.csv)|*.csv|"), LngText("gstrAllFiles")), " (*.*)|*.*")));
+                    SaveFileDialog1.Filter = Conversions.ToString(Operators.AddObject(Operators.AddObject(Operators.AddObject(LngText("gstrCSV"), " (*.csv)|*.csv|"), LngText("gstrAllFiles")), " (*.*)|*.*"));
                     SaveFileDialog1.FilterIndex = 1;
                     SaveFileDialog1.RestoreDirectory = true;
                     SaveFileDialog1.CheckFileExists = false;
@@ -309,7 +309,7 @@ namespace Lanlerix
             for (I = 0; I <= Max; I++)
             {
                 strWorkingSat = Conversions.ToString(gridItem.Rows[I].Cells[2].Value);
-                if (!Information.IsNothing((object)(strWorkingNode)))
+                if (!Information.IsNothing(strWorkingNode))
                 {
                     if (Operators.CompareString(strWorkingNode.Text, strWorkingSat, false) != 0)
                     {
@@ -499,7 +499,7 @@ namespace Lanlerix
                     }
 
                     WriteCSVItem(myStream, strWorkingSat);
-                    myStream.WriteByte((byte)59);
+                    myStream.WriteByte(59);
                     J = Strings.InStr(J, CVSTmp, ";", CompareMethod.Binary) + 1;
                 }
                 while ((J + 3) <= CVSTmp.Length);
