@@ -33,10 +33,10 @@ namespace Lanlerix
                 string strField = CVSHead.Substring(0, j - 1);
                 CVSHead = CVSHead.Remove(0, j);
                 I = I + 1;
-                Interaction.SaveSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "Field" + I.ToString(), strField);
+                Interaction.SaveSetting(Main.strAppsTitle, "CSVFormat", "Field" + I.ToString(), strField);
             }
             while (CVSHead.Length >= 3);
-            Interaction.SaveSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "FieldCount", I.ToString());
+            Interaction.SaveSetting(Main.strAppsTitle, "CSVFormat", "FieldCount", I.ToString());
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -56,14 +56,14 @@ namespace Lanlerix
             InitializeComponent();
 
             NewLateBinding.LateCall(My.MyProject.Forms.Main.LngSource, null, "SetdlgCSVFormat", new object[] { this }, null, null, null, true);
-            CSVHead = Interaction.GetSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "FieldCount", "");
+            CSVHead = Interaction.GetSetting(Main.strAppsTitle, "CSVFormat", "FieldCount", "");
             int i;
             int Max = (int)Math.Round(Conversion.Val(CSVHead));
             if (Max > 0)
             {
                 for (i = 1; i <= Max; i++)
                 {
-                    CSVHead = Interaction.GetSetting("LanleRix - Wizard of Channel Tables", "CSVFormat", "Field" + i.ToString(), "");
+                    CSVHead = Interaction.GetSetting(Main.strAppsTitle, "CSVFormat", "Field" + i.ToString(), "");
                     CSVtmp = CSVtmp + CSVHead + ";";
                 }
 
