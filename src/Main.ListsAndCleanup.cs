@@ -856,7 +856,7 @@ namespace Lanlerix
 
 		public object GetPicon(string strFName)
 		{
-			using (Bitmap bitmap = new Bitmap(100, bmpProvider))
+			using (Bitmap bitmap = new Bitmap(100, 20))
 			{
 				if (Operators.CompareString(strFName, "", TextCompare: false) == 0)
 				{

@@ -357,7 +357,7 @@ namespace Lanlerix
 					view.AutoResizeColumn(2);
 					view.AutoResizeColumn(3);
 					view.AutoResizeColumn(5);
-					view.Columns[5].Width = view.Columns[5].Width + bmpAntenne;
+					view.Columns[5].Width = view.Columns[5].Width + 10;
 				}
 			}
 
