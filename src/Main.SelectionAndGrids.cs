@@ -221,11 +221,11 @@ namespace Lanlerix
 				dlgTransponder tpNew = new dlgTransponder();
 				string strNr = "";
 				string strTyp = "DVB-S";
-				string strFreq = "27500";
-				string strPHV = "Auto";
-				string strPol = "0";
-				string strOpt = "0";
-				CreateTransponderData(ref tnNode, strNr, strTyp, strFreq, strPHV, ref strPol, ref strOpt);
+				string strSymbol = "27500";
+				string strFec = "Auto";
+				string strNID = "0";
+				string strTID = "0";
+				CreateTransponderData(ref tnNode, strNr, strTyp, strSymbol, strFec, ref strNID, ref strTID);
 				tpNew.SetTransponder(tnNode);
 				if (tpNew.ShowDialog() == DialogResult.Cancel)
 				{
