@@ -163,7 +163,6 @@ namespace Lanlerix {
 					{
 						gridItem.Rows.RemoveAt(row.Index);
 						gridItem.Rows.Insert(top - 1, row);
-						x = default;
 						x = top - 1;
 						colIndices.Add(x);
 					}
@@ -223,7 +222,6 @@ namespace Lanlerix {
 					{
 						gridItem.Rows.RemoveAt(row.Index);
 						gridItem.Rows.Insert(top + 1, row);
-						x = default;
 						x = top + 1;
 						colIndices.Add(x);
 					}
@@ -430,7 +428,6 @@ namespace Lanlerix {
 			}
 			DataGridViewRow row = gridItem.SelectedRows[0];
 			TreeNode rootNode;
-			TreeNode tNode;
 			string vpid;
 			string onid;
 			vpid = Conversions.ToString(row.Cells[1].Value);
@@ -445,9 +442,8 @@ namespace Lanlerix {
 			{
 				rootNode = rootNode.Nodes[2];
 			}
-			foreach (TreeNode childNode in rootNode.Nodes)
+			foreach (TreeNode tNode in rootNode.Nodes)
 			{
-				tNode = childNode;
 				if (Operators.CompareString(tNode.Text, vpid, false) == 0)
 				{
 					tNode.EnsureVisible();
@@ -520,8 +516,7 @@ namespace Lanlerix {
 
 		private void gridAlle_MouseDown(object sender, MouseEventArgs e)
 		{
-			EventArgs arg = default;
-			ctmTabs_Opening(RuntimeHelpers.GetObjectValue(sender), arg as CancelEventArgs);
+			ctmTabs_Opening(RuntimeHelpers.GetObjectValue(sender), null);
 		}
 
 		public void SetChannelNumber(ref DataGridView gridItem, int start)
@@ -667,7 +662,6 @@ namespace Lanlerix {
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex1 = ex;
 				ProjectData.ClearProjectError();
 			}
 		}

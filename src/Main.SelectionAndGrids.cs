@@ -253,16 +253,14 @@ namespace Lanlerix
 
 		public DataGridViewRow LookupGridRow4Channel(DataGridView gridItem, string strSat, string strCh)
 		{
-			DataGridViewRow tmp;
 			foreach (DataGridViewRow row in gridItem.Rows)
 			{
-				tmp = row;
-				if (Operators.ConditionalCompareObjectEqual(tmp.Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(tmp.Cells[1].Value, strCh, false))
+				if (Operators.ConditionalCompareObjectEqual(row.Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(row.Cells[1].Value, strCh, false))
 				{
-					return tmp;
+					return row;
 				}
 			}
-				return (DataGridViewRow ) null;
+				return null;
 		}
 
 		private void gridAlle_SelectionChanged(object sender, EventArgs e)
@@ -404,7 +402,6 @@ namespace Lanlerix
 		{
 			DataGridView gridItem = (DataGridView) sender;
 			SetChannelNumber(ref gridItem, 1);
-			sender = gridItem;
 		}
 
 		private void btnSuchen_Click(object sender, EventArgs e)
