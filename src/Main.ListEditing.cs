@@ -32,21 +32,21 @@ namespace Lanlerix {
 			z = (short)(gridItem.Rows.Count -1);
 			foreach(DataGridViewRow row in gridAlle.SelectedRows)
 			{
-				string vpid;
-				string onid;
-				vpid = Conversions.ToString(row.Cells[1].Value);
-				onid = Conversions.ToString(row.Cells[2].Value);
+				string strCh;
+				string strSat;
+				strCh = Conversions.ToString(row.Cells[1].Value);
+				strSat = Conversions.ToString(row.Cells[2].Value);
 				if (gridItem.Rows.Count > 1)
 				{
-					string testonid;
+					string strCell;
 					int checkUntil = z - 1;
 					for (i = 0; i <= checkUntil; i = (short)(i + 1))
 					{
-						testonid = Conversions.ToString(gridItem.Rows[i].Cells[2].Value);
-						if (0 == Operators.CompareString(onid, testonid, false))
+						strCell = Conversions.ToString(gridItem.Rows[i].Cells[2].Value);
+						if (0 == Operators.CompareString(strSat, strCell, false))
 						{
-							testonid = Conversions.ToString(gridItem.Rows[i].Cells[1].Value);
-							if (0 == Operators.CompareString(vpid, testonid, false))
+							strCell = Conversions.ToString(gridItem.Rows[i].Cells[1].Value);
+							if (0 == Operators.CompareString(strCh, strCell, false))
 							{
 								break;
 							}
@@ -99,21 +99,21 @@ namespace Lanlerix {
 			}
 			else
 			{
-				string vpid;
-				string onid;
+				string strCh;
+				string strSat;
 				if (Interaction.MsgBox(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgRemoveCHListe", new object[] { }, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] { }, null, null, null))), MsgBoxStyle.OkCancel | MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
 				{
 					for (i = gridAlle.SelectedRows.Count - 1; i >= 0; i += -1)
 					{
 						row = gridAlle.SelectedRows[i];
-						vpid = Conversions.ToString(row.Cells[1].Value);
-						onid = Conversions.ToString(row.Cells[2].Value);
+						strCh = Conversions.ToString(row.Cells[1].Value);
+						strSat = Conversions.ToString(row.Cells[2].Value);
 						foreach (DataGridView grid in colGrids)
 						{
 							gridItem = grid;
 							for (tabIndex = 0; tabIndex <= gridItem.Rows.Count - 2; tabIndex += 1)
 							{
-								if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[2].Value, onid, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[1].Value, vpid, false))
+								if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[1].Value, strCh, false))
 								{
 									gridItem.Rows.RemoveAt(tabIndex);
 									break;
@@ -285,8 +285,8 @@ namespace Lanlerix {
 			int row;
 			DataGridView gridItem = null;
 			DataGridViewRow drow = null;
-			string vpid;
-			string onid;
+			string strCh;
+			string strSat;
 			int insCH = 0;
 			int dupCH = 0;
 			if (IsCutBuffer)
@@ -326,12 +326,12 @@ namespace Lanlerix {
 			for (i = 1; i <= loopTo; i++)
 			{
 				drow = (DataGridViewRow)colCutbuffer[i];
-				vpid = Conversions.ToString(drow.Cells[1].Value);
-				onid = Conversions.ToString(drow.Cells[2].Value);
+				strCh = Conversions.ToString(drow.Cells[1].Value);
+				strSat = Conversions.ToString(drow.Cells[2].Value);
 				int loopTo1 = gridItem.Rows.Count - 2;
 				for (row = 0; row <= loopTo1; row++)
 				{
-					if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[2].Value, onid, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[1].Value, vpid, false))
+					if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[1].Value, strCh, false))
 					{
 						break;
 					}
@@ -428,13 +428,13 @@ namespace Lanlerix {
 			}
 			DataGridViewRow row = gridItem.SelectedRows[0];
 			TreeNode rootNode;
-			string vpid;
-			string onid;
-			vpid = Conversions.ToString(row.Cells[1].Value);
-			onid = Conversions.ToString(row.Cells[2].Value);
-			rootNode = LookUpSat(onid);
-			onid = Conversions.ToString(row.Cells[3].Value);
-			if (Strings.InStr(onid, "TV", Microsoft.VisualBasic.CompareMethod.Text) > 0)
+			string strCh;
+			string strCell;
+			strCh = Conversions.ToString(row.Cells[1].Value);
+			strCell = Conversions.ToString(row.Cells[2].Value);
+			rootNode = LookUpSat(strCell);
+			strCell = Conversions.ToString(row.Cells[3].Value);
+			if (Strings.InStr(strCell, "TV", Microsoft.VisualBasic.CompareMethod.Text) > 0)
 			{
 				rootNode = rootNode.Nodes[1];
 			}
@@ -444,7 +444,7 @@ namespace Lanlerix {
 			}
 			foreach (TreeNode tNode in rootNode.Nodes)
 			{
-				if (Operators.CompareString(tNode.Text, vpid, false) == 0)
+				if (Operators.CompareString(tNode.Text, strCh, false) == 0)
 				{
 					tNode.EnsureVisible();
 					SatView.SelectedNode = tNode;
