@@ -119,41 +119,40 @@ namespace Lanlerix
 
 		public void InsertChannel2Grid(ref DataGridView gridTab, ref TreeNode tnChan, ref int iNr)
 		{
-			string Text = tnChan.Text;
-			string Text2 = tnChan.Parent.Parent.Text;
-			string empty = "";
-			string empty2 = "";
-			string text = "";
-			DataGridViewRow val = new DataGridViewRow();
+			string strName = tnChan.Text;
+			string strSat = tnChan.Parent.Parent.Text;
+			string strRadioTV = "";
+			string strSprache = "";
+			string strCrypt = "";
 			string piconName = GetPiconName(tnChan);
-			Image value = (Image)GetPicon(piconName);
-			this.ExtractDataFromChannel(tnChan, ref empty, ref empty2, ref text);
-			int num = SortInGrid(ref gridTab, iNr);
-			if (num == 0)
+			Image iLogo = (Image)GetPicon(piconName);
+			this.ExtractDataFromChannel(tnChan, ref strRadioTV, ref strSprache, ref strCrypt);
+			int iRow = SortInGrid(ref gridTab, iNr);
+			if (iRow == 0)
 			{
 				gridTab.Rows.Add(new object[6]
 				{
-					value,
-					Text,
-					Text2,
-					empty,
-					empty2,
-					text
+					iLogo,
+					strName,
+					strSat,
+					strRadioTV,
+					strSprache,
+					strCrypt
 				});
 				gridTab.Rows[checked(gridTab.RowCount - 2)].HeaderCell.Value = Conversions.ToString(checked(gridTab.RowCount - 1));
 			}
 			else
 			{
-				gridTab.Rows.Insert(num, new object[6]
+				gridTab.Rows.Insert(iRow, new object[6]
 				{
-					value,
-					Text,
-					Text2,
-					empty,
-					empty2,
-					text
+					iLogo,
+					strName,
+					strSat,
+					strRadioTV,
+					strSprache,
+					strCrypt
 				});
-				gridTab.Rows[num].HeaderCell.Value = Conversions.ToString(checked(num + 1));
+				gridTab.Rows[iRow].HeaderCell.Value = Conversions.ToString(checked(iRow + 1));
 			}
 		}
 
