@@ -165,51 +165,51 @@ namespace Lanlerix
 			}
 			else if (gridTab.RowCount == 2)
 			{
-				int val = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[1].HeaderCell.Value))));
-				result = ((iNr < val) ? 1 : 0);
+				int iRow1Nr = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[1].HeaderCell.Value))));
+				result = ((iNr < iRow1Nr) ? 1 : 0);
 			}
 			else
 			{
-				int val2 = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[gridTab.RowCount - 2].HeaderCell.Value))));
-				if (val2 <= iNr)
+				int iLastNr = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[gridTab.RowCount - 2].HeaderCell.Value))));
+				if (iLastNr <= iNr)
 				{
-					result = ((val2 == iNr) ? iNr : 0);
+					result = ((iLastNr == iNr) ? iNr : 0);
 				}
 				else
 				{
-					int num = 0;
-					int num2 = checked(gridTab.RowCount - 2);
-					int val3;
-					int num3;
+					int iLow = 0;
+					int iHigh = checked(gridTab.RowCount - 2);
+					int iMiddleNr;
+					int iMiddle;
 					while (true)
 					{
-						num3 = checked(num + num2) / 2;
-						val3 = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[num3].HeaderCell.Value))));
-						if (val3 >= iNr)
+						iMiddle = checked(iLow + iHigh) / 2;
+						iMiddleNr = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[iMiddle].HeaderCell.Value))));
+						if (iMiddleNr >= iNr)
 						{
-							if (val3 == iNr)
+							if (iMiddleNr == iNr)
 							{
 								break;
 							}
-							if (num2 != num3)
+							if (iHigh != iMiddle)
 							{
-								num2 = num3;
+								iHigh = iMiddle;
 								continue;
 							}
-							num3 = num2;
+							iMiddle = iHigh;
 						}
 						else
 						{
-							if (num != num3)
+							if (iLow != iMiddle)
 							{
-								num = num3;
+								iLow = iMiddle;
 								continue;
 							}
-							num3 = checked(num3 + 1);
+							iMiddle = checked(iMiddle + 1);
 						}
 						break;
 					}
-					result = ((val3 != iNr) ? num3 : 0);
+					result = ((iMiddleNr != iNr) ? iMiddle : 0);
 				}
 			}
 			return result;
