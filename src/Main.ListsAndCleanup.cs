@@ -15,9 +15,9 @@ namespace Lanlerix
 	{
 		public void AddChannel2SatView(TreeNode tnSat, TreeNode tnTrans, TreeNode tnChan, TreeNode tnProvider)
 		{
-			TreeNode tree = tnSat.Nodes[3];
-			TreeNode tree2 = tnSat.Nodes[1];
-			TreeNode tree3 = tnSat.Nodes[2];
+			TreeNode tnTransponders = tnSat.Nodes[3];
+			TreeNode tnTV = tnSat.Nodes[1];
+			TreeNode tnRadio = tnSat.Nodes[2];
 			TreeNode treeNode;
 			if (gFirstLoad)
 			{
@@ -39,7 +39,7 @@ namespace Lanlerix
 					if (tnChan.ImageIndex == 4 | tnChan.ImageIndex == 5)
 					{
 						treeNode2 = tnChan;
-						TreeNodeCollection nodes = tree2.Nodes;
+						TreeNodeCollection nodes = tnTV.Nodes;
 						tnChan = SortinNode(ref nodes, ref tnChan, true);
 						if (tnChan != null)
 						{
@@ -51,7 +51,7 @@ namespace Lanlerix
 					else
 					{
 						treeNode2 = tnChan;
-						TreeNodeCollection nodes = tree3.Nodes;
+						TreeNodeCollection nodes = tnRadio.Nodes;
 						tnChan = SortinNode(ref nodes, ref tnChan, true);
 						if (tnChan != null)
 						{
@@ -232,33 +232,33 @@ namespace Lanlerix
 
 		public TreeNode LookupProviderName(string strSat, string strChan)
 		{
-			TreeNode treeNode = SatView.Nodes[1];
+			TreeNode tnProviders = SatView.Nodes[1];
 			IEnumerator enumerator = default(IEnumerator);
 			try
 			{
-				enumerator = treeNode.Nodes.GetEnumerator();
+				enumerator = tnProviders.Nodes.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
-					TreeNode treeNode2 = (TreeNode)enumerator.Current;
+					TreeNode tnProvider = (TreeNode)enumerator.Current;
 					IEnumerator enumerator2 = default(IEnumerator);
 					try
 					{
-						enumerator2 = treeNode2.Nodes.GetEnumerator();
+						enumerator2 = tnProvider.Nodes.GetEnumerator();
 						while (enumerator2.MoveNext())
 						{
-							TreeNode treeNode3 = (TreeNode)enumerator2.Current;
-							if (Operators.CompareString(strSat, treeNode3.Text, TextCompare: false) == 0)
+							TreeNode tnSat = (TreeNode)enumerator2.Current;
+							if (Operators.CompareString(strSat, tnSat.Text, TextCompare: false) == 0)
 							{
 								IEnumerator enumerator3 = default(IEnumerator);
 								try
 								{
-									enumerator3 = treeNode3.Nodes[0].Nodes.GetEnumerator();
+									enumerator3 = tnSat.Nodes[0].Nodes.GetEnumerator();
 									while (enumerator3.MoveNext())
 									{
-										TreeNode treeNode4 = (TreeNode)enumerator3.Current;
-										if (Operators.CompareString(strChan, treeNode4.Text, TextCompare: false) == 0)
+										TreeNode tnChan = (TreeNode)enumerator3.Current;
+										if (Operators.CompareString(strChan, tnChan.Text, TextCompare: false) == 0)
 										{
-											return treeNode2;
+											return tnProvider;
 										}
 									}
 								}
@@ -272,13 +272,13 @@ namespace Lanlerix
 								IEnumerator enumerator4 = default(IEnumerator);
 								try
 								{
-									enumerator4 = treeNode3.Nodes[1].Nodes.GetEnumerator();
+									enumerator4 = tnSat.Nodes[1].Nodes.GetEnumerator();
 									while (enumerator4.MoveNext())
 									{
-										TreeNode treeNode4 = (TreeNode)enumerator4.Current;
-										if (Operators.CompareString(strChan, treeNode4.Text, TextCompare: false) == 0)
+										TreeNode tnChan = (TreeNode)enumerator4.Current;
+										if (Operators.CompareString(strChan, tnChan.Text, TextCompare: false) == 0)
 										{
-											return treeNode2;
+											return tnProvider;
 										}
 									}
 								}
@@ -654,28 +654,28 @@ namespace Lanlerix
 			{
 				return;
 			}
-			int num = 0;
+			int iRow = 0;
 			while (true)
 			{
-				string b = Conversions.ToString(gridAlle.Rows[num].Cells[1].Value);
-				string b2 = Conversions.ToString(gridAlle.Rows[num].Cells[2].Value);
-				int num2 = checked(num + 1);
+				string strCh = Conversions.ToString(gridAlle.Rows[iRow].Cells[1].Value);
+				string strSat = Conversions.ToString(gridAlle.Rows[iRow].Cells[2].Value);
+				int iOther = checked(iRow + 1);
 				while (true)
 				{
-					if (Operators.ConditionalCompareObjectEqual(b, gridAlle.Rows[num2].Cells[1].Value, TextCompare: false) && Operators.ConditionalCompareObjectEqual(b2, gridAlle.Rows[num2].Cells[2].Value, TextCompare: false))
+					if (Operators.ConditionalCompareObjectEqual(strCh, gridAlle.Rows[iOther].Cells[1].Value, TextCompare: false) && Operators.ConditionalCompareObjectEqual(strSat, gridAlle.Rows[iOther].Cells[2].Value, TextCompare: false))
 					{
-						gridAlle.Rows.RemoveAt(num2);
-						num2 = checked(num2 - 1);
+						gridAlle.Rows.RemoveAt(iOther);
+						iOther = checked(iOther - 1);
 					}
-					num2 = checked(num2 + 1);
-					if (num2 != checked(gridAlle.Rows.Count - 1))
+					iOther = checked(iOther + 1);
+					if (iOther != checked(gridAlle.Rows.Count - 1))
 					{
 						continue;
 					}
 					break;
 				}
-				num = checked(num + 1);
-				if (num >= checked(gridAlle.Rows.Count - 2))
+				iRow = checked(iRow + 1);
+				if (iRow >= checked(gridAlle.Rows.Count - 2))
 				{
 					break;
 				}
