@@ -803,26 +803,24 @@ namespace Lanlerix
 		private string GetPiconName(TreeNode tnChan)
 		{
 			string result = "";
-			TreeNode treeNode = null;
-			TreeNode treeNode2 = null;
+			TreeNode tnSat = null;
+			TreeNode tnTrans = null;
 			if (tnChan != null)
 			{
-				treeNode = tnChan.Parent.Parent;
-				string str = tnChan.LastNode.Text;
-				treeNode2 = LookUpTransponder(treeNode, str);
-				str = Strings.Format(GetID(tnChan.Nodes[0].Text), "x");
-				string str2 = Strings.Format(GetID(treeNode2.Nodes[5].Text), "x");
-				string str3 = Strings.Format(GetID(treeNode2.Nodes[4].Text), "x");
-				string text = treeNode.Nodes[0].Nodes[0].Text;
-				int num = Strings.InStr(text, "°");
-				text = text.Substring(0, checked(num - 1));
-				num = Strings.InStr(text, ":");
-				text = Strings.Mid(text, checked(num + 1), checked(text.Length - num + 1));
-				text = Strings.Trim(text);
-				num = Strings.InStr(text, ".", CompareMethod.Text);
-				text = Strings.Format(checked((int)Math.Round(Conversion.Val(Strings.Mid(text, 1, num - 1)) * 10.0 + Conversion.Val(text.Substring(num, 1)))), "x") + "0000";
-				result = "*" + str + "_" + str2 + "_" + str3 + "_" + text + "_0_0_0.png";
-				text = "";
+				tnSat = tnChan.Parent.Parent;
+				tnTrans = LookUpTransponder(tnSat, tnChan.LastNode.Text);
+				string strSID = Strings.Format(GetID(tnChan.Nodes[0].Text), "x");
+				string strTID = Strings.Format(GetID(tnTrans.Nodes[5].Text), "x");
+				string strNID = Strings.Format(GetID(tnTrans.Nodes[4].Text), "x");
+				string strPosition = tnSat.Nodes[0].Nodes[0].Text;
+				int iPos = Strings.InStr(strPosition, "°");
+				strPosition = strPosition.Substring(0, checked(iPos - 1));
+				iPos = Strings.InStr(strPosition, ":");
+				strPosition = Strings.Mid(strPosition, checked(iPos + 1), checked(strPosition.Length - iPos + 1));
+				strPosition = Strings.Trim(strPosition);
+				iPos = Strings.InStr(strPosition, ".", CompareMethod.Text);
+				strPosition = Strings.Format(checked((int)Math.Round(Conversion.Val(Strings.Mid(strPosition, 1, iPos - 1)) * 10.0 + Conversion.Val(strPosition.Substring(iPos, 1)))), "x") + "0000";
+				result = "*" + strSID + "_" + strTID + "_" + strNID + "_" + strPosition + "_0_0_0.png";
 				if (Operators.CompareString(gstrPiconPath, "", TextCompare: false) == 0)
 				{
 					return "";
@@ -833,8 +831,7 @@ namespace Lanlerix
 					enumerator = MyProject.Computer.FileSystem.GetFiles(gstrPiconPath, Microsoft.VisualBasic.FileIO.SearchOption.SearchAllSubDirectories, result).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						text = enumerator.Current;
-						result = text;
+						result = enumerator.Current;
 						break;
 					}
 				}
