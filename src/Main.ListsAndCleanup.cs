@@ -691,36 +691,36 @@ namespace Lanlerix
 				while (enumerator.MoveNext())
 				{
 					DataGridViewRow dataGridViewRow = (DataGridViewRow)enumerator.Current;
-					string text = Conversions.ToString(dataGridViewRow.Cells[2].Value);
-					if (Operators.CompareString(text, "", TextCompare: false) == 0)
+					string strSat = Conversions.ToString(dataGridViewRow.Cells[2].Value);
+					if (Operators.CompareString(strSat, "", TextCompare: false) == 0)
 					{
 						break;
 					}
 					string strChan = Conversions.ToString(dataGridViewRow.Cells[1].Value);
-					string text2 = Conversions.ToString(dataGridViewRow.Cells[3].Value);
-					TreeNode treeNode = LookUpSat(text);
-					TreeNode treeNode2;
-					if (Operators.CompareString(text2, "TV", TextCompare: false) == 0)
+					string strCell = Conversions.ToString(dataGridViewRow.Cells[3].Value);
+					TreeNode tnSat = LookUpSat(strSat);
+					TreeNode tnChan;
+					if (Operators.CompareString(strCell, "TV", TextCompare: false) == 0)
 					{
-						treeNode2 = FastFindChannel(treeNode, strChan, CHANNELTYPE.TV);
+						tnChan = FastFindChannel(tnSat, strChan, CHANNELTYPE.TV);
 					}
 					else
 					{
-						treeNode2 = FastFindChannel(treeNode, strChan, CHANNELTYPE.Radio);
+						tnChan = FastFindChannel(tnSat, strChan, CHANNELTYPE.Radio);
 					}
-					text2 = "";
+					strCell = "";
 					IEnumerator enumerator2 = default(IEnumerator);
 					try
 					{
-						enumerator2 = treeNode2.Nodes[2].Nodes.GetEnumerator();
+						enumerator2 = tnChan.Nodes[2].Nodes.GetEnumerator();
 						while (enumerator2.MoveNext())
 						{
-							string text3 = ((TreeNode)enumerator2.Current).Text;
-							int num = Strings.InStr(text3, " ", CompareMethod.Text);
-							if (num > 0)
+							string strLanguage = ((TreeNode)enumerator2.Current).Text;
+							int iPos = Strings.InStr(strLanguage, " ", CompareMethod.Text);
+							if (iPos > 0)
 							{
-								text3 = text3.Remove(0, num);
-								text2 = ((Operators.CompareString(text2, "", TextCompare: false) != 0) ? (text2 + ", " + text3) : text3);
+								strLanguage = strLanguage.Remove(0, iPos);
+								strCell = ((Operators.CompareString(strCell, "", TextCompare: false) != 0) ? (strCell + ", " + strLanguage) : strLanguage);
 							}
 						}
 					}
@@ -731,7 +731,7 @@ namespace Lanlerix
 							(enumerator2 as IDisposable).Dispose();
 						}
 					}
-					dataGridViewRow.Cells[4].Value = text2;
+					dataGridViewRow.Cells[4].Value = strCell;
 				}
 			}
 			finally
