@@ -313,29 +313,29 @@ namespace Lanlerix
 
 		private void CleanUpSat(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
-				int num2 = 0;
-				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1))
+				int iChan = 0;
+				while (iChan <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1))
 				{
-					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
-					if (treeNode.ForeColor == Color.Black)
+					TreeNode tnChan = tnSat.Nodes[iFolder].Nodes[iChan];
+					if (tnChan.ForeColor == Color.Black)
 					{
-						string value = strPack(treeNode.Text);
-						int num3 = 0;
+						string strKey = strPack(tnChan.Text);
+						int iOther = 0;
 						do
 						{
-							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
-							if (treeNode2.ForeColor != Color.Black && num2 != num3 && Operators.CompareString(strPack(treeNode2.Text), value, TextCompare: false) == 0)
+							TreeNode tnMatch = tnSat.Nodes[iFolder].Nodes[iOther];
+							if (tnMatch.ForeColor != Color.Black && iChan != iOther && Operators.CompareString(strPack(tnMatch.Text), strKey, TextCompare: false) == 0)
 							{
 								DataGridViewRow dataGridViewRow;
 								do
 								{
-									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text);
 									if (dataGridViewRow != null)
 									{
-										dataGridViewRow.Cells[1].Value = treeNode2.Text;
+										dataGridViewRow.Cells[1].Value = tnMatch.Text;
 									}
 								}
 								while (dataGridViewRow != null);
@@ -348,10 +348,10 @@ namespace Lanlerix
 										DataGridView gridTab = (DataGridView)enumerator.Current;
 										do
 										{
-											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, treeNode.Text);
+											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, tnChan.Text);
 											if (dataGridViewRow != null)
 											{
-												dataGridViewRow.Cells[1].Value = treeNode2.Text;
+												dataGridViewRow.Cells[1].Value = tnMatch.Text;
 											}
 										}
 										while (dataGridViewRow != null);
@@ -364,23 +364,23 @@ namespace Lanlerix
 										(enumerator as IDisposable).Dispose();
 									}
 								}
-								TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
-								if (treeNode3 != null)
+								TreeNode tnProvider = LookupProviderName(tnSat.Text, tnChan.Text);
+								if (tnProvider != null)
 								{
-									int num4 = checked(treeNode3.Nodes.Count - 1);
-									for (int num5 = 2; num5 <= num4; num5 = checked(num5 + 1))
+									int iLastSat = checked(tnProvider.Nodes.Count - 1);
+									for (int iSat = 2; iSat <= iLastSat; iSat = checked(iSat + 1))
 									{
-										TreeNode treeNode4 = treeNode3.Nodes[num5];
+										TreeNode tnProviderSat = tnProvider.Nodes[iSat];
 										IEnumerator enumerator2 = default(IEnumerator);
 										try
 										{
-											enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+											enumerator2 = tnProviderSat.Nodes[checked(iFolder - 1)].Nodes.GetEnumerator();
 											while (enumerator2.MoveNext())
 											{
-												TreeNode treeNode5 = (TreeNode)enumerator2.Current;
-												if (Operators.CompareString(treeNode5.Text, treeNode.Text, TextCompare: false) == 0)
+												TreeNode tnProviderChan = (TreeNode)enumerator2.Current;
+												if (Operators.CompareString(tnProviderChan.Text, tnChan.Text, TextCompare: false) == 0)
 												{
-													treeNode5.Remove();
+													tnProviderChan.Remove();
 													break;
 												}
 											}
@@ -394,46 +394,46 @@ namespace Lanlerix
 										}
 									}
 								}
-								num2 = checked(num2 - 1);
-								treeNode.Remove();
+								iChan = checked(iChan - 1);
+								tnChan.Remove();
 								break;
 							}
-							num3 = checked(num3 + 1);
+							iOther = checked(iOther + 1);
 						}
-						while (num3 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+						while (iOther <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1));
 					}
-					num2 = checked(num2 + 1);
+					iChan = checked(iChan + 1);
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		private void CleanBySID(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
-				int num2 = 0;
-				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1))
+				int iChan = 0;
+				while (iChan <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1))
 				{
-					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
-					if (treeNode.ForeColor == Color.Black)
+					TreeNode tnChan = tnSat.Nodes[iFolder].Nodes[iChan];
+					if (tnChan.ForeColor == Color.Black)
 					{
-						string value = Conversions.ToString(GetID(treeNode.Nodes[0].Text));
-						int num3 = 0;
+						string strKey = Conversions.ToString(GetID(tnChan.Nodes[0].Text));
+						int iOther = 0;
 						do
 						{
-							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
-							if (treeNode2.ForeColor != Color.Black && num2 != num3 && Operators.CompareString(Conversions.ToString(GetID(treeNode2.Nodes[0].Text)), value, TextCompare: false) == 0)
+							TreeNode tnMatch = tnSat.Nodes[iFolder].Nodes[iOther];
+							if (tnMatch.ForeColor != Color.Black && iChan != iOther && Operators.CompareString(Conversions.ToString(GetID(tnMatch.Nodes[0].Text)), strKey, TextCompare: false) == 0)
 							{
 								DataGridViewRow dataGridViewRow;
 								do
 								{
-									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text);
 									if (dataGridViewRow != null)
 									{
-										dataGridViewRow.Cells[1].Value = treeNode2.Text;
+										dataGridViewRow.Cells[1].Value = tnMatch.Text;
 									}
 								}
 								while (dataGridViewRow != null);
@@ -446,10 +446,10 @@ namespace Lanlerix
 										DataGridView gridTab = (DataGridView)enumerator.Current;
 										do
 										{
-											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, treeNode.Text);
+											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, tnChan.Text);
 											if (dataGridViewRow != null)
 											{
-												dataGridViewRow.Cells[1].Value = treeNode2.Text;
+												dataGridViewRow.Cells[1].Value = tnMatch.Text;
 											}
 										}
 										while (dataGridViewRow != null);
@@ -462,21 +462,21 @@ namespace Lanlerix
 										(enumerator as IDisposable).Dispose();
 									}
 								}
-								TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
-								if (treeNode3 != null)
+								TreeNode tnProvider = LookupProviderName(tnSat.Text, tnChan.Text);
+								if (tnProvider != null)
 								{
-									int num4 = checked(treeNode3.Nodes.Count - 1);
-									for (int num5 = 2; num5 <= num4; num5 = checked(num5 + 1))
+									int iLastSat = checked(tnProvider.Nodes.Count - 1);
+									for (int iSat = 2; iSat <= iLastSat; iSat = checked(iSat + 1))
 									{
-										TreeNode treeNode4 = treeNode3.Nodes[num5];
+										TreeNode tnProviderSat = tnProvider.Nodes[iSat];
 										IEnumerator enumerator2 = default(IEnumerator);
 										try
 										{
-											enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+											enumerator2 = tnProviderSat.Nodes[checked(iFolder - 1)].Nodes.GetEnumerator();
 											while (enumerator2.MoveNext())
 											{
 												object objectValue = RuntimeHelpers.GetObjectValue(enumerator2.Current);
-												if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), treeNode.Text, TextCompare: false))
+												if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), tnChan.Text, TextCompare: false))
 												{
 													NewLateBinding.LateCall(objectValue, null, "Remove", new object[0], null, null, null, true);
 													break;
@@ -492,39 +492,39 @@ namespace Lanlerix
 										}
 									}
 								}
-								num2 = checked(num2 - 1);
-								treeNode.Remove();
+								iChan = checked(iChan - 1);
+								tnChan.Remove();
 								break;
 							}
-							num3 = checked(num3 + 1);
+							iOther = checked(iOther + 1);
 						}
-						while (num3 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+						while (iOther <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1));
 					}
-					num2 = checked(num2 + 1);
+					iChan = checked(iChan + 1);
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		public void CleanUpBlack(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
-				int num2 = checked(tnSat.Nodes[num].Nodes.Count - 1);
-				while (num2 >= 0)
+				int iChan = checked(tnSat.Nodes[iFolder].Nodes.Count - 1);
+				while (iChan >= 0)
 				{
-					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
-					if (treeNode.ForeColor != Color.Black)
+					TreeNode tnChan = tnSat.Nodes[iFolder].Nodes[iChan];
+					if (tnChan.ForeColor != Color.Black)
 					{
-						num2 = checked(num2 - 1);
+						iChan = checked(iChan - 1);
 						continue;
 					}
 					DataGridViewRow dataGridViewRow;
 					do
 					{
-						dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+						dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text);
 						if (dataGridViewRow != null)
 						{
 							gridAlle.Rows.RemoveAt(dataGridViewRow.Index);
@@ -538,10 +538,10 @@ namespace Lanlerix
 						while (enumerator.MoveNext())
 						{
 							DataGridView dataGridView = (DataGridView)enumerator.Current;
-							DataGridViewRow dataGridViewRow3 = LookupGridRow4Channel(dataGridView, tnSat.Text, treeNode.Text);
-							if (dataGridViewRow3 != null)
+							DataGridViewRow favRow = LookupGridRow4Channel(dataGridView, tnSat.Text, tnChan.Text);
+							if (favRow != null)
 							{
-								dataGridView.Rows.RemoveAt(dataGridViewRow3.Index);
+								dataGridView.Rows.RemoveAt(favRow.Index);
 							}
 						}
 					}
@@ -552,21 +552,21 @@ namespace Lanlerix
 							(enumerator as IDisposable).Dispose();
 						}
 					}
-					TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
-					if (treeNode3 != null)
+					TreeNode tnProvider = LookupProviderName(tnSat.Text, tnChan.Text);
+					if (tnProvider != null)
 					{
-						int num3 = checked(treeNode3.Nodes.Count - 1);
-						for (int num4 = 2; num4 <= num3; num4 = checked(num4 + 1))
+						int iLastSat = checked(tnProvider.Nodes.Count - 1);
+						for (int iSat = 2; iSat <= iLastSat; iSat = checked(iSat + 1))
 						{
-							TreeNode treeNode4 = treeNode3.Nodes[num4];
+							TreeNode tnProviderSat = tnProvider.Nodes[iSat];
 							IEnumerator enumerator2 = default(IEnumerator);
 							try
 							{
-								enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+								enumerator2 = tnProviderSat.Nodes[checked(iFolder - 1)].Nodes.GetEnumerator();
 								while (enumerator2.MoveNext())
 								{
 									object objectValue = RuntimeHelpers.GetObjectValue(enumerator2.Current);
-									if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), treeNode.Text, TextCompare: false))
+									if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), tnChan.Text, TextCompare: false))
 									{
 										NewLateBinding.LateCall(objectValue, null, "Remove", new object[0], null, null, null, true);
 										break;
@@ -582,12 +582,12 @@ namespace Lanlerix
 							}
 						}
 					}
-					treeNode.Remove();
-					num2 = checked(num2 - 1);
+					tnChan.Remove();
+					iChan = checked(iChan - 1);
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		public void RenumberAllGrids()
@@ -616,23 +616,23 @@ namespace Lanlerix
 
 		private void MarkNew(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
 				IEnumerator enumerator = default(IEnumerator);
 				try
 				{
-					enumerator = tnSat.Nodes[num].Nodes.GetEnumerator();
+					enumerator = tnSat.Nodes[iFolder].Nodes.GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						TreeNode treeNode = (TreeNode)enumerator.Current;
-						if (LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text) == null)
+						TreeNode tnChan = (TreeNode)enumerator.Current;
+						if (LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text) == null)
 						{
-							treeNode.ForeColor = Color.Green;
+							tnChan.ForeColor = Color.Green;
 						}
 						else
 						{
-							treeNode.ForeColor = Color.Black;
+							tnChan.ForeColor = Color.Black;
 						}
 					}
 				}
@@ -643,9 +643,9 @@ namespace Lanlerix
 						(enumerator as IDisposable).Dispose();
 					}
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		private void RemoveDupsinGrids()
