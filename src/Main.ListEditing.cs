@@ -536,7 +536,7 @@ namespace Lanlerix {
 		{
 			dlgSatellite dlg;
 			TreeNode tnode;
-			string FullName;
+			string strEntry;
 			string lastName;
 			int pos;
 			if (tnHitNode.ImageIndex == 1 || tnHitNode.ImageIndex == 2 && tnHitNode.Parent.ImageIndex == 1)
@@ -550,8 +550,8 @@ namespace Lanlerix {
 				else
 				{
 					lastName = tnHitNode.Parent.Text;
-					TreeNode argnode = tnHitNode.Parent;
-					dlg.SetSatellite(ref argnode);
+					TreeNode tnSat = tnHitNode.Parent;
+					dlg.SetSatellite(ref tnSat);
 				}
 				if (dlg.ShowDialog() == DialogResult.OK)
 				{
@@ -569,22 +569,22 @@ namespace Lanlerix {
 				dlg2.SetTransponder(tnHitNode);
 				dlg2.SetFECRange((string[])NewLateBinding.LateGet(SatRom, null, "strFecArten", new object[] { }, null, null, null));
 				dlg2.SetModeRange((string[])NewLateBinding.LateGet(SatRom, null, "strUebertragungsarten", new object[] { }, null, null, null));
-				FullName = tnHitNode.Nodes[1].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetMode(FullName);
-				FullName = tnHitNode.Nodes[3].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetFEC(FullName);
-				FullName = tnHitNode.Nodes[4].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetNID(FullName);
-				FullName = tnHitNode.Nodes[5].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetTID(FullName);
+				strEntry = tnHitNode.Nodes[1].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetMode(strEntry);
+				strEntry = tnHitNode.Nodes[3].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetFEC(strEntry);
+				strEntry = tnHitNode.Nodes[4].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetNID(strEntry);
+				strEntry = tnHitNode.Nodes[5].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetTID(strEntry);
 				SaveButtonsEnabled();
 				dlg2.ShowDialog();
 			}
