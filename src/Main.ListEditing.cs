@@ -32,21 +32,21 @@ namespace Lanlerix {
 			z = (short)(gridItem.Rows.Count -1);
 			foreach(DataGridViewRow row in gridAlle.SelectedRows)
 			{
-				string vpid;
-				string onid;
-				vpid = Conversions.ToString(row.Cells[1].Value);
-				onid = Conversions.ToString(row.Cells[2].Value);
+				string strCh;
+				string strSat;
+				strCh = Conversions.ToString(row.Cells[1].Value);
+				strSat = Conversions.ToString(row.Cells[2].Value);
 				if (gridItem.Rows.Count > 1)
 				{
-					string testonid;
+					string strCell;
 					int checkUntil = z - 1;
 					for (i = 0; i <= checkUntil; i = (short)(i + 1))
 					{
-						testonid = Conversions.ToString(gridItem.Rows[i].Cells[2].Value);
-						if (0 == Operators.CompareString(onid, testonid, false))
+						strCell = Conversions.ToString(gridItem.Rows[i].Cells[2].Value);
+						if (0 == Operators.CompareString(strSat, strCell, false))
 						{
-							testonid = Conversions.ToString(gridItem.Rows[i].Cells[1].Value);
-							if (0 == Operators.CompareString(vpid, testonid, false))
+							strCell = Conversions.ToString(gridItem.Rows[i].Cells[1].Value);
+							if (0 == Operators.CompareString(strCh, strCell, false))
 							{
 								break;
 							}
@@ -99,21 +99,21 @@ namespace Lanlerix {
 			}
 			else
 			{
-				string vpid;
-				string onid;
+				string strCh;
+				string strSat;
 				if (Interaction.MsgBox(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgRemoveCHListe", new object[] { }, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] { }, null, null, null))), MsgBoxStyle.OkCancel | MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
 				{
 					for (i = gridAlle.SelectedRows.Count - 1; i >= 0; i += -1)
 					{
 						row = gridAlle.SelectedRows[i];
-						vpid = Conversions.ToString(row.Cells[1].Value);
-						onid = Conversions.ToString(row.Cells[2].Value);
+						strCh = Conversions.ToString(row.Cells[1].Value);
+						strSat = Conversions.ToString(row.Cells[2].Value);
 						foreach (DataGridView grid in colGrids)
 						{
 							gridItem = grid;
 							for (tabIndex = 0; tabIndex <= gridItem.Rows.Count - 2; tabIndex += 1)
 							{
-								if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[2].Value, onid, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[1].Value, vpid, false))
+								if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[tabIndex].Cells[1].Value, strCh, false))
 								{
 									gridItem.Rows.RemoveAt(tabIndex);
 									break;
@@ -163,7 +163,6 @@ namespace Lanlerix {
 					{
 						gridItem.Rows.RemoveAt(row.Index);
 						gridItem.Rows.Insert(top - 1, row);
-						x = default;
 						x = top - 1;
 						colIndices.Add(x);
 					}
@@ -223,7 +222,6 @@ namespace Lanlerix {
 					{
 						gridItem.Rows.RemoveAt(row.Index);
 						gridItem.Rows.Insert(top + 1, row);
-						x = default;
 						x = top + 1;
 						colIndices.Add(x);
 					}
@@ -287,8 +285,8 @@ namespace Lanlerix {
 			int row;
 			DataGridView gridItem = null;
 			DataGridViewRow drow = null;
-			string vpid;
-			string onid;
+			string strCh;
+			string strSat;
 			int insCH = 0;
 			int dupCH = 0;
 			if (IsCutBuffer)
@@ -328,12 +326,12 @@ namespace Lanlerix {
 			for (i = 1; i <= loopTo; i++)
 			{
 				drow = (DataGridViewRow)colCutbuffer[i];
-				vpid = Conversions.ToString(drow.Cells[1].Value);
-				onid = Conversions.ToString(drow.Cells[2].Value);
+				strCh = Conversions.ToString(drow.Cells[1].Value);
+				strSat = Conversions.ToString(drow.Cells[2].Value);
 				int loopTo1 = gridItem.Rows.Count - 2;
 				for (row = 0; row <= loopTo1; row++)
 				{
-					if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[2].Value, onid, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[1].Value, vpid, false))
+					if (Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(gridItem.Rows[row].Cells[1].Value, strCh, false))
 					{
 						break;
 					}
@@ -430,14 +428,13 @@ namespace Lanlerix {
 			}
 			DataGridViewRow row = gridItem.SelectedRows[0];
 			TreeNode rootNode;
-			TreeNode tNode;
-			string vpid;
-			string onid;
-			vpid = Conversions.ToString(row.Cells[1].Value);
-			onid = Conversions.ToString(row.Cells[2].Value);
-			rootNode = LookUpSat(onid);
-			onid = Conversions.ToString(row.Cells[3].Value);
-			if (Strings.InStr(onid, "TV", Microsoft.VisualBasic.CompareMethod.Text) > 0)
+			string strCh;
+			string strCell;
+			strCh = Conversions.ToString(row.Cells[1].Value);
+			strCell = Conversions.ToString(row.Cells[2].Value);
+			rootNode = LookUpSat(strCell);
+			strCell = Conversions.ToString(row.Cells[3].Value);
+			if (Strings.InStr(strCell, "TV", Microsoft.VisualBasic.CompareMethod.Text) > 0)
 			{
 				rootNode = rootNode.Nodes[1];
 			}
@@ -445,10 +442,9 @@ namespace Lanlerix {
 			{
 				rootNode = rootNode.Nodes[2];
 			}
-			foreach (TreeNode childNode in rootNode.Nodes)
+			foreach (TreeNode tNode in rootNode.Nodes)
 			{
-				tNode = childNode;
-				if (Operators.CompareString(tNode.Text, vpid, false) == 0)
+				if (Operators.CompareString(tNode.Text, strCh, false) == 0)
 				{
 					tNode.EnsureVisible();
 					SatView.SelectedNode = tNode;
@@ -520,8 +516,7 @@ namespace Lanlerix {
 
 		private void gridAlle_MouseDown(object sender, MouseEventArgs e)
 		{
-			EventArgs arg = default;
-			ctmTabs_Opening(RuntimeHelpers.GetObjectValue(sender), arg as CancelEventArgs);
+			ctmTabs_Opening(RuntimeHelpers.GetObjectValue(sender), null);
 		}
 
 		public void SetChannelNumber(ref DataGridView gridItem, int start)
@@ -541,7 +536,7 @@ namespace Lanlerix {
 		{
 			dlgSatellite dlg;
 			TreeNode tnode;
-			string FullName;
+			string strEntry;
 			string lastName;
 			int pos;
 			if (tnHitNode.ImageIndex == 1 || tnHitNode.ImageIndex == 2 && tnHitNode.Parent.ImageIndex == 1)
@@ -555,8 +550,8 @@ namespace Lanlerix {
 				else
 				{
 					lastName = tnHitNode.Parent.Text;
-					TreeNode argnode = tnHitNode.Parent;
-					dlg.SetSatellite(ref argnode);
+					TreeNode tnSat = tnHitNode.Parent;
+					dlg.SetSatellite(ref tnSat);
 				}
 				if (dlg.ShowDialog() == DialogResult.OK)
 				{
@@ -574,22 +569,22 @@ namespace Lanlerix {
 				dlg2.SetTransponder(tnHitNode);
 				dlg2.SetFECRange((string[])NewLateBinding.LateGet(SatRom, null, "strFecArten", new object[] { }, null, null, null));
 				dlg2.SetModeRange((string[])NewLateBinding.LateGet(SatRom, null, "strUebertragungsarten", new object[] { }, null, null, null));
-				FullName = tnHitNode.Nodes[1].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetMode(FullName);
-				FullName = tnHitNode.Nodes[3].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetFEC(FullName);
-				FullName = tnHitNode.Nodes[4].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetNID(FullName);
-				FullName = tnHitNode.Nodes[5].Text;
-				pos = Strings.InStr(FullName, ":", Microsoft.VisualBasic.CompareMethod.Text);
-				FullName = Strings.Mid(FullName, pos + 2, FullName.Length - 2);
-				dlg2.SetTID(FullName);
+				strEntry = tnHitNode.Nodes[1].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetMode(strEntry);
+				strEntry = tnHitNode.Nodes[3].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetFEC(strEntry);
+				strEntry = tnHitNode.Nodes[4].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetNID(strEntry);
+				strEntry = tnHitNode.Nodes[5].Text;
+				pos = Strings.InStr(strEntry, ":", Microsoft.VisualBasic.CompareMethod.Text);
+				strEntry = Strings.Mid(strEntry, pos + 2, strEntry.Length - 2);
+				dlg2.SetTID(strEntry);
 				SaveButtonsEnabled();
 				dlg2.ShowDialog();
 			}
@@ -667,7 +662,6 @@ namespace Lanlerix {
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex1 = ex;
 				ProjectData.ClearProjectError();
 			}
 		}

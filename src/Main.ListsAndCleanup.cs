@@ -15,9 +15,9 @@ namespace Lanlerix
 	{
 		public void AddChannel2SatView(TreeNode tnSat, TreeNode tnTrans, TreeNode tnChan, TreeNode tnProvider)
 		{
-			TreeNode tree = tnSat.Nodes[3];
-			TreeNode tree2 = tnSat.Nodes[1];
-			TreeNode tree3 = tnSat.Nodes[2];
+			TreeNode tnTransponders = tnSat.Nodes[3];
+			TreeNode tnTV = tnSat.Nodes[1];
+			TreeNode tnRadio = tnSat.Nodes[2];
 			TreeNode treeNode;
 			if (gFirstLoad)
 			{
@@ -39,7 +39,7 @@ namespace Lanlerix
 					if (tnChan.ImageIndex == 4 | tnChan.ImageIndex == 5)
 					{
 						treeNode2 = tnChan;
-						TreeNodeCollection nodes = tree2.Nodes;
+						TreeNodeCollection nodes = tnTV.Nodes;
 						tnChan = SortinNode(ref nodes, ref tnChan, true);
 						if (tnChan != null)
 						{
@@ -51,7 +51,7 @@ namespace Lanlerix
 					else
 					{
 						treeNode2 = tnChan;
-						TreeNodeCollection nodes = tree3.Nodes;
+						TreeNodeCollection nodes = tnRadio.Nodes;
 						tnChan = SortinNode(ref nodes, ref tnChan, true);
 						if (tnChan != null)
 						{
@@ -119,41 +119,40 @@ namespace Lanlerix
 
 		public void InsertChannel2Grid(ref DataGridView gridTab, ref TreeNode tnChan, ref int iNr)
 		{
-			string Text = tnChan.Text;
-			string Text2 = tnChan.Parent.Parent.Text;
-			string empty = "";
-			string empty2 = "";
-			string text = "";
-			DataGridViewRow val = new DataGridViewRow();
+			string strName = tnChan.Text;
+			string strSat = tnChan.Parent.Parent.Text;
+			string strRadioTV = "";
+			string strSprache = "";
+			string strCrypt = "";
 			string piconName = GetPiconName(tnChan);
-			Image value = (Image)GetPicon(piconName);
-			this.ExtractDataFromChannel(tnChan, ref empty, ref empty2, ref text);
-			int num = SortInGrid(ref gridTab, iNr);
-			if (num == 0)
+			Image iLogo = (Image)GetPicon(piconName);
+			this.ExtractDataFromChannel(tnChan, ref strRadioTV, ref strSprache, ref strCrypt);
+			int iRow = SortInGrid(ref gridTab, iNr);
+			if (iRow == 0)
 			{
 				gridTab.Rows.Add(new object[6]
 				{
-					value,
-					Text,
-					Text2,
-					empty,
-					empty2,
-					text
+					iLogo,
+					strName,
+					strSat,
+					strRadioTV,
+					strSprache,
+					strCrypt
 				});
 				gridTab.Rows[checked(gridTab.RowCount - 2)].HeaderCell.Value = Conversions.ToString(checked(gridTab.RowCount - 1));
 			}
 			else
 			{
-				gridTab.Rows.Insert(num, new object[6]
+				gridTab.Rows.Insert(iRow, new object[6]
 				{
-					value,
-					Text,
-					Text2,
-					empty,
-					empty2,
-					text
+					iLogo,
+					strName,
+					strSat,
+					strRadioTV,
+					strSprache,
+					strCrypt
 				});
-				gridTab.Rows[num].HeaderCell.Value = Conversions.ToString(checked(num + 1));
+				gridTab.Rows[iRow].HeaderCell.Value = Conversions.ToString(checked(iRow + 1));
 			}
 		}
 
@@ -166,51 +165,51 @@ namespace Lanlerix
 			}
 			else if (gridTab.RowCount == 2)
 			{
-				int val = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[1].HeaderCell.Value))));
-				result = ((iNr < val) ? 1 : 0);
+				int iRow1Nr = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[1].HeaderCell.Value))));
+				result = ((iNr < iRow1Nr) ? 1 : 0);
 			}
 			else
 			{
-				int val2 = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[gridTab.RowCount - 2].HeaderCell.Value))));
-				if (val2 <= iNr)
+				int iLastNr = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[gridTab.RowCount - 2].HeaderCell.Value))));
+				if (iLastNr <= iNr)
 				{
-					result = ((val2 == iNr) ? iNr : 0);
+					result = ((iLastNr == iNr) ? iNr : 0);
 				}
 				else
 				{
-					int num = 0;
-					int num2 = checked(gridTab.RowCount - 2);
-					int val3;
-					int num3;
+					int iLow = 0;
+					int iHigh = checked(gridTab.RowCount - 2);
+					int iMiddleNr;
+					int iMiddle;
 					while (true)
 					{
-						num3 = checked(num + num2) / 2;
-						val3 = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[num3].HeaderCell.Value))));
-						if (val3 >= iNr)
+						iMiddle = checked(iLow + iHigh) / 2;
+						iMiddleNr = checked((int)Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(gridTab.Rows[iMiddle].HeaderCell.Value))));
+						if (iMiddleNr >= iNr)
 						{
-							if (val3 == iNr)
+							if (iMiddleNr == iNr)
 							{
 								break;
 							}
-							if (num2 != num3)
+							if (iHigh != iMiddle)
 							{
-								num2 = num3;
+								iHigh = iMiddle;
 								continue;
 							}
-							num3 = num2;
+							iMiddle = iHigh;
 						}
 						else
 						{
-							if (num != num3)
+							if (iLow != iMiddle)
 							{
-								num = num3;
+								iLow = iMiddle;
 								continue;
 							}
-							num3 = checked(num3 + 1);
+							iMiddle = checked(iMiddle + 1);
 						}
 						break;
 					}
-					result = ((val3 != iNr) ? num3 : 0);
+					result = ((iMiddleNr != iNr) ? iMiddle : 0);
 				}
 			}
 			return result;
@@ -233,33 +232,33 @@ namespace Lanlerix
 
 		public TreeNode LookupProviderName(string strSat, string strChan)
 		{
-			TreeNode treeNode = SatView.Nodes[1];
+			TreeNode tnProviders = SatView.Nodes[1];
 			IEnumerator enumerator = default(IEnumerator);
 			try
 			{
-				enumerator = treeNode.Nodes.GetEnumerator();
+				enumerator = tnProviders.Nodes.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
-					TreeNode treeNode2 = (TreeNode)enumerator.Current;
+					TreeNode tnProvider = (TreeNode)enumerator.Current;
 					IEnumerator enumerator2 = default(IEnumerator);
 					try
 					{
-						enumerator2 = treeNode2.Nodes.GetEnumerator();
+						enumerator2 = tnProvider.Nodes.GetEnumerator();
 						while (enumerator2.MoveNext())
 						{
-							TreeNode treeNode3 = (TreeNode)enumerator2.Current;
-							if (Operators.CompareString(strSat, treeNode3.Text, TextCompare: false) == 0)
+							TreeNode tnSat = (TreeNode)enumerator2.Current;
+							if (Operators.CompareString(strSat, tnSat.Text, TextCompare: false) == 0)
 							{
 								IEnumerator enumerator3 = default(IEnumerator);
 								try
 								{
-									enumerator3 = treeNode3.Nodes[0].Nodes.GetEnumerator();
+									enumerator3 = tnSat.Nodes[0].Nodes.GetEnumerator();
 									while (enumerator3.MoveNext())
 									{
-										TreeNode treeNode4 = (TreeNode)enumerator3.Current;
-										if (Operators.CompareString(strChan, treeNode4.Text, TextCompare: false) == 0)
+										TreeNode tnChan = (TreeNode)enumerator3.Current;
+										if (Operators.CompareString(strChan, tnChan.Text, TextCompare: false) == 0)
 										{
-											return treeNode2;
+											return tnProvider;
 										}
 									}
 								}
@@ -273,13 +272,13 @@ namespace Lanlerix
 								IEnumerator enumerator4 = default(IEnumerator);
 								try
 								{
-									enumerator4 = treeNode3.Nodes[1].Nodes.GetEnumerator();
+									enumerator4 = tnSat.Nodes[1].Nodes.GetEnumerator();
 									while (enumerator4.MoveNext())
 									{
-										TreeNode treeNode4 = (TreeNode)enumerator4.Current;
-										if (Operators.CompareString(strChan, treeNode4.Text, TextCompare: false) == 0)
+										TreeNode tnChan = (TreeNode)enumerator4.Current;
+										if (Operators.CompareString(strChan, tnChan.Text, TextCompare: false) == 0)
 										{
-											return treeNode2;
+											return tnProvider;
 										}
 									}
 								}
@@ -314,29 +313,29 @@ namespace Lanlerix
 
 		private void CleanUpSat(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
-				int num2 = 0;
-				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1))
+				int iChan = 0;
+				while (iChan <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1))
 				{
-					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
-					if (treeNode.ForeColor == Color.Black)
+					TreeNode tnChan = tnSat.Nodes[iFolder].Nodes[iChan];
+					if (tnChan.ForeColor == Color.Black)
 					{
-						string value = strPack(treeNode.Text);
-						int num3 = 0;
+						string strKey = strPack(tnChan.Text);
+						int iOther = 0;
 						do
 						{
-							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
-							if (treeNode2.ForeColor != Color.Black && num2 != num3 && Operators.CompareString(strPack(treeNode2.Text), value, TextCompare: false) == 0)
+							TreeNode tnMatch = tnSat.Nodes[iFolder].Nodes[iOther];
+							if (tnMatch.ForeColor != Color.Black && iChan != iOther && Operators.CompareString(strPack(tnMatch.Text), strKey, TextCompare: false) == 0)
 							{
 								DataGridViewRow dataGridViewRow;
 								do
 								{
-									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text);
 									if (dataGridViewRow != null)
 									{
-										dataGridViewRow.Cells[1].Value = treeNode2.Text;
+										dataGridViewRow.Cells[1].Value = tnMatch.Text;
 									}
 								}
 								while (dataGridViewRow != null);
@@ -349,10 +348,10 @@ namespace Lanlerix
 										DataGridView gridTab = (DataGridView)enumerator.Current;
 										do
 										{
-											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, treeNode.Text);
+											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, tnChan.Text);
 											if (dataGridViewRow != null)
 											{
-												dataGridViewRow.Cells[1].Value = treeNode2.Text;
+												dataGridViewRow.Cells[1].Value = tnMatch.Text;
 											}
 										}
 										while (dataGridViewRow != null);
@@ -365,23 +364,23 @@ namespace Lanlerix
 										(enumerator as IDisposable).Dispose();
 									}
 								}
-								TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
-								if (treeNode3 != null)
+								TreeNode tnProvider = LookupProviderName(tnSat.Text, tnChan.Text);
+								if (tnProvider != null)
 								{
-									int num4 = checked(treeNode3.Nodes.Count - 1);
-									for (int num5 = 2; num5 <= num4; num5 = checked(num5 + 1))
+									int iLastSat = checked(tnProvider.Nodes.Count - 1);
+									for (int iSat = 2; iSat <= iLastSat; iSat = checked(iSat + 1))
 									{
-										TreeNode treeNode4 = treeNode3.Nodes[num5];
+										TreeNode tnProviderSat = tnProvider.Nodes[iSat];
 										IEnumerator enumerator2 = default(IEnumerator);
 										try
 										{
-											enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+											enumerator2 = tnProviderSat.Nodes[checked(iFolder - 1)].Nodes.GetEnumerator();
 											while (enumerator2.MoveNext())
 											{
-												TreeNode treeNode5 = (TreeNode)enumerator2.Current;
-												if (Operators.CompareString(treeNode5.Text, treeNode.Text, TextCompare: false) == 0)
+												TreeNode tnProviderChan = (TreeNode)enumerator2.Current;
+												if (Operators.CompareString(tnProviderChan.Text, tnChan.Text, TextCompare: false) == 0)
 												{
-													treeNode5.Remove();
+													tnProviderChan.Remove();
 													break;
 												}
 											}
@@ -395,46 +394,46 @@ namespace Lanlerix
 										}
 									}
 								}
-								num2 = checked(num2 - 1);
-								treeNode.Remove();
+								iChan = checked(iChan - 1);
+								tnChan.Remove();
 								break;
 							}
-							num3 = checked(num3 + 1);
+							iOther = checked(iOther + 1);
 						}
-						while (num3 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+						while (iOther <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1));
 					}
-					num2 = checked(num2 + 1);
+					iChan = checked(iChan + 1);
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		private void CleanBySID(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
-				int num2 = 0;
-				while (num2 <= checked(tnSat.Nodes[num].Nodes.Count - 1))
+				int iChan = 0;
+				while (iChan <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1))
 				{
-					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
-					if (treeNode.ForeColor == Color.Black)
+					TreeNode tnChan = tnSat.Nodes[iFolder].Nodes[iChan];
+					if (tnChan.ForeColor == Color.Black)
 					{
-						string value = Conversions.ToString(GetID(treeNode.Nodes[0].Text));
-						int num3 = 0;
+						string strKey = Conversions.ToString(GetID(tnChan.Nodes[0].Text));
+						int iOther = 0;
 						do
 						{
-							TreeNode treeNode2 = tnSat.Nodes[num].Nodes[num3];
-							if (treeNode2.ForeColor != Color.Black && num2 != num3 && Operators.CompareString(Conversions.ToString(GetID(treeNode2.Nodes[0].Text)), value, TextCompare: false) == 0)
+							TreeNode tnMatch = tnSat.Nodes[iFolder].Nodes[iOther];
+							if (tnMatch.ForeColor != Color.Black && iChan != iOther && Operators.CompareString(Conversions.ToString(GetID(tnMatch.Nodes[0].Text)), strKey, TextCompare: false) == 0)
 							{
 								DataGridViewRow dataGridViewRow;
 								do
 								{
-									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+									dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text);
 									if (dataGridViewRow != null)
 									{
-										dataGridViewRow.Cells[1].Value = treeNode2.Text;
+										dataGridViewRow.Cells[1].Value = tnMatch.Text;
 									}
 								}
 								while (dataGridViewRow != null);
@@ -447,10 +446,10 @@ namespace Lanlerix
 										DataGridView gridTab = (DataGridView)enumerator.Current;
 										do
 										{
-											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, treeNode.Text);
+											dataGridViewRow = LookupGridRow4Channel(gridTab, tnSat.Text, tnChan.Text);
 											if (dataGridViewRow != null)
 											{
-												dataGridViewRow.Cells[1].Value = treeNode2.Text;
+												dataGridViewRow.Cells[1].Value = tnMatch.Text;
 											}
 										}
 										while (dataGridViewRow != null);
@@ -463,21 +462,21 @@ namespace Lanlerix
 										(enumerator as IDisposable).Dispose();
 									}
 								}
-								TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
-								if (treeNode3 != null)
+								TreeNode tnProvider = LookupProviderName(tnSat.Text, tnChan.Text);
+								if (tnProvider != null)
 								{
-									int num4 = checked(treeNode3.Nodes.Count - 1);
-									for (int num5 = 2; num5 <= num4; num5 = checked(num5 + 1))
+									int iLastSat = checked(tnProvider.Nodes.Count - 1);
+									for (int iSat = 2; iSat <= iLastSat; iSat = checked(iSat + 1))
 									{
-										TreeNode treeNode4 = treeNode3.Nodes[num5];
+										TreeNode tnProviderSat = tnProvider.Nodes[iSat];
 										IEnumerator enumerator2 = default(IEnumerator);
 										try
 										{
-											enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+											enumerator2 = tnProviderSat.Nodes[checked(iFolder - 1)].Nodes.GetEnumerator();
 											while (enumerator2.MoveNext())
 											{
 												object objectValue = RuntimeHelpers.GetObjectValue(enumerator2.Current);
-												if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), treeNode.Text, TextCompare: false))
+												if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), tnChan.Text, TextCompare: false))
 												{
 													NewLateBinding.LateCall(objectValue, null, "Remove", new object[0], null, null, null, true);
 													break;
@@ -493,39 +492,39 @@ namespace Lanlerix
 										}
 									}
 								}
-								num2 = checked(num2 - 1);
-								treeNode.Remove();
+								iChan = checked(iChan - 1);
+								tnChan.Remove();
 								break;
 							}
-							num3 = checked(num3 + 1);
+							iOther = checked(iOther + 1);
 						}
-						while (num3 <= checked(tnSat.Nodes[num].Nodes.Count - 1));
+						while (iOther <= checked(tnSat.Nodes[iFolder].Nodes.Count - 1));
 					}
-					num2 = checked(num2 + 1);
+					iChan = checked(iChan + 1);
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		public void CleanUpBlack(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
-				int num2 = checked(tnSat.Nodes[num].Nodes.Count - 1);
-				while (num2 >= 0)
+				int iChan = checked(tnSat.Nodes[iFolder].Nodes.Count - 1);
+				while (iChan >= 0)
 				{
-					TreeNode treeNode = tnSat.Nodes[num].Nodes[num2];
-					if (treeNode.ForeColor != Color.Black)
+					TreeNode tnChan = tnSat.Nodes[iFolder].Nodes[iChan];
+					if (tnChan.ForeColor != Color.Black)
 					{
-						num2 = checked(num2 - 1);
+						iChan = checked(iChan - 1);
 						continue;
 					}
 					DataGridViewRow dataGridViewRow;
 					do
 					{
-						dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text);
+						dataGridViewRow = LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text);
 						if (dataGridViewRow != null)
 						{
 							gridAlle.Rows.RemoveAt(dataGridViewRow.Index);
@@ -539,10 +538,10 @@ namespace Lanlerix
 						while (enumerator.MoveNext())
 						{
 							DataGridView dataGridView = (DataGridView)enumerator.Current;
-							DataGridViewRow dataGridViewRow3 = LookupGridRow4Channel(dataGridView, tnSat.Text, treeNode.Text);
-							if (dataGridViewRow3 != null)
+							DataGridViewRow favRow = LookupGridRow4Channel(dataGridView, tnSat.Text, tnChan.Text);
+							if (favRow != null)
 							{
-								dataGridView.Rows.RemoveAt(dataGridViewRow3.Index);
+								dataGridView.Rows.RemoveAt(favRow.Index);
 							}
 						}
 					}
@@ -553,21 +552,21 @@ namespace Lanlerix
 							(enumerator as IDisposable).Dispose();
 						}
 					}
-					TreeNode treeNode3 = LookupProviderName(tnSat.Text, treeNode.Text);
-					if (treeNode3 != null)
+					TreeNode tnProvider = LookupProviderName(tnSat.Text, tnChan.Text);
+					if (tnProvider != null)
 					{
-						int num3 = checked(treeNode3.Nodes.Count - 1);
-						for (int num4 = 2; num4 <= num3; num4 = checked(num4 + 1))
+						int iLastSat = checked(tnProvider.Nodes.Count - 1);
+						for (int iSat = 2; iSat <= iLastSat; iSat = checked(iSat + 1))
 						{
-							TreeNode treeNode4 = treeNode3.Nodes[num4];
+							TreeNode tnProviderSat = tnProvider.Nodes[iSat];
 							IEnumerator enumerator2 = default(IEnumerator);
 							try
 							{
-								enumerator2 = treeNode4.Nodes[checked(num - 1)].Nodes.GetEnumerator();
+								enumerator2 = tnProviderSat.Nodes[checked(iFolder - 1)].Nodes.GetEnumerator();
 								while (enumerator2.MoveNext())
 								{
 									object objectValue = RuntimeHelpers.GetObjectValue(enumerator2.Current);
-									if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), treeNode.Text, TextCompare: false))
+									if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(objectValue, null, "Text", new object[0], null, null, null), tnChan.Text, TextCompare: false))
 									{
 										NewLateBinding.LateCall(objectValue, null, "Remove", new object[0], null, null, null, true);
 										break;
@@ -583,12 +582,12 @@ namespace Lanlerix
 							}
 						}
 					}
-					treeNode.Remove();
-					num2 = checked(num2 - 1);
+					tnChan.Remove();
+					iChan = checked(iChan - 1);
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		public void RenumberAllGrids()
@@ -617,23 +616,23 @@ namespace Lanlerix
 
 		private void MarkNew(TreeNode tnSat)
 		{
-			int num = 1;
+			int iFolder = 1;
 			do
 			{
 				IEnumerator enumerator = default(IEnumerator);
 				try
 				{
-					enumerator = tnSat.Nodes[num].Nodes.GetEnumerator();
+					enumerator = tnSat.Nodes[iFolder].Nodes.GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						TreeNode treeNode = (TreeNode)enumerator.Current;
-						if (LookupGridRow4Channel(gridAlle, tnSat.Text, treeNode.Text) == null)
+						TreeNode tnChan = (TreeNode)enumerator.Current;
+						if (LookupGridRow4Channel(gridAlle, tnSat.Text, tnChan.Text) == null)
 						{
-							treeNode.ForeColor = Color.Green;
+							tnChan.ForeColor = Color.Green;
 						}
 						else
 						{
-							treeNode.ForeColor = Color.Black;
+							tnChan.ForeColor = Color.Black;
 						}
 					}
 				}
@@ -644,9 +643,9 @@ namespace Lanlerix
 						(enumerator as IDisposable).Dispose();
 					}
 				}
-				num = checked(num + 1);
+				iFolder = checked(iFolder + 1);
 			}
-			while (num <= 2);
+			while (iFolder <= 2);
 		}
 
 		private void RemoveDupsinGrids()
@@ -655,28 +654,28 @@ namespace Lanlerix
 			{
 				return;
 			}
-			int num = 0;
+			int iRow = 0;
 			while (true)
 			{
-				string b = Conversions.ToString(gridAlle.Rows[num].Cells[1].Value);
-				string b2 = Conversions.ToString(gridAlle.Rows[num].Cells[2].Value);
-				int num2 = checked(num + 1);
+				string strCh = Conversions.ToString(gridAlle.Rows[iRow].Cells[1].Value);
+				string strSat = Conversions.ToString(gridAlle.Rows[iRow].Cells[2].Value);
+				int iOther = checked(iRow + 1);
 				while (true)
 				{
-					if (Operators.ConditionalCompareObjectEqual(b, gridAlle.Rows[num2].Cells[1].Value, TextCompare: false) && Operators.ConditionalCompareObjectEqual(b2, gridAlle.Rows[num2].Cells[2].Value, TextCompare: false))
+					if (Operators.ConditionalCompareObjectEqual(strCh, gridAlle.Rows[iOther].Cells[1].Value, TextCompare: false) && Operators.ConditionalCompareObjectEqual(strSat, gridAlle.Rows[iOther].Cells[2].Value, TextCompare: false))
 					{
-						gridAlle.Rows.RemoveAt(num2);
-						num2 = checked(num2 - 1);
+						gridAlle.Rows.RemoveAt(iOther);
+						iOther = checked(iOther - 1);
 					}
-					num2 = checked(num2 + 1);
-					if (num2 != checked(gridAlle.Rows.Count - 1))
+					iOther = checked(iOther + 1);
+					if (iOther != checked(gridAlle.Rows.Count - 1))
 					{
 						continue;
 					}
 					break;
 				}
-				num = checked(num + 1);
-				if (num >= checked(gridAlle.Rows.Count - 2))
+				iRow = checked(iRow + 1);
+				if (iRow >= checked(gridAlle.Rows.Count - 2))
 				{
 					break;
 				}
@@ -692,36 +691,36 @@ namespace Lanlerix
 				while (enumerator.MoveNext())
 				{
 					DataGridViewRow dataGridViewRow = (DataGridViewRow)enumerator.Current;
-					string text = Conversions.ToString(dataGridViewRow.Cells[2].Value);
-					if (Operators.CompareString(text, "", TextCompare: false) == 0)
+					string strSat = Conversions.ToString(dataGridViewRow.Cells[2].Value);
+					if (Operators.CompareString(strSat, "", TextCompare: false) == 0)
 					{
 						break;
 					}
 					string strChan = Conversions.ToString(dataGridViewRow.Cells[1].Value);
-					string text2 = Conversions.ToString(dataGridViewRow.Cells[3].Value);
-					TreeNode treeNode = LookUpSat(text);
-					TreeNode treeNode2;
-					if (Operators.CompareString(text2, "TV", TextCompare: false) == 0)
+					string strCell = Conversions.ToString(dataGridViewRow.Cells[3].Value);
+					TreeNode tnSat = LookUpSat(strSat);
+					TreeNode tnChan;
+					if (Operators.CompareString(strCell, "TV", TextCompare: false) == 0)
 					{
-						treeNode2 = FastFindChannel(treeNode, strChan, CHANNELTYPE.TV);
+						tnChan = FastFindChannel(tnSat, strChan, CHANNELTYPE.TV);
 					}
 					else
 					{
-						treeNode2 = FastFindChannel(treeNode, strChan, CHANNELTYPE.Radio);
+						tnChan = FastFindChannel(tnSat, strChan, CHANNELTYPE.Radio);
 					}
-					text2 = "";
+					strCell = "";
 					IEnumerator enumerator2 = default(IEnumerator);
 					try
 					{
-						enumerator2 = treeNode2.Nodes[2].Nodes.GetEnumerator();
+						enumerator2 = tnChan.Nodes[2].Nodes.GetEnumerator();
 						while (enumerator2.MoveNext())
 						{
-							string text3 = ((TreeNode)enumerator2.Current).Text;
-							int num = Strings.InStr(text3, " ", CompareMethod.Text);
-							if (num > 0)
+							string strLanguage = ((TreeNode)enumerator2.Current).Text;
+							int iPos = Strings.InStr(strLanguage, " ", CompareMethod.Text);
+							if (iPos > 0)
 							{
-								text3 = text3.Remove(0, num);
-								text2 = ((Operators.CompareString(text2, "", TextCompare: false) != 0) ? (text2 + ", " + text3) : text3);
+								strLanguage = strLanguage.Remove(0, iPos);
+								strCell = ((Operators.CompareString(strCell, "", TextCompare: false) != 0) ? (strCell + ", " + strLanguage) : strLanguage);
 							}
 						}
 					}
@@ -732,7 +731,7 @@ namespace Lanlerix
 							(enumerator2 as IDisposable).Dispose();
 						}
 					}
-					dataGridViewRow.Cells[4].Value = text2;
+					dataGridViewRow.Cells[4].Value = strCell;
 				}
 			}
 			finally
@@ -804,26 +803,24 @@ namespace Lanlerix
 		private string GetPiconName(TreeNode tnChan)
 		{
 			string result = "";
-			TreeNode treeNode = null;
-			TreeNode treeNode2 = null;
+			TreeNode tnSat = null;
+			TreeNode tnTrans = null;
 			if (tnChan != null)
 			{
-				treeNode = tnChan.Parent.Parent;
-				string str = tnChan.LastNode.Text;
-				treeNode2 = LookUpTransponder(treeNode, str);
-				str = Strings.Format(GetID(tnChan.Nodes[0].Text), "x");
-				string str2 = Strings.Format(GetID(treeNode2.Nodes[5].Text), "x");
-				string str3 = Strings.Format(GetID(treeNode2.Nodes[4].Text), "x");
-				string text = treeNode.Nodes[0].Nodes[0].Text;
-				int num = Strings.InStr(text, "°");
-				text = text.Substring(0, checked(num - 1));
-				num = Strings.InStr(text, ":");
-				text = Strings.Mid(text, checked(num + 1), checked(text.Length - num + 1));
-				text = Strings.Trim(text);
-				num = Strings.InStr(text, ".", CompareMethod.Text);
-				text = Strings.Format(checked((int)Math.Round(Conversion.Val(Strings.Mid(text, 1, num - 1)) * 10.0 + Conversion.Val(text.Substring(num, 1)))), "x") + "0000";
-				result = "*" + str + "_" + str2 + "_" + str3 + "_" + text + "_0_0_0.png";
-				text = "";
+				tnSat = tnChan.Parent.Parent;
+				tnTrans = LookUpTransponder(tnSat, tnChan.LastNode.Text);
+				string strSID = Strings.Format(GetID(tnChan.Nodes[0].Text), "x");
+				string strTID = Strings.Format(GetID(tnTrans.Nodes[5].Text), "x");
+				string strNID = Strings.Format(GetID(tnTrans.Nodes[4].Text), "x");
+				string strPosition = tnSat.Nodes[0].Nodes[0].Text;
+				int iPos = Strings.InStr(strPosition, "°");
+				strPosition = strPosition.Substring(0, checked(iPos - 1));
+				iPos = Strings.InStr(strPosition, ":");
+				strPosition = Strings.Mid(strPosition, checked(iPos + 1), checked(strPosition.Length - iPos + 1));
+				strPosition = Strings.Trim(strPosition);
+				iPos = Strings.InStr(strPosition, ".", CompareMethod.Text);
+				strPosition = Strings.Format(checked((int)Math.Round(Conversion.Val(Strings.Mid(strPosition, 1, iPos - 1)) * 10.0 + Conversion.Val(strPosition.Substring(iPos, 1)))), "x") + "0000";
+				result = "*" + strSID + "_" + strTID + "_" + strNID + "_" + strPosition + "_0_0_0.png";
 				if (Operators.CompareString(gstrPiconPath, "", TextCompare: false) == 0)
 				{
 					return "";
@@ -834,8 +831,7 @@ namespace Lanlerix
 					enumerator = MyProject.Computer.FileSystem.GetFiles(gstrPiconPath, Microsoft.VisualBasic.FileIO.SearchOption.SearchAllSubDirectories, result).GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						text = enumerator.Current;
-						result = text;
+						result = enumerator.Current;
 						break;
 					}
 				}
@@ -856,7 +852,7 @@ namespace Lanlerix
 
 		public object GetPicon(string strFName)
 		{
-			using (Bitmap bitmap = new Bitmap(100, bmpProvider))
+			using (Bitmap bitmap = new Bitmap(100, 20))
 			{
 				if (Operators.CompareString(strFName, "", TextCompare: false) == 0)
 				{

@@ -221,11 +221,11 @@ namespace Lanlerix
 				dlgTransponder tpNew = new dlgTransponder();
 				string strNr = "";
 				string strTyp = "DVB-S";
-				string strFreq = "27500";
-				string strPHV = "Auto";
-				string strPol = "0";
-				string strOpt = "0";
-				CreateTransponderData(ref tnNode, strNr, strTyp, strFreq, strPHV, ref strPol, ref strOpt);
+				string strSymbol = "27500";
+				string strFec = "Auto";
+				string strNID = "0";
+				string strTID = "0";
+				CreateTransponderData(ref tnNode, strNr, strTyp, strSymbol, strFec, ref strNID, ref strTID);
 				tpNew.SetTransponder(tnNode);
 				if (tpNew.ShowDialog() == DialogResult.Cancel)
 				{
@@ -253,16 +253,14 @@ namespace Lanlerix
 
 		public DataGridViewRow LookupGridRow4Channel(DataGridView gridItem, string strSat, string strCh)
 		{
-			DataGridViewRow tmp;
 			foreach (DataGridViewRow row in gridItem.Rows)
 			{
-				tmp = row;
-				if (Operators.ConditionalCompareObjectEqual(tmp.Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(tmp.Cells[1].Value, strCh, false))
+				if (Operators.ConditionalCompareObjectEqual(row.Cells[2].Value, strSat, false) && Operators.ConditionalCompareObjectEqual(row.Cells[1].Value, strCh, false))
 				{
-					return tmp;
+					return row;
 				}
 			}
-				return (DataGridViewRow ) null;
+				return null;
 		}
 
 		private void gridAlle_SelectionChanged(object sender, EventArgs e)
@@ -357,7 +355,7 @@ namespace Lanlerix
 					view.AutoResizeColumn(2);
 					view.AutoResizeColumn(3);
 					view.AutoResizeColumn(5);
-					view.Columns[5].Width = view.Columns[5].Width + bmpAntenne;
+					view.Columns[5].Width = view.Columns[5].Width + 10;
 				}
 			}
 
@@ -404,7 +402,6 @@ namespace Lanlerix
 		{
 			DataGridView gridItem = (DataGridView) sender;
 			SetChannelNumber(ref gridItem, 1);
-			sender = gridItem;
 		}
 
 		private void btnSuchen_Click(object sender, EventArgs e)
