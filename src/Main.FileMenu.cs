@@ -363,8 +363,8 @@ namespace Lanlerix
             tnNode = new System.Windows.Forms.TreeNode(Conversions.ToString(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gstrBandbreite", new object[] {}, null, null, null), ": 8 MHz")), 2, 2);
             tnTrans.Nodes.Add(tnNode);
 
-            //U19 474 Iconnummer 21 8Mhz       
-            for (int Connum = Main.bmpWeb, Frequenz = 474; Frequenz <= 858; Connum++, Frequenz += 8)
+            //U19 474 Kanalnummer 21 8Mhz       
+            for (int Connum = 21, Frequenz = 474; Frequenz <= 858; Connum++, Frequenz += 8)
             {
                 tnTrans = tnConfEdit.Nodes.Add(Frequenz.ToString() + " MHz", Frequenz.ToString() + " MHz", 3, 3);
                 tnNode = new System.Windows.Forms.TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gstrChannel", new object[] {}, null, null, null), ": "), Connum.ToString())), 2, 2);
