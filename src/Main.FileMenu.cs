@@ -55,7 +55,7 @@ namespace Lanlerix
                 //Einlesen als Binärdatei durchs Schaltstellenmodul
                 //Files like ValyD(Binary) or AlexD(Textfiles)
 
-                int result = (int)Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "Read", new object[] {
+                int result = Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "Read", new object[] {
                     dlgOpenFile.FileName
                 }, null, null, null));
 
@@ -63,7 +63,7 @@ namespace Lanlerix
 
                 if (result == 0)
                 {
-                    Interaction.MsgBox((object)NewLateBinding.LateGet(LngSource, null, "gmsgFormatErr", new object[] {}, null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, Main.strAppsTitle);
+                    Interaction.MsgBox(NewLateBinding.LateGet(LngSource, null, "gmsgFormatErr", new object[] {}, null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, Main.strAppsTitle);
                 }
 
                 else
@@ -211,12 +211,12 @@ namespace Lanlerix
             }
             
             AtRow -= 1;
-            gridTab.Rows[AtRow].Cells[0].Value = (Image)iLogo;
-            gridTab.Rows[AtRow].Cells[1].Value = (string)strNr;
-            gridTab.Rows[AtRow].Cells[2].Value = (string)strService;
-            gridTab.Rows[AtRow].Cells[3].Value = (string)strRadioTV;
-            gridTab.Rows[AtRow].Cells[4].Value = (string)strSprache;
-            gridTab.Rows[AtRow].Cells[5].Value = (string)strCrypt;
+            gridTab.Rows[AtRow].Cells[0].Value = iLogo;
+            gridTab.Rows[AtRow].Cells[1].Value = strNr;
+            gridTab.Rows[AtRow].Cells[2].Value = strService;
+            gridTab.Rows[AtRow].Cells[3].Value = strRadioTV;
+            gridTab.Rows[AtRow].Cells[4].Value = strSprache;
+            gridTab.Rows[AtRow].Cells[5].Value = strCrypt;
         }
         #endregion
 
@@ -250,7 +250,7 @@ namespace Lanlerix
         #region Neue Liste erzeugen
         private void mnuDateiNeueListe_Click(System.Object sender, System.EventArgs e)
         {
-            TreeNode tn = (TreeNode)SatView.Nodes[0];
+            TreeNode tn = SatView.Nodes[0];
 
             //Tabellenleeren
             System.Collections.IEnumerator ie = null;
@@ -273,7 +273,7 @@ namespace Lanlerix
             gridAlle.Rows.Clear();
 
             //Anzahl der Listen in der Senderdatenbank
-            int noOfFavorites = (int)Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "NoOfFavorits", new object[] {}, null, null, null));
+            int noOfFavorites = Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "NoOfFavorits", new object[] {}, null, null, null));
 
             //Tabs auf Standartwert zurücksetzen;
             for (int i = 1; i <= noOfFavorites; i++)
@@ -381,7 +381,7 @@ namespace Lanlerix
         #region Button for adding terrestrical services 
         private void btnAddTerres_Click(System.Object sender, System.EventArgs e)
         {
-            TreeNode tnSatRoot = (TreeNode)SatView.Nodes[0];
+            TreeNode tnSatRoot = SatView.Nodes[0];
 
             TreeNode tnAdd = CreateTerresticalTree();
             TreeNode tnLast = tnSatRoot.LastNode;
@@ -415,7 +415,7 @@ namespace Lanlerix
                 }
                 else
                 {
-                    tnSatRoot.Nodes.Add((TreeNode)(TreeNode)tnAdd);
+                    tnSatRoot.Nodes.Add(tnAdd);
                 }
             }
             else
@@ -451,7 +451,7 @@ namespace Lanlerix
                     ProjectData.SetProjectError(exErr);
                     System.IO.IOException ex = exErr;
 
-                    Interaction.MsgBox(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject((object)(dlgSaveFile.FileName + " "), NewLateBinding.LateGet(LngSource, null, "gmsgNotUsable", new object[] {}, null, null, null)), '\r'), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgLocked", new object[] {}, null, null, null)), MsgBoxStyle.Critical, null);
+                    Interaction.MsgBox(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(dlgSaveFile.FileName + " ", NewLateBinding.LateGet(LngSource, null, "gmsgNotUsable", new object[] {}, null, null, null)), '\r'), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgLocked", new object[] {}, null, null, null)), MsgBoxStyle.Critical, null);
 
                     ProjectData.ClearProjectError();
                     return;
