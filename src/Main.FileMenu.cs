@@ -91,13 +91,9 @@ namespace Lanlerix
         public int GetID(string strTemp)
         {
             //Extrahiert die Kanalnummer aus dem Eintrag "Text: Value"
-            int result;
-
             int cnt = Strings.InStr(strTemp, ":", CompareMethod.Text);
             strTemp = Strings.Mid(strTemp, cnt + 2, strTemp.Length - 2);
-            result = (int)Math.Round(Conversion.Val(strTemp));
-
-            return result;
+            return (int)Math.Round(Conversion.Val(strTemp));
         }
 
         private void ExtractDataFromChannel(TreeNode tnChan, ref string strRadioTV, ref string strSprache, ref string strCrypt)
@@ -311,8 +307,6 @@ namespace Lanlerix
         #region Create terrestical tree
         public TreeNode CreateTerresticalTree()
         {
-            TreeNode result;
-
             TreeNode tnTerre = new System.Windows.Forms.TreeNode("Terrestrial", Main.bmpAntenne, Main.bmpAntenne);
 
             TreeNode tnConfEdit = new System.Windows.Forms.TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrConfiguration", new object[] {}, null, null, null)), 2, 2);
@@ -372,8 +366,7 @@ namespace Lanlerix
                 tnNode = new System.Windows.Forms.TreeNode(Conversions.ToString(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gstrBandbreite", new object[] {}, null, null, null), ": 8 MHz")), 2, 2);
                 tnTrans.Nodes.Add(tnNode);
             }
-            result = tnTerre;
-            return result;
+            return tnTerre;
         }
         #endregion
 
