@@ -487,7 +487,7 @@ namespace Lanlerix
             }
             else
             {
-                if (Interaction.MsgBox(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgEmptyList", new object[] {}, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] {}, null, null, null)), MsgBoxStyle.OkCancel | MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.Question, Main.strAppsTitle) == MsgBoxResult.Yes)
+                if (Interaction.MsgBox(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgEmptyList", new object[] {}, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] {}, null, null, null)), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, Main.strAppsTitle) == MsgBoxResult.Yes)
                 {
                     System.Collections.IEnumerator ie = null;
                     gridAlle.Rows.Clear();
