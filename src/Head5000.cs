@@ -44,7 +44,6 @@ namespace Lanlerix
 
         public int Read(object strFileName)
         {
-            int Read;
             int i;
             int fieldlen;
             string s = "";
@@ -78,8 +77,7 @@ namespace Lanlerix
             {
                 fieldlen = 0;
             }
-            Read = fieldlen;
-            return Read;
+            return fieldlen;
         }
 
         public bool GetData()
