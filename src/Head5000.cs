@@ -59,7 +59,7 @@ namespace Lanlerix
                     i = 0;
                     do
                     {
-                        s += Conversions.ToString(Strings.ChrW((int)Main.gByteField[i]));
+                        s += Conversions.ToString(Strings.ChrW(Main.gByteField[i]));
                         i = checked(i + 1);
                     }
                     while (i <= 7);
@@ -112,7 +112,7 @@ namespace Lanlerix
 
                 do
                 {
-                    s += Conversions.ToString(Strings.Chr((int) Main.gByteField[checked(i + 10 + offset)]));
+                    s += Conversions.ToString(Strings.Chr(Main.gByteField[checked(i + 10 + offset)]));
                     offset = checked(offset + 1);
                 }
                 while (offset != 18 && Main.gByteField[checked(i + 10 + offset)] != 0);
@@ -340,7 +340,7 @@ namespace Lanlerix
                 {
                     if (Main.gByteField[checked(i + offset + 14)] != 0)
                     {
-                        sname += Conversions.ToString(Strings.Chr((int)Main.gByteField[checked(i + offset + 14)]));
+                        sname += Conversions.ToString(Strings.Chr(Main.gByteField[checked(i + offset + 14)]));
                     }
                     offset = checked(offset + 1);
                 }
@@ -1025,7 +1025,7 @@ namespace Lanlerix
                 pschannel2 = Conversions.ToString(Main.gridAlle.Rows[loop1].Cells[3].Value);
                 tnSat = Main.LookUpSat(chan2);
                 tmpChan = Main.FindChannel(tnSat, strNetwork);
-                tnCH = (TreeNode)tmpChan.Nodes[0];
+                tnCH = tmpChan.Nodes[0];
                 firstID = Main.GetID(tnCH.Text);
                 checked
                 {
@@ -1034,14 +1034,14 @@ namespace Lanlerix
                 }
                 int iOhneVID = Strings.InStr(tmpChan.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
                 int iOhneTT = Strings.InStr(tmpChan.Nodes[4 - iOhneVID].Text, "Teletext", CompareMethod.Binary) == 1 ? 0 : 1;
-                tnCH = (TreeNode)tmpChan.Nodes[3];
+                tnCH = tmpChan.Nodes[3];
                 firstID = iOhneVID == 0 ? Main.GetID(tnCH.Text) : 0;
                 checked
                 {
                     Main.gByteField[fbyte + (loop1 * 36) + 2] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 3] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[2].FirstNode;
+                tnCH = tmpChan.Nodes[2].FirstNode;
                 s = tnCH == null ? "" : Strings.Trim(tnCH.Text);
                 firstID = checked((int)Math.Round(Conversion.Val(s)));
                 checked
@@ -1049,14 +1049,14 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 4] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 5] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[5 - iOhneVID - iOhneTT];
+                tnCH = tmpChan.Nodes[5 - iOhneVID - iOhneTT];
                 firstID = Main.GetID(tnCH.Text);
                 checked
                 {
                     Main.gByteField[fbyte + (loop1 * 36) + 6] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 7] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.LastNode;
+                tnCH = tmpChan.LastNode;
                 s = Strings.Trim(tnCH.Text);
                 s = tnSat.Text + "§" + s;
                 tnTP = (TreeNode)colTP[s];
@@ -1081,14 +1081,14 @@ namespace Lanlerix
                     Main.gByteField[fbyte + (loop1 * 36) + 8] = (byte)(index & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 9] = (byte)((index >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[4 - iOhneVID];
+                tnCH = tmpChan.Nodes[4 - iOhneVID];
                 firstID = iOhneTT == 0 ? Main.GetID(tnCH.Text) : 0;
                 checked
                 {
                     Main.gByteField[fbyte + (loop1 * 36) + 10] = (byte)(firstID & 255);
                     Main.gByteField[fbyte + (loop1 * 36) + 11] = (byte)((firstID >> 8) & 255);
                 }
-                tnCH = (TreeNode)tmpChan.Nodes[1];
+                tnCH = tmpChan.Nodes[1];
                 if (Strings.InStr(tnCH.Text, Conversions.ToString(NewLateBinding.LateGet(Main.LngSource, null, "gstrNotEncrypted", new object[0], null, null, null)), CompareMethod.Text) != 0)
                 {
                     polarization = 0;
