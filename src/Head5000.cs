@@ -90,8 +90,8 @@ namespace Lanlerix
             string s = "";
             int stransponder = 0;
             int scd;
-            byte bTone;
-            byte bVoltage;
+            byte bPosition;
+            byte bDirection;
             TreeNode tnSat = null;
             TreeNode tn = null;
             Main.StatusProgressBar.Minimum = 0;
@@ -105,8 +105,8 @@ namespace Lanlerix
                 Main.StatusProgressBar.Value = i;
                 scd = Main.MakeUShort(Main.gByteField[i], Main.gByteField[checked(i + 1)]);
                 loffset = checked(Main.MakeUShort(Main.gByteField[i + 2], Main.gByteField[i + 3]));
-                bTone = Main.gByteField[checked(i + 4)];
-                bVoltage = Main.gByteField[checked(i + 5)];
+                bPosition = Main.gByteField[checked(i + 4)];
+                bDirection = Main.gByteField[checked(i + 5)];
                 s = "";
                 offset = 0;
 
@@ -123,12 +123,12 @@ namespace Lanlerix
                 tnSat.SelectedImageIndex = 1;
                 Main.SatFillBasics(ref tnSat);
                 tn = tnSat.Nodes[0].Nodes[0];
-                offset = bTone / 10;
+                offset = bPosition / 10;
                 s = offset.ToString() + ".";
-                offset = checked(bTone - offset * 10);
+                offset = checked(bPosition - offset * 10);
                 s += offset.ToString();
 
-                if ((bVoltage & 128) == 0)
+                if ((bDirection & 128) == 0)
                 {
                     s += "° E";
                 }
