@@ -70,7 +70,6 @@ namespace Lanlerix
 
 		public TreeNode FindChannelByIndex(int iProgStart, int iTransStart, int iIndex)
 		{
-            TreeNode result;
             int i;
             int iName;
             string Program = "";
@@ -111,9 +110,7 @@ namespace Lanlerix
             TreeNode tnSat = Main.SatView.Nodes[0].Nodes[Main.gByteField[i]];
 
             tnSat = Main.FindChannel(tnSat, Program);
-            result = tnSat;
-
-            return result;
+            return tnSat;
         }
 
         //'    
@@ -121,7 +118,6 @@ namespace Lanlerix
 
         public int Read(object strFileName)
 		{
-			int result;
 			string sMagic;
 			int iRC;
 			int i;
@@ -162,8 +158,7 @@ namespace Lanlerix
 			{
 				iRC = 0;
 			}
-			result = iRC;
-			return result;
+			return iRC;
 		}
 
 		//'    
@@ -171,7 +166,6 @@ namespace Lanlerix
 
 		public bool GetData()
 		{
-            bool result;
             TreeNode tnChannel = Main.SatView.Nodes[0];
             int iRC;
             int i;
@@ -1033,8 +1027,7 @@ namespace Lanlerix
 			Main.UpdateStatusChannelLoad(ref iSatCount, ref iTransCount, ref iChannelCount, ref bLoad);
 			coll.Clear();
 			collFav.Clear();
-			result = true;
-			return result;
+			return true;
 		}
 
 
@@ -1042,7 +1035,6 @@ namespace Lanlerix
 
 		public byte CreateCRC(int ilen)
 		{
-			byte result;
 			short sChecksum = 0;
 
 			int iLoop0 = checked(ilen - 2);
@@ -1051,8 +1043,7 @@ namespace Lanlerix
 				sChecksum = checked((short)(((short)sChecksum + Main.gByteField[i]) & 0xFF));
 			}
 			sChecksum = checked((short)(sChecksum + 1));
-			result = checked((byte)(sChecksum & 0xFF));
-			return result;
+			return checked((byte)(sChecksum & 0xFF));
 		}
 
 		//'    
@@ -1060,7 +1051,6 @@ namespace Lanlerix
 
 		public int PutData()
 		{
-			int result;
             int iRC;
             int i;
 
@@ -2070,8 +2060,7 @@ namespace Lanlerix
 			Main.UpdateStatusChannelLoad(ref iSatCount, ref iTransSaved, ref iChannelCount, ref bLoad);
 			sats2save.Clear();
 			transcomp.Clear();
-			result = iRC;
-			return result;
+			return iRC;
 		}
 
 		//'    
@@ -2079,7 +2068,6 @@ namespace Lanlerix
 
 		public ushort GetEncryptionID(string strCrypt)
 		{
-			ushort result;
 			int i = 0;
 			do
 			{
@@ -2093,8 +2081,7 @@ namespace Lanlerix
 			{
 				i = 15;
 			}
-			result = checked((ushort)((ushort)1 << i));
-			return result;
+			return checked((ushort)((ushort)1 << i));
 		}
 
 		public void WriteDVBTTransponder(TreeNode tnTrans, ref int iRom)
