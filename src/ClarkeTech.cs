@@ -467,12 +467,12 @@ namespace Lanlerix
 			for (i = 0; i <= iLoop1; i++)
 			{
 				usTemp16 = Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
-				usTemp16b = checked((ushort)Main.MakeUShort(Main.gByteField[k + 2], Main.gByteField[k + 3]));
+				usTemp16b = checked(Main.MakeUShort(Main.gByteField[k + 2], Main.gByteField[k + 3]));
 				bytConfig1 = Main.gByteField[checked(k + 4)];
 				bytConfig2 = Main.gByteField[checked(k + 5)];
 				bytByte = Main.gByteField[checked(k + 6)];
-				usPMT = checked((ushort)Main.MakeUShort(Main.gByteField[k + 7], Main.gByteField[k + 8]));
-				usPCR = checked((ushort)Main.MakeUShort(Main.gByteField[k + 9], Main.gByteField[k + 10]));
+				usPMT = checked(Main.MakeUShort(Main.gByteField[k + 7], Main.gByteField[k + 8]));
+				usPCR = checked(Main.MakeUShort(Main.gByteField[k + 9], Main.gByteField[k + 10]));
 
 				if (bytByte == 0x40)
 				{
@@ -746,7 +746,7 @@ namespace Lanlerix
 						{
 							sName = Conversions.ToString(Lng("strLanguagesLong", bstd));
 						}
-						usAudioID = checked((ushort)Main.MakeUShort(Main.gByteField[k + j + iAudioIndex * 2], Main.gByteField[k + j + iAudioIndex * 2 + 1]));
+						usAudioID = checked(Main.MakeUShort(Main.gByteField[k + j + iAudioIndex * 2], Main.gByteField[k + j + iAudioIndex * 2 + 1]));
 						if (usAudioID > 16384)
 						{
 							usAudioID = checked((ushort)(usAudioID & 0x3FFF));
@@ -767,7 +767,7 @@ namespace Lanlerix
 				k = checked(k + 1);
 				if (j > 0)
 				{
-					usPMT = checked((ushort)Main.MakeUShort(Main.gByteField[k + 1], Main.gByteField[k + 2]));
+					usPMT = checked(Main.MakeUShort(Main.gByteField[k + 1], Main.gByteField[k + 2]));
 					if (usPMT > 16384)
 					{
 						usPMT = checked((ushort)(usPMT & 0x3FFF));
@@ -784,7 +784,7 @@ namespace Lanlerix
 					tnTeletext = null;
 				}
 
-				usLang = checked((ushort)Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]));
+				usLang = checked(Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]));
 				k = checked(k + 3);
 				k = checked(k + 1);
 				bEnc = Main.gByteField[k];
@@ -851,7 +851,7 @@ namespace Lanlerix
 				{
 					k = checked(k + 2);
 				}
-				usPCR = (ushort)Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
+				usPCR = Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
 				k = checked(k + 2);
 
 				// look up transponder where it belongs to...
@@ -1040,7 +1040,7 @@ namespace Lanlerix
 			int iLoop0 = checked(ilen - 2);
 			for (int i = 0; i <= iLoop0; i++)
 			{
-				sChecksum = checked((short)(((short)sChecksum + Main.gByteField[i]) & 0xFF));
+				sChecksum = checked((short)((sChecksum + Main.gByteField[i]) & 0xFF));
 			}
 			sChecksum = checked((short)(sChecksum + 1));
 			return checked((byte)(sChecksum & 0xFF));
@@ -2081,7 +2081,7 @@ namespace Lanlerix
 			{
 				i = 15;
 			}
-			return checked((ushort)((ushort)1 << i));
+			return checked((ushort)(1 << i));
 		}
 
 		public void WriteDVBTTransponder(TreeNode tnTrans, ref int iRom)
