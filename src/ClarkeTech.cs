@@ -178,10 +178,10 @@ namespace Lanlerix
 			FileType = Main.gByteField[8];
             int year = unchecked((int)Main.gByteField[9]);
             year = checked(year + 1872);
-            int month;
-            int day = unchecked((int)Main.gByteField[10]);
-            month = unchecked((int)Main.gByteField[11]);
-            strDate = month.ToString() + "." + day.ToString() + "." + year.ToString();
+            int day;
+            int month = unchecked((int)Main.gByteField[10]);
+            day = unchecked((int)Main.gByteField[11]);
+            strDate = day.ToString() + "." + month.ToString() + "." + year.ToString();
             k = 17;
 			iRC = FileType == 1 ? 530 : 538;
 			Main.SATURL Sat = default(Main.SATURL);
