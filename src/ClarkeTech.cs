@@ -2088,12 +2088,12 @@ namespace Lanlerix
 		{
 			int iPos;
 			string sName;
-			int iBandbreite;
+			int iFrequenz;
 
 			sName = tnTrans.Text;
 			iPos = Strings.InStr(sName, " ", CompareMethod.Text);
 			sName = Strings.Mid(sName, 1, checked(iPos - 1));
-			iBandbreite = checked((int)Math.Round(Conversion.Val(sName) * 10.0));
+			iFrequenz = checked((int)Math.Round(Conversion.Val(sName) * 10.0));
 
 			sName = tnTrans.Nodes[1].Text;
 			if (Strings.InStr(sName, "5", CompareMethod.Text) > 0)
@@ -2114,8 +2114,8 @@ namespace Lanlerix
 			}
 
 			// Write Bin
-			Main.gByteField[iRom] = checked((byte)(iBandbreite & 0xFF));
-			Main.gByteField[checked(iRom + 1)] = checked((byte)(iBandbreite >> 8 & 0xFF));
+			Main.gByteField[iRom] = checked((byte)(iFrequenz & 0xFF));
+			Main.gByteField[checked(iRom + 1)] = checked((byte)(iFrequenz >> 8 & 0xFF));
 			Main.gByteField[checked(iRom + 2)] = checked((byte)(iPos & 0xFF));
 
 
