@@ -215,7 +215,7 @@ namespace Lanlerix
 			ushort usPcrId;
 			ushort usAudioID;
 			ushort usProgramID;
-			ushort usLang;
+			ushort usCAMask;
 			int iAudioIndex;
 			byte bstd;
             byte bEnc;
@@ -784,7 +784,7 @@ namespace Lanlerix
 					tnTeletext = null;
 				}
 
-				usLang = checked(Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]));
+				usCAMask = checked(Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]));
 				k = checked(k + 3);
 				k = checked(k + 1);
 				bEnc = Main.gByteField[k];
@@ -803,14 +803,14 @@ namespace Lanlerix
 						ndChild.ImageIndex = 5;
 						ndChild.SelectedImageIndex = 5;
 					}
-					if (usLang > 0)
+					if (usCAMask > 0)
 					{
 						iMask = 1;
 
 						iAudioIndex = 0;
 						do
 						{
-							if ((usLang & iMask) > 0)
+							if ((usCAMask & iMask) > 0)
 							{
 								sName = strEncryption[iAudioIndex];
 								tnChild = new TreeNode(sName, 9, 9);
