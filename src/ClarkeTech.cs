@@ -1940,10 +1940,10 @@ namespace Lanlerix
 
 			Main.gByteField[iRC] = 16;
 
-			int iFavGroup;
-			int iFavLenAll;
-			iFavGroup = 0;
-			iFavLenAll = 0;
+			int iFavLenTV;
+			int iFavLenRadio;
+			iFavLenTV = 0;
+			iFavLenRadio = 0;
 			iRC = checked(iRC + 1);
 			j = 1;
 			do
@@ -1960,8 +1960,8 @@ namespace Lanlerix
 
 				gridFav = (DataGridView)Main.colGrids[j];
 
-				iFavGroup = 0;
-				iFavLenAll = 0;
+				iFavLenTV = 0;
+				iFavLenRadio = 0;
 				int loopFrom12 = checked(gridFav.Rows.Count - 2);
 				i2 = 0;
 				while (i2 <= loopFrom12)
@@ -1969,16 +1969,16 @@ namespace Lanlerix
 					sType = Conversions.ToString(gridFav.Rows[i2].Cells[3].Value);
 					if (Operators.ConditionalCompareObjectEqual(sType, Lng("gstrTV"), false))
 					{
-						iFavGroup = checked(iFavGroup + 1);
+						iFavLenTV = checked(iFavLenTV + 1);
 					}
 					else
 					{
-						iFavLenAll = checked(iFavLenAll + 1);
+						iFavLenRadio = checked(iFavLenRadio + 1);
 					}
 					i2 = checked(i2 + 1);
 				}
-				Main.gByteField[iRC] = checked((byte)(iFavGroup & 0xFF));
-				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavGroup >> 8 & 0xFF));
+				Main.gByteField[iRC] = checked((byte)(iFavLenTV & 0xFF));
+				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavLenTV >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
 
 				//write TV
@@ -2009,8 +2009,8 @@ namespace Lanlerix
 				}
 
 				// Write length of radio
-				Main.gByteField[iRC] = checked((byte)(iFavLenAll & 0xFF));
-				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavLenAll >> 8 & 0xFF));
+				Main.gByteField[iRC] = checked((byte)(iFavLenRadio & 0xFF));
+				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavLenRadio >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
 
 				// Write Radio
