@@ -42,7 +42,6 @@ namespace Lanlerix
 
 		string SelectChannelFile()
 		{
-			var result = default(string);
 			string strName = "";
 			int iRecLen;
 			dlgAuswahl dlg = new dlgAuswahl();
@@ -61,8 +60,7 @@ namespace Lanlerix
 			}
 			else
 			{
-				result = "";
-				return result;
+				return "";
 			}
 
 			foreach (var Value in colFiles)
@@ -84,20 +82,17 @@ namespace Lanlerix
 					strName = "";
 				}
 			}
-			result = strName;
-			return result;
+			return strName;
 		}
 		public int Read(string strFileName)
 		{
-			var result = default(int);
 			if (Ionic.Zip.ZipFile.IsZipFile(strFileName) == false) return 0;
 			zip = Ionic.Zip.ZipFile.Read(strFileName);
 			colFiles = zip.EntryFileNames;
 			if (colFiles.Contains("FineTune_Digital") == false | colFiles.Contains("map-ChKey") == false)
 			{
 				zip.Dispose();
-				result = 0;
-				return result;
+				return 0;
 			}
 
 			this.iProvMax = 0;
@@ -116,8 +111,7 @@ namespace Lanlerix
 			this.MagicNumber = 0;
 			this.strSCMName = strFileName;
 			this.GetData();
-			result = colFiles.Count;
-			return result;
+			return colFiles.Count;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		public void Write(string strZipFileName)
@@ -326,7 +320,6 @@ namespace Lanlerix
 		}
 		public string Fec2String(int iFec)
 		{
-			var result = default(string);
 			string strFEC = "";
 
 			var switchExpr = iFec;
@@ -403,13 +396,11 @@ namespace Lanlerix
 						break;
 					}
 			}
-			result = strFEC;
-			return result;
+			return strFEC;
 		}
 
 		public string Mode2String(int iMode)
 		{
-			var result = default(string);
 			var strMode = "";
 			if ((iMode < 0))
 			{
@@ -419,8 +410,7 @@ namespace Lanlerix
 			{
 				strMode = strUebertragungsarten[iMode];
 			}
-			result = strMode;
-			return result;
+			return strMode;
 		}
 		public void ExtractTransponder(int iFileLen)
 		{
@@ -1044,12 +1034,10 @@ namespace Lanlerix
 		}
 		public int PutData()
 		{
-			var result = default(int);
-			return result;
+			return 0;
 		}
 		public byte CreateChannelCRC(int von, int bis)
 		{
-			var result = default(byte);
 			short iCRC;
 			iCRC = 0;
 			int i;
@@ -1057,12 +1045,10 @@ namespace Lanlerix
 			{
 				iCRC = (short)(((short)(iCRC + My.MyProject.Forms.Main.gByteField[i])) & 0xFFL);
 			}
-			result = (byte)(iCRC & 0xFFL);
-			return result;
+			return (byte)(iCRC & 0xFFL);
 		}
 		public int CreateSatListe()
 		{
-			var result = default(int);
 			var k = 0;
 			string s;
 			TreeNode noteAlt;
@@ -1141,13 +1127,11 @@ namespace Lanlerix
 				My.MyProject.Forms.Main.gByteField[k + 142] = (byte)((int)i >> 8 & 0xFF);
 				k = k + 145;
 			}
-			result = k;
-			return result;
+			return k;
 
 		}
 		public int CreateTransponderListe()
 		{
-			var result = default(int);
 			var k = 0;
 			var iPointer = 0;
 			var t0 = 0;
@@ -1258,12 +1242,10 @@ namespace Lanlerix
 					k = k + 45;
 				}
 			}
-			result = k;
-			return result;
+			return k;
 		}
 		public int CreateChannelListe()
 		{
-			var result = default(int);
 
 			_ = My.MyProject.Forms.Main.SatView.Nodes[0];
 			int k = 0;
@@ -1567,12 +1549,10 @@ namespace Lanlerix
 				}
 
 			}
-			result = j;
-			return result;
+			return j;
 		}
 		public string LookupProviderName(string strSat, string strChan)
 		{
-			var result = default(string);
 			TreeNode nodeProv;
 
 			nodeProv = (TreeNode)My.MyProject.Forms.Main.SatView.Nodes[1];
@@ -1587,27 +1567,23 @@ namespace Lanlerix
 						{
 							if (Operators.CompareString(strChan, noteChild.Text, false) == 0)
 							{
-								result = noteParent.Text;
-								return result;
+								return noteParent.Text;
 							}
 						}
 						foreach (TreeNode noteChild in nodeChannel.Nodes[1].Nodes)
 						{
 							if (Operators.CompareString(strChan, noteChild.Text, false) == 0)
 							{
-								result = noteParent.Text;
-								return result;
+								return noteParent.Text;
 							}
 						}
 					}
 				}
 			}
-			result = "";
-			return result;
+			return "";
 		}
 		public int CreateServiceProvidersListe()
 		{
-			int result = default(int);
 			TreeNode noteAlt;
 			int iHashCode, i;
 			int k;
@@ -1651,8 +1627,7 @@ namespace Lanlerix
 				}
 				k = k + 108;
 			}
-			result = k;
-			return result;
+			return k;
 		}
 
 		private int CreateMapChKey()
@@ -1701,8 +1676,7 @@ namespace Lanlerix
 					}
 			}
 			My.MyProject.Forms.Main.gByteField[3] = 0;
-			var result = 4;
-			return result;
+			return 4;
 		}
 
 		private int CreateCloneInfo()
@@ -1711,8 +1685,7 @@ namespace Lanlerix
 			My.MyProject.Forms.Main.gByteField[0] = (byte)'U';
 			My.MyProject.Forms.Main.gByteField[1] = (byte)'E';
 			My.MyProject.Forms.Main.gByteField[2] = (byte)'D';
-			var result = 68;
-			return result;
+			return 68;
 		}
 
 		private int CreateFineTune()
@@ -1786,8 +1759,7 @@ namespace Lanlerix
 				My.MyProject.Forms.Main.gByteField[((x) * (24) + 20)] = (byte)(x & 0xFF);
 			}
 
-			var result = 720;
-			return result;
+			return 720;
 		}
 	}
 }
