@@ -140,8 +140,7 @@ namespace Lanlerix
 
 				zip = new Ionic.Zip.ZipFile();
 				My.MyProject.Forms.Main.gByteField = new byte[68 + 1];
-				var iLen = 0;
-				iLen = CreateFineTune();
+				var iLen = CreateFineTune();
 				if ((iLen > 0))
 				{
 					strName = Conversions.ToString(Operators.AddObject(this.strTempPath, "FineTune_Digital"));
@@ -183,8 +182,7 @@ namespace Lanlerix
 				zip = Ionic.Zip.ZipFile.Read(strZipFileName);
 			}
 
-			var iChannelLen = default(int);
-			iChannelLen = CreateChannelListe();
+			var iChannelLen = CreateChannelListe();
 			strName = Conversions.ToString(Operators.AddObject(strTempPath, "map-SateD"));
 			oFile = File.Open(strName, FileMode.OpenOrCreate);
 			oFile.Write(My.MyProject.Forms.Main.gByteField, 0, iChannelLen);
@@ -256,8 +254,7 @@ namespace Lanlerix
 		private void ExtractSatellites(int iFilelen)
 		{
 			var iProz = My.MyProject.Forms.Main.StatusProgressBar.Value;
-			var k = 0;
-			k = 4;
+			var k = 4;
 			this.MagicNumber = My.MyProject.Forms.Main.Make4Byte(My.MyProject.Forms.Main.gByteField[0], My.MyProject.Forms.Main.gByteField[1], My.MyProject.Forms.Main.gByteField[2], My.MyProject.Forms.Main.gByteField[3]);
 			this.colSatIndex.Clear();
 			short iAsc;
@@ -265,8 +262,7 @@ namespace Lanlerix
 			while (k < iFilelen)
 			{
 				var i = My.MyProject.Forms.Main.Make4Byte(My.MyProject.Forms.Main.gByteField[k + 1], My.MyProject.Forms.Main.gByteField[k + 2], My.MyProject.Forms.Main.gByteField[k + 3], My.MyProject.Forms.Main.gByteField[k + 4]);
-				int iSatidx = default(int);
-				iSatidx = i;
+				int iSatidx = i;
 				if (this.iSatIdxMax < iSatidx)
 				{
 					this.iSatIdxMax = iSatidx;
@@ -801,9 +797,7 @@ namespace Lanlerix
 				}
 				if (this.colProvIndex.Contains(strSender) == false)
 				{
-					int iPos = default(int);
-					iPos = iProviderPosition;
-					this.colProvIndex.Add(iPos, strSender);
+					this.colProvIndex.Add(iProviderPosition, strSender);
 				}
 				k += 108;
 				iProz += 108;
@@ -1255,7 +1249,7 @@ namespace Lanlerix
 			TreeNode noteSat;
 			TreeNode noteChan;
 			TreeNode noteTransp;
-			int j1, j2;
+			int j1;
 			var iRecord = default(int);
 			DataGridViewRow gridrow;
 			int k2;
@@ -1399,8 +1393,7 @@ namespace Lanlerix
 				{
 					this.iSatIdxMax += 1;
 					j1 = this.iSatIdxMax;
-					j2 = j1;
-					this.colIdxSatName.Add(j2, noteSat.Text);
+					this.colIdxSatName.Add(j1, noteSat.Text);
 				}
 				if ((this.colSatIndex.Contains(Conversions.ToString(j1))==false))
 				{
