@@ -133,7 +133,7 @@ namespace Lanlerix
 				}
 				else
 				{
-					Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, "LanleRix - Wizard of Channel Tables");
+					Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, Main.strAppsTitle);
 					dlg.Dispose();
 					return;
 				}
@@ -1005,7 +1005,7 @@ namespace Lanlerix
 					}
 					else
 					{
-						Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical, "LanleRix - Wizard of Channel Tables");
+						Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical, Main.strAppsTitle);
 						result = false;
 						zip.Dispose();
 						return result;
