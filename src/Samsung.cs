@@ -1070,7 +1070,7 @@ namespace Lanlerix
 			k = 4;
 			foreach (TreeNode satAlt in colUsedSats)
 			{
-				noteAlt = (TreeNode)satAlt;
+				noteAlt = satAlt;
 				s = noteAlt.Text;
 				My.MyProject.Forms.Main.gByteField[k] = 0x55;
 				if (colIdxSatName.Contains(s))
@@ -1149,12 +1149,12 @@ namespace Lanlerix
 			k = 4;
 			foreach (TreeNode satAlt in colUsedSats)
 			{
-				noteAlt = (TreeNode)satAlt;
+				noteAlt = satAlt;
 				strGrp = noteAlt.Text;
 				// Alle Transponder dieses Satelliten
 				foreach (TreeNode trnAlt in noteAlt.Nodes[3].Nodes)
 				{
-					noteTransp = (TreeNode)trnAlt;
+					noteTransp = trnAlt;
 					// Ortung des Transpondersindex
 					if (this.colTransIndex.Contains(strGrp + "§" + noteTransp.Text))
 					{
@@ -1548,7 +1548,7 @@ namespace Lanlerix
 		{
 			TreeNode nodeProv;
 
-			nodeProv = (TreeNode)My.MyProject.Forms.Main.SatView.Nodes[1];
+			nodeProv = My.MyProject.Forms.Main.SatView.Nodes[1];
 			foreach (TreeNode noteParent in nodeProv.Nodes)
 			{
 
