@@ -1063,10 +1063,10 @@ namespace Lanlerix
 			i = colUsedSats.Count * 145 + 4;
 			My.MyProject.Forms.Main.gByteField = new byte[i + 1 + 1];
 			My.MyProject.Forms.Main.gByteFieldLen = MagicNumber & 0xFF;
-			My.MyProject.Forms.Main.gByteField[0] = (byte)((int)MagicNumber & 0xFF);
-			My.MyProject.Forms.Main.gByteField[1] = (byte)((int)MagicNumber >> 8 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[2] = (byte)((int)MagicNumber >> 16 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[3] = (byte)((int)MagicNumber >> 24 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[0] = (byte)(MagicNumber & 0xFF);
+			My.MyProject.Forms.Main.gByteField[1] = (byte)(MagicNumber >> 8 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[2] = (byte)(MagicNumber >> 16 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[3] = (byte)(MagicNumber >> 24 & 0xFF);
 			k = 4;
 			foreach (TreeNode satAlt in colUsedSats)
 			{
@@ -1083,12 +1083,12 @@ namespace Lanlerix
 					j = nLast;
 					this.colIdxSatName.Add(nLast, noteAlt.Text);
 				}
-				My.MyProject.Forms.Main.gByteField[k + 1] = (byte)((int)j & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 1] = (byte)(j & 0xFF);
 				i = noteAlt.Nodes[3].GetNodeCount(false);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)i & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)((int)i >> 8 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)((int)i >> 16 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 8] = (byte)((int)i >> 24 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(i & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(i >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(i >> 16 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 8] = (byte)(i >> 24 & 0xFF);
 				if (s.Length > 64)
 				{
 					s = Strings.Left(s, 64);
@@ -1117,8 +1117,8 @@ namespace Lanlerix
 				s = Strings.Trim(s);
 				i = Strings.InStr(s, ".");
 				i = (int)Math.Round(Conversion.Val(Strings.Mid(s, 1, i - 1)) * 10.0 + Conversion.Val(Strings.Right(s, 1)));
-				My.MyProject.Forms.Main.gByteField[k + 141] = (byte)((int)i & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 142] = (byte)((int)i >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 141] = (byte)(i & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 142] = (byte)(i >> 8 & 0xFF);
 				k = k + 145;
 			}
 			return k;
@@ -1142,10 +1142,10 @@ namespace Lanlerix
 			My.MyProject.Forms.Main.gByteField = new byte[j0 + 855 + 1];
 			Array.Clear(My.MyProject.Forms.Main.gByteField, 0, j0 + 855);
 			My.MyProject.Forms.Main.gByteFieldLen = j0;
-			My.MyProject.Forms.Main.gByteField[0] = (byte)((int)this.MagicNumber & 0xFF);
-			My.MyProject.Forms.Main.gByteField[1] = (byte)((int)this.MagicNumber >> 8 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[2] = (byte)((int)this.MagicNumber >> 16 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[3] = (byte)((int)this.MagicNumber >> 24 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[0] = (byte)(this.MagicNumber & 0xFF);
+			My.MyProject.Forms.Main.gByteField[1] = (byte)(this.MagicNumber >> 8 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[2] = (byte)(this.MagicNumber >> 16 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[3] = (byte)(this.MagicNumber >> 24 & 0xFF);
 			k = 4;
 			foreach (TreeNode satAlt in colUsedSats)
 			{
@@ -1167,32 +1167,32 @@ namespace Lanlerix
 					}
 
 					My.MyProject.Forms.Main.gByteField[k] = 0x55;
-					My.MyProject.Forms.Main.gByteField[k + 1] = (byte)((int)iPointer & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)iPointer >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)iPointer >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)iPointer >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 1] = (byte)(iPointer & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iPointer >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iPointer >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iPointer >> 24 & 0xFF);
 					t0 = Conversions.ToInteger(this.colIdxSatName[strGrp]);
-					My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)t0 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 6] = (byte)((int)t0 >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 7] = (byte)((int)t0 >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 8] = (byte)((int)t0 >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(t0 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(t0 >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(t0 >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 8] = (byte)(t0 >> 24 & 0xFF);
 
 					i = Strings.InStr(noteTransp.Text, " ");
 					s = Strings.Left(noteTransp.Text, i - 1);
 					i = (int)Math.Round(Conversion.Val(s) * 1000.0);
-					My.MyProject.Forms.Main.gByteField[k + 9] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 10] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 11] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 12] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 9] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 10] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 11] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 12] = (byte)(i >> 24 & 0xFF);
 
 					s = noteTransp.Nodes[2].Text;
 					i = Strings.InStr(s, ":");
 					s = Strings.Mid(s, i + 2, s.Length - 2);
 					i = (int)Math.Round(Conversion.Val(s) * 1000.0);
-					My.MyProject.Forms.Main.gByteField[k + 13] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 14] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 15] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 16] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 13] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 14] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 15] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 16] = (byte)(i >> 24 & 0xFF);
 
 					if ((Strings.InStr(noteTransp.Text, "V")) > 0)
 					{
@@ -1213,10 +1213,10 @@ namespace Lanlerix
 							break;
 						i -= 1;
 					} while (i >= 0);
-					My.MyProject.Forms.Main.gByteField[k + 21] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 22] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 23] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 24] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 21] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 22] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 23] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 24] = (byte)(i >> 24 & 0xFF);
 
 					s = noteTransp.Nodes[3].Text;
 					i = Strings.InStr(s, ":");
@@ -1229,10 +1229,10 @@ namespace Lanlerix
 							break;
 						i -= 1;
 					} while (i >= 0);
-					My.MyProject.Forms.Main.gByteField[k + 25] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 26] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 27] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 28] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 25] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 26] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 27] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 28] = (byte)(i >> 24 & 0xFF);
 					k = k + 45;
 				}
 			}
@@ -1314,15 +1314,15 @@ namespace Lanlerix
 				{
 					j1 = 0xFFFF;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- AudioPID
 				int iOhneVID = Strings.InStr(noteChan.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
 				int iOhneTT = Strings.InStr(noteChan.Nodes[4 - iOhneVID].Text, "Teletext", CompareMethod.Binary) == 1 ? 0 : 1;
 				sw = noteChan.Nodes[5 - iOhneVID - iOhneTT].Text;
 				j1 = My.MyProject.Forms.Main.GetID(sw) & 0x3FFF;
-				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(j1 >> 8 & 0xFF);
 				sw = noteChan.LastNode.Text;
 				noteTransp = My.MyProject.Forms.Main.LookUpTransponder( noteSat, sw);
 				// ------------- ist das ein 8PSK Kanal
@@ -1361,8 +1361,8 @@ namespace Lanlerix
 				// ------------- Transpondernummer
 				sw = noteChan.Nodes[0].Text;
 				j1 = My.MyProject.Forms.Main.GetID(sw);
-				My.MyProject.Forms.Main.gByteField[k + 16] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 17] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 16] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 17] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- Transponderindex
 				sw = s0 + "§" + noteTransp.Text;
 				if (this.colTransIndex.Contains(sw))
@@ -1380,8 +1380,8 @@ namespace Lanlerix
 				{
 					this.colUsedTransponder.Add(noteTransp, sw);
 				}
-				My.MyProject.Forms.Main.gByteField[k + 18] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 19] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 18] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 19] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- Satelitenindex
 				j1 = 0;
 				if ((this.colIdxSatName.Contains(noteSat.Text)))
@@ -1403,16 +1403,16 @@ namespace Lanlerix
 				{
 					this.colUsedSats.Add(noteSat, noteSat.Text);
 				}
-				My.MyProject.Forms.Main.gByteField[k + 20] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 21] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 20] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 21] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- PCR
 				j1 =My.MyProject.Forms.Main.GetID(noteTransp.Nodes[5].Text);
 				if ((j1 == 0))
 				{
 					j1 = -1;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 24] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 25] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 24] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 25] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- unbekannt
 				My.MyProject.Forms.Main.gByteField[k + 26] = (byte)(0 & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 27] = (byte)(0 & 0xFF);
@@ -1422,8 +1422,8 @@ namespace Lanlerix
 				{
 					j1 = -1;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 28] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 29] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 28] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 29] = (byte)(j1 >> 8 & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 30] = 255;
 				My.MyProject.Forms.Main.gByteField[k + 31] = 255;
 				My.MyProject.Forms.Main.gByteField[k + 32] = 255;
@@ -1471,8 +1471,8 @@ namespace Lanlerix
 					{
 						this.colUsedProvider.Add(sw, sw);
 					}
-					My.MyProject.Forms.Main.gByteField[k + 138] = (byte)((int)j1 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 138 + 1] = (byte)((int)j1 >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 138] = (byte)(j1 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 138 + 1] = (byte)(j1 >> 8 & 0xFF);
 				}
 
 				// Bilde Feld für FAV1-4
@@ -1492,10 +1492,10 @@ namespace Lanlerix
 						else
 						{
 							iRecord = gridrow.Index + 1;
-							My.MyProject.Forms.Main.gByteField[k + 140 + (j1 - 1) * 4] = (byte)((int)iRecord & 0xFF);
-							My.MyProject.Forms.Main.gByteField[k + 141 + (j1 - 1) * 4] = (byte)((int)iRecord >> 8 & 0xFF);
-							My.MyProject.Forms.Main.gByteField[k + 142 + (j1 - 1) * 4] = (byte)((int)iRecord >> 16 & 0xFF);
-							My.MyProject.Forms.Main.gByteField[k + 143 + (j1 - 1) * 4] = (byte)((int)iRecord >> 24 & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 140 + (j1 - 1) * 4] = (byte)(iRecord & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 141 + (j1 - 1) * 4] = (byte)(iRecord >> 8 & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 142 + (j1 - 1) * 4] = (byte)(iRecord >> 16 & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 143 + (j1 - 1) * 4] = (byte)(iRecord >> 24 & 0xFF);
 						}
 					}
 				}
@@ -1591,8 +1591,8 @@ namespace Lanlerix
 				iC2SProv = Conversions.ToString(sProv);
 				iHashCode = Conversions.ToInteger(colProvIndex[iC2SProv]);
 				My.MyProject.Forms.Main.gByteField[k] =3 ;
-				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)iHashCode >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iHashCode & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iHashCode >> 8 & 0xFF);
 				noteAlt =My.MyProject.Forms.Main.LookUpProvider(iC2SProv);
 				if ((noteAlt.Nodes.Count > 2))
 				{
@@ -1607,11 +1607,11 @@ namespace Lanlerix
 				{
 					iHashCode = 0;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)iHashCode >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iHashCode & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(iHashCode >> 8 & 0xFF);
 				iHashCode = (iC2SProv.Length + 1) * 2;
-				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)((int)iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)((int)iHashCode >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(iHashCode & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(iHashCode >> 8 & 0xFF);
 
 				for (i = 1; i <= iC2SProv.Length; i++)
 				{
