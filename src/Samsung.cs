@@ -479,7 +479,7 @@ namespace Lanlerix
 			TreeNode nodeProv = null;
 			TreeNode noteSatlst = null;
 			var iPointer = default(int);
-			int j, m, n, o, p, iFNolen;
+			int j, m, n, o, p, iAsc;
 			int iProz = default;
 			var iSort = default(short);
 			short iLock;
@@ -535,14 +535,14 @@ namespace Lanlerix
 					{
 						var sPunkt2 = k + j1 * 2 + 36;
 
-						iFNolen = My.MyProject.Forms.Main.gByteField[sPunkt2];
-						iFNolen = My.MyProject.Forms.Main.gByteField[k + j1 * 2 + 37] + iFNolen * 256;
-						if (iFNolen == 0)
+						iAsc = My.MyProject.Forms.Main.gByteField[sPunkt2];
+						iAsc = My.MyProject.Forms.Main.gByteField[k + j1 * 2 + 37] + iAsc * 256;
+						if (iAsc == 0)
 						{
 							break;
 						}
 
-						strSender = strSender + Conversions.ToString(Strings.ChrW(iFNolen));
+						strSender = strSender + Conversions.ToString(Strings.ChrW(iAsc));
 					}
 					if (strSender.Length == 0)
 					{
