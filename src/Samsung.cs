@@ -1580,7 +1580,7 @@ namespace Lanlerix
 			TreeNode noteAlt;
 			int iHashCode, i;
 			int k;
-			string iC2SProv;
+			string strProvider;
 
 			k = colUsedProvider.Count * 108 + 4;
 			My.MyProject.Forms.Main.gByteField = new byte[k + 1];
@@ -1588,12 +1588,12 @@ namespace Lanlerix
 			k = 0;
 			foreach (var sProv in colUsedProvider)
 			{
-				iC2SProv = Conversions.ToString(sProv);
-				iHashCode = Conversions.ToInteger(colProvIndex[iC2SProv]);
+				strProvider = Conversions.ToString(sProv);
+				iHashCode = Conversions.ToInteger(colProvIndex[strProvider]);
 				My.MyProject.Forms.Main.gByteField[k] =3 ;
 				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iHashCode & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iHashCode >> 8 & 0xFF);
-				noteAlt =My.MyProject.Forms.Main.LookUpProvider(iC2SProv);
+				noteAlt =My.MyProject.Forms.Main.LookUpProvider(strProvider);
 				if ((noteAlt.Nodes.Count > 2))
 				{
 					iHashCode = 0;
@@ -1609,14 +1609,14 @@ namespace Lanlerix
 				}
 				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iHashCode & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(iHashCode >> 8 & 0xFF);
-				iHashCode = (iC2SProv.Length + 1) * 2;
+				iHashCode = (strProvider.Length + 1) * 2;
 				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(iHashCode & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(iHashCode >> 8 & 0xFF);
 
-				for (i = 1; i <= iC2SProv.Length; i++)
+				for (i = 1; i <= strProvider.Length; i++)
 				{
-					My.MyProject.Forms.Main.gByteField[k + 8 + (i - 1) * 2] = (byte)((int)iC2SProv[i - 1] >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 9 + (i - 1) * 2] = (byte)((int)iC2SProv[i - 1] & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 8 + (i - 1) * 2] = (byte)((int)strProvider[i - 1] >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 9 + (i - 1) * 2] = (byte)((int)strProvider[i - 1] & 0xFF);
 				}
 				k = k + 108;
 			}
