@@ -29,18 +29,12 @@ namespace Lanlerix
 
         public int Read(String strFileName)
         {
-            int retVal = 0;
-
-
-            return retVal;
+            return 0;
         }
 
         public int Write(String strFileName)
         {
-            int retVal = 0;
-
-
-            return retVal;
+            return 0;
         }
     }
 }

@@ -28,33 +28,22 @@ namespace Lanlerix
 
         public int Read(String strFileName)
         {
-            int retVal = 0;
-
- 
-            return retVal;
+            return 0;
         }
 
         public int Write(String strFileName)
         {
-            int retVal = 0;
- 
-
-            return retVal;
+            return 0;
         }
 
         public int GetData()
         {
-            int retVal = 0;
-
-            return retVal;
+            return 0;
         }
 
         public int PutData()
         {
-            int retVal = 0;
-
-
-            return retVal;
+            return 0;
         }
    }
 }
