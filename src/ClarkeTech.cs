@@ -166,7 +166,7 @@ namespace Lanlerix
 
 		public bool GetData()
 		{
-            TreeNode tnChannel = Main.SatView.Nodes[0];
+            TreeNode tnSats = Main.SatView.Nodes[0];
             int iRC;
             int i;
             int j;
@@ -447,7 +447,7 @@ namespace Lanlerix
 				{
 					bMitTerrestrial = true;
 					iRC = checked(iRC + j + 4 + 1);
-					tnChannel.Nodes.Add(Main.CreateTerresticalTree());
+					tnSats.Nodes.Add(Main.CreateTerresticalTree());
 				}
 				else
 				{
@@ -476,14 +476,14 @@ namespace Lanlerix
 
 				if (bytByte == 0x40)
 				{
-					bytByte = checked((byte)(tnChannel.Nodes.Count - 1));
+					bytByte = checked((byte)(tnSats.Nodes.Count - 1));
 					bDVBT = true;
 				}
 				else
 				{
 					bDVBT = false;
 				}
-				tnSAT = tnChannel.Nodes[bytByte];
+				tnSAT = tnSats.Nodes[bytByte];
 				tnBand = tnSAT.Nodes[3];
 				bytByte = (byte)(bytConfig1 & 0x03);
 				switch (bytByte)
@@ -909,7 +909,7 @@ namespace Lanlerix
 					{
 						j = Main.gByteField[checked(iAudioIndex + 15)];
 					}
-					tnSAT = tnChannel.Nodes[j];
+					tnSAT = tnSats.Nodes[j];
 					tnTransponder = Main.LookUpTransponder(tnSAT, sName);
 				}
 				if (ndChild.ImageIndex == 4 | ndChild.ImageIndex == 5)
@@ -1020,7 +1020,7 @@ namespace Lanlerix
 
 			Main.StatusProgressBar.Minimum = checked(Main.StatusProgressBar.Maximum - 1);
 			Main.StatusProgressBar.Visible = false;
-			int iSatCount = tnChannel.Nodes.Count;
+			int iSatCount = tnSats.Nodes.Count;
 			int iTransCount = coll.Count;
 			int iChannelCount = checked(Main.gridAlle.Rows.Count - 1);
 			bool bLoad = true;
