@@ -1578,7 +1578,7 @@ namespace Lanlerix
 		public int CreateServiceProvidersListe()
 		{
 			TreeNode noteAlt;
-			int iHashCode, i;
+			int iValue, i;
 			int k;
 			string strProvider;
 
@@ -1589,29 +1589,29 @@ namespace Lanlerix
 			foreach (var sProv in colUsedProvider)
 			{
 				strProvider = Conversions.ToString(sProv);
-				iHashCode = Conversions.ToInteger(colProvIndex[strProvider]);
+				iValue = Conversions.ToInteger(colProvIndex[strProvider]);
 				My.MyProject.Forms.Main.gByteField[k] =3 ;
-				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iHashCode >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iValue & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iValue >> 8 & 0xFF);
 				noteAlt =My.MyProject.Forms.Main.LookUpProvider(strProvider);
 				if ((noteAlt.Nodes.Count > 2))
 				{
-					iHashCode = 0;
+					iValue = 0;
 					for (i = 2; i <= noteAlt.Nodes.Count - 1; i++)
 					{
-						iHashCode += noteAlt.Nodes[i].Nodes[0].Nodes.Count;
-						iHashCode += noteAlt.Nodes[i].Nodes[1].Nodes.Count;
+						iValue += noteAlt.Nodes[i].Nodes[0].Nodes.Count;
+						iValue += noteAlt.Nodes[i].Nodes[1].Nodes.Count;
 					}
 				}
 				else
 				{
-					iHashCode = 0;
+					iValue = 0;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(iHashCode >> 8 & 0xFF);
-				iHashCode = (strProvider.Length + 1) * 2;
-				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(iHashCode >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iValue & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(iValue >> 8 & 0xFF);
+				iValue = (strProvider.Length + 1) * 2;
+				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(iValue & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(iValue >> 8 & 0xFF);
 
 				for (i = 1; i <= strProvider.Length; i++)
 				{
