@@ -851,7 +851,6 @@ namespace Lanlerix
 		}
 		public bool GetData()
 		{
-			var result = default(bool);
 			var i = default(int);
 
 			var strName = "";
@@ -903,9 +902,8 @@ namespace Lanlerix
 				blnFlag = true;
 				My.MyProject.Forms.Main.UpdateStatusChannelLoad(ref iSats, ref iTrans, ref iChannels, ref blnFlag);
 				this.MagicNumber = Conversions.ToInteger(this.GetMagicNumberFromMapChKey());
-				result = true;
 				this.zip.Dispose();
-				return result;
+				return true;
 			}
 
 			ze.Extract(Conversions.ToString(this.strTempPath), ExtractExistingFileAction.OverwriteSilently);
@@ -929,9 +927,8 @@ namespace Lanlerix
 				iChannels = 0;
 				blnFlag = true;
 				My.MyProject.Forms.Main.UpdateStatusChannelLoad(ref iSats, ref iTrans, ref iChannels, ref blnFlag);
-				result = true;
 				this.zip.Dispose();
-				return result;
+				return true;
 			}
 
 			ze.Extract(Conversions.ToString(this.strTempPath), ExtractExistingFileAction.OverwriteSilently);
@@ -981,9 +978,8 @@ namespace Lanlerix
 			}
 			if (this.colTransNumber.Count == 0)
 			{
-				result = MagicNumber != 0;
 				this.zip.Dispose();
-				return result;
+				return MagicNumber != 0;
 			}
 			// Lese die ChannelListe
 			strName = "map-SateD";
@@ -1006,9 +1002,8 @@ namespace Lanlerix
 					else
 					{
 						Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical, Main.strAppsTitle);
-						result = false;
 						zip.Dispose();
-						return result;
+						return false;
 					}
 				}
 			}
@@ -1021,10 +1016,9 @@ namespace Lanlerix
 			blnFlag = true;
 			My.MyProject.Forms.Main.UpdateStatusChannelLoad(ref iSats, ref iTrans, ref iChannels, ref blnFlag);
 			My.MyProject.Forms.Main.GridsJustieren();
-			result = true;
 			zip.Dispose();
 
-			return result;
+			return true;
 		}
 		public int PutData()
 		{
