@@ -318,8 +318,7 @@ namespace Lanlerix
 		{
 			string strFEC = "";
 
-			var switchExpr = iFec;
-			switch (switchExpr)
+			switch (iFec)
 			{
 				case 0:
 					{
