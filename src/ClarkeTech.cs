@@ -70,7 +70,6 @@ namespace Lanlerix
 
 		public TreeNode FindChannelByIndex(int iProgStart, int iTransStart, int iIndex)
 		{
-            TreeNode result;
             int i;
             int iName;
             string Program = "";
@@ -111,9 +110,7 @@ namespace Lanlerix
             TreeNode tnSat = Main.SatView.Nodes[0].Nodes[Main.gByteField[i]];
 
             tnSat = Main.FindChannel(tnSat, Program);
-            result = tnSat;
-
-            return result;
+            return tnSat;
         }
 
         //'    
@@ -121,7 +118,6 @@ namespace Lanlerix
 
         public int Read(object strFileName)
 		{
-			int result;
 			string sMagic;
 			int iRC;
 			int i;
@@ -162,8 +158,7 @@ namespace Lanlerix
 			{
 				iRC = 0;
 			}
-			result = iRC;
-			return result;
+			return iRC;
 		}
 
 		//'    
@@ -171,8 +166,7 @@ namespace Lanlerix
 
 		public bool GetData()
 		{
-            bool result;
-            TreeNode tnChannel = Main.SatView.Nodes[0];
+            TreeNode tnSats = Main.SatView.Nodes[0];
             int iRC;
             int i;
             int j;
@@ -184,10 +178,10 @@ namespace Lanlerix
 			FileType = Main.gByteField[8];
             int year = unchecked((int)Main.gByteField[9]);
             year = checked(year + 1872);
-            int month;
-            int day = unchecked((int)Main.gByteField[10]);
-            month = unchecked((int)Main.gByteField[11]);
-            strDate = month.ToString() + "." + day.ToString() + "." + year.ToString();
+            int day;
+            int month = unchecked((int)Main.gByteField[10]);
+            day = unchecked((int)Main.gByteField[11]);
+            strDate = day.ToString() + "." + month.ToString() + "." + year.ToString();
             k = 17;
 			iRC = FileType == 1 ? 530 : 538;
 			Main.SATURL Sat = default(Main.SATURL);
@@ -221,7 +215,7 @@ namespace Lanlerix
 			ushort usPcrId;
 			ushort usAudioID;
 			ushort usProgramID;
-			ushort usLang;
+			ushort usCAMask;
 			int iAudioIndex;
 			byte bstd;
             byte bEnc;
@@ -453,7 +447,7 @@ namespace Lanlerix
 				{
 					bMitTerrestrial = true;
 					iRC = checked(iRC + j + 4 + 1);
-					tnChannel.Nodes.Add(Main.CreateTerresticalTree());
+					tnSats.Nodes.Add(Main.CreateTerresticalTree());
 				}
 				else
 				{
@@ -473,23 +467,23 @@ namespace Lanlerix
 			for (i = 0; i <= iLoop1; i++)
 			{
 				usTemp16 = Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
-				usTemp16b = checked((ushort)Main.MakeUShort(Main.gByteField[k + 2], Main.gByteField[k + 3]));
+				usTemp16b = checked(Main.MakeUShort(Main.gByteField[k + 2], Main.gByteField[k + 3]));
 				bytConfig1 = Main.gByteField[checked(k + 4)];
 				bytConfig2 = Main.gByteField[checked(k + 5)];
 				bytByte = Main.gByteField[checked(k + 6)];
-				usPMT = checked((ushort)Main.MakeUShort(Main.gByteField[k + 7], Main.gByteField[k + 8]));
-				usPCR = checked((ushort)Main.MakeUShort(Main.gByteField[k + 9], Main.gByteField[k + 10]));
+				usPMT = checked(Main.MakeUShort(Main.gByteField[k + 7], Main.gByteField[k + 8]));
+				usPCR = checked(Main.MakeUShort(Main.gByteField[k + 9], Main.gByteField[k + 10]));
 
 				if (bytByte == 0x40)
 				{
-					bytByte = checked((byte)(tnChannel.Nodes.Count - 1));
+					bytByte = checked((byte)(tnSats.Nodes.Count - 1));
 					bDVBT = true;
 				}
 				else
 				{
 					bDVBT = false;
 				}
-				tnSAT = tnChannel.Nodes[bytByte];
+				tnSAT = tnSats.Nodes[bytByte];
 				tnBand = tnSAT.Nodes[3];
 				bytByte = (byte)(bytConfig1 & 0x03);
 				switch (bytByte)
@@ -752,7 +746,7 @@ namespace Lanlerix
 						{
 							sName = Conversions.ToString(Lng("strLanguagesLong", bstd));
 						}
-						usAudioID = checked((ushort)Main.MakeUShort(Main.gByteField[k + j + iAudioIndex * 2], Main.gByteField[k + j + iAudioIndex * 2 + 1]));
+						usAudioID = checked(Main.MakeUShort(Main.gByteField[k + j + iAudioIndex * 2], Main.gByteField[k + j + iAudioIndex * 2 + 1]));
 						if (usAudioID > 16384)
 						{
 							usAudioID = checked((ushort)(usAudioID & 0x3FFF));
@@ -773,7 +767,7 @@ namespace Lanlerix
 				k = checked(k + 1);
 				if (j > 0)
 				{
-					usPMT = checked((ushort)Main.MakeUShort(Main.gByteField[k + 1], Main.gByteField[k + 2]));
+					usPMT = checked(Main.MakeUShort(Main.gByteField[k + 1], Main.gByteField[k + 2]));
 					if (usPMT > 16384)
 					{
 						usPMT = checked((ushort)(usPMT & 0x3FFF));
@@ -790,7 +784,7 @@ namespace Lanlerix
 					tnTeletext = null;
 				}
 
-				usLang = checked((ushort)Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]));
+				usCAMask = checked(Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]));
 				k = checked(k + 3);
 				k = checked(k + 1);
 				bEnc = Main.gByteField[k];
@@ -809,14 +803,14 @@ namespace Lanlerix
 						ndChild.ImageIndex = 5;
 						ndChild.SelectedImageIndex = 5;
 					}
-					if (usLang > 0)
+					if (usCAMask > 0)
 					{
 						iMask = 1;
 
 						iAudioIndex = 0;
 						do
 						{
-							if ((usLang & iMask) > 0)
+							if ((usCAMask & iMask) > 0)
 							{
 								sName = strEncryption[iAudioIndex];
 								tnChild = new TreeNode(sName, 9, 9);
@@ -857,7 +851,7 @@ namespace Lanlerix
 				{
 					k = checked(k + 2);
 				}
-				usPCR = (ushort)Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
+				usPCR = Main.MakeUShort(Main.gByteField[k], Main.gByteField[checked(k + 1)]);
 				k = checked(k + 2);
 
 				// look up transponder where it belongs to...
@@ -915,7 +909,7 @@ namespace Lanlerix
 					{
 						j = Main.gByteField[checked(iAudioIndex + 15)];
 					}
-					tnSAT = tnChannel.Nodes[j];
+					tnSAT = tnSats.Nodes[j];
 					tnTransponder = Main.LookUpTransponder(tnSAT, sName);
 				}
 				if (ndChild.ImageIndex == 4 | ndChild.ImageIndex == 5)
@@ -1026,15 +1020,14 @@ namespace Lanlerix
 
 			Main.StatusProgressBar.Minimum = checked(Main.StatusProgressBar.Maximum - 1);
 			Main.StatusProgressBar.Visible = false;
-			int iSatCount = tnChannel.Nodes.Count;
+			int iSatCount = tnSats.Nodes.Count;
 			int iTransCount = coll.Count;
 			int iChannelCount = checked(Main.gridAlle.Rows.Count - 1);
 			bool bLoad = true;
 			Main.UpdateStatusChannelLoad(ref iSatCount, ref iTransCount, ref iChannelCount, ref bLoad);
 			coll.Clear();
 			collFav.Clear();
-			result = true;
-			return result;
+			return true;
 		}
 
 
@@ -1042,17 +1035,15 @@ namespace Lanlerix
 
 		public byte CreateCRC(int ilen)
 		{
-			byte result;
 			short sChecksum = 0;
 
 			int iLoop0 = checked(ilen - 2);
 			for (int i = 0; i <= iLoop0; i++)
 			{
-				sChecksum = checked((short)(((short)sChecksum + Main.gByteField[i]) & 0xFF));
+				sChecksum = checked((short)((sChecksum + Main.gByteField[i]) & 0xFF));
 			}
 			sChecksum = checked((short)(sChecksum + 1));
-			result = checked((byte)(sChecksum & 0xFF));
-			return result;
+			return checked((byte)(sChecksum & 0xFF));
 		}
 
 		//'    
@@ -1060,7 +1051,6 @@ namespace Lanlerix
 
 		public int PutData()
 		{
-			int result;
             int iRC;
             int i;
 
@@ -1950,10 +1940,10 @@ namespace Lanlerix
 
 			Main.gByteField[iRC] = 16;
 
-			int iFavGroup;
-			int iFavLenAll;
-			iFavGroup = 0;
-			iFavLenAll = 0;
+			int iFavLenTV;
+			int iFavLenRadio;
+			iFavLenTV = 0;
+			iFavLenRadio = 0;
 			iRC = checked(iRC + 1);
 			j = 1;
 			do
@@ -1970,8 +1960,8 @@ namespace Lanlerix
 
 				gridFav = (DataGridView)Main.colGrids[j];
 
-				iFavGroup = 0;
-				iFavLenAll = 0;
+				iFavLenTV = 0;
+				iFavLenRadio = 0;
 				int loopFrom12 = checked(gridFav.Rows.Count - 2);
 				i2 = 0;
 				while (i2 <= loopFrom12)
@@ -1979,16 +1969,16 @@ namespace Lanlerix
 					sType = Conversions.ToString(gridFav.Rows[i2].Cells[3].Value);
 					if (Operators.ConditionalCompareObjectEqual(sType, Lng("gstrTV"), false))
 					{
-						iFavGroup = checked(iFavGroup + 1);
+						iFavLenTV = checked(iFavLenTV + 1);
 					}
 					else
 					{
-						iFavLenAll = checked(iFavLenAll + 1);
+						iFavLenRadio = checked(iFavLenRadio + 1);
 					}
 					i2 = checked(i2 + 1);
 				}
-				Main.gByteField[iRC] = checked((byte)(iFavGroup & 0xFF));
-				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavGroup >> 8 & 0xFF));
+				Main.gByteField[iRC] = checked((byte)(iFavLenTV & 0xFF));
+				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavLenTV >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
 
 				//write TV
@@ -2019,8 +2009,8 @@ namespace Lanlerix
 				}
 
 				// Write length of radio
-				Main.gByteField[iRC] = checked((byte)(iFavLenAll & 0xFF));
-				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavLenAll >> 8 & 0xFF));
+				Main.gByteField[iRC] = checked((byte)(iFavLenRadio & 0xFF));
+				Main.gByteField[checked(iRC + 1)] = checked((byte)(iFavLenRadio >> 8 & 0xFF));
 				iRC = checked(iRC + 2);
 
 				// Write Radio
@@ -2070,8 +2060,7 @@ namespace Lanlerix
 			Main.UpdateStatusChannelLoad(ref iSatCount, ref iTransSaved, ref iChannelCount, ref bLoad);
 			sats2save.Clear();
 			transcomp.Clear();
-			result = iRC;
-			return result;
+			return iRC;
 		}
 
 		//'    
@@ -2079,7 +2068,6 @@ namespace Lanlerix
 
 		public ushort GetEncryptionID(string strCrypt)
 		{
-			ushort result;
 			int i = 0;
 			do
 			{
@@ -2093,20 +2081,19 @@ namespace Lanlerix
 			{
 				i = 15;
 			}
-			result = checked((ushort)((ushort)1 << i));
-			return result;
+			return checked((ushort)(1 << i));
 		}
 
 		public void WriteDVBTTransponder(TreeNode tnTrans, ref int iRom)
 		{
 			int iPos;
 			string sName;
-			int iBandbreite;
+			int iFrequenz;
 
 			sName = tnTrans.Text;
 			iPos = Strings.InStr(sName, " ", CompareMethod.Text);
 			sName = Strings.Mid(sName, 1, checked(iPos - 1));
-			iBandbreite = checked((int)Math.Round(Conversion.Val(sName) * 10.0));
+			iFrequenz = checked((int)Math.Round(Conversion.Val(sName) * 10.0));
 
 			sName = tnTrans.Nodes[1].Text;
 			if (Strings.InStr(sName, "5", CompareMethod.Text) > 0)
@@ -2127,8 +2114,8 @@ namespace Lanlerix
 			}
 
 			// Write Bin
-			Main.gByteField[iRom] = checked((byte)(iBandbreite & 0xFF));
-			Main.gByteField[checked(iRom + 1)] = checked((byte)(iBandbreite >> 8 & 0xFF));
+			Main.gByteField[iRom] = checked((byte)(iFrequenz & 0xFF));
+			Main.gByteField[checked(iRom + 1)] = checked((byte)(iFrequenz >> 8 & 0xFF));
 			Main.gByteField[checked(iRom + 2)] = checked((byte)(iPos & 0xFF));
 
 

@@ -55,7 +55,7 @@ namespace Lanlerix
                 //Einlesen als Binärdatei durchs Schaltstellenmodul
                 //Files like ValyD(Binary) or AlexD(Textfiles)
 
-                int result = (int)Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "Read", new object[] {
+                int result = Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "Read", new object[] {
                     dlgOpenFile.FileName
                 }, null, null, null));
 
@@ -63,7 +63,7 @@ namespace Lanlerix
 
                 if (result == 0)
                 {
-                    Interaction.MsgBox((object)NewLateBinding.LateGet(LngSource, null, "gmsgFormatErr", new object[] {}, null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, Main.strAppsTitle);
+                    Interaction.MsgBox(NewLateBinding.LateGet(LngSource, null, "gmsgFormatErr", new object[] {}, null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, Main.strAppsTitle);
                 }
 
                 else
@@ -91,13 +91,9 @@ namespace Lanlerix
         public int GetID(string strTemp)
         {
             //Extrahiert die Kanalnummer aus dem Eintrag "Text: Value"
-            int result;
-
             int cnt = Strings.InStr(strTemp, ":", CompareMethod.Text);
             strTemp = Strings.Mid(strTemp, cnt + 2, strTemp.Length - 2);
-            result = (int)Math.Round(Conversion.Val(strTemp));
-
-            return result;
+            return (int)Math.Round(Conversion.Val(strTemp));
         }
 
         private void ExtractDataFromChannel(TreeNode tnChan, ref string strRadioTV, ref string strSprache, ref string strCrypt)
@@ -211,12 +207,12 @@ namespace Lanlerix
             }
             
             AtRow -= 1;
-            gridTab.Rows[AtRow].Cells[0].Value = (Image)iLogo;
-            gridTab.Rows[AtRow].Cells[1].Value = (string)strNr;
-            gridTab.Rows[AtRow].Cells[2].Value = (string)strService;
-            gridTab.Rows[AtRow].Cells[3].Value = (string)strRadioTV;
-            gridTab.Rows[AtRow].Cells[4].Value = (string)strSprache;
-            gridTab.Rows[AtRow].Cells[5].Value = (string)strCrypt;
+            gridTab.Rows[AtRow].Cells[0].Value = iLogo;
+            gridTab.Rows[AtRow].Cells[1].Value = strNr;
+            gridTab.Rows[AtRow].Cells[2].Value = strService;
+            gridTab.Rows[AtRow].Cells[3].Value = strRadioTV;
+            gridTab.Rows[AtRow].Cells[4].Value = strSprache;
+            gridTab.Rows[AtRow].Cells[5].Value = strCrypt;
         }
         #endregion
 
@@ -250,7 +246,7 @@ namespace Lanlerix
         #region Neue Liste erzeugen
         private void mnuDateiNeueListe_Click(System.Object sender, System.EventArgs e)
         {
-            TreeNode tn = (TreeNode)SatView.Nodes[0];
+            TreeNode tn = SatView.Nodes[0];
 
             //Tabellenleeren
             System.Collections.IEnumerator ie = null;
@@ -273,7 +269,7 @@ namespace Lanlerix
             gridAlle.Rows.Clear();
 
             //Anzahl der Listen in der Senderdatenbank
-            int noOfFavorites = (int)Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "NoOfFavorits", new object[] {}, null, null, null));
+            int noOfFavorites = Conversions.ToInteger(NewLateBinding.LateGet(SatRom, null, "NoOfFavorits", new object[] {}, null, null, null));
 
             //Tabs auf Standartwert zurücksetzen;
             for (int i = 1; i <= noOfFavorites; i++)
@@ -311,8 +307,6 @@ namespace Lanlerix
         #region Create terrestical tree
         public TreeNode CreateTerresticalTree()
         {
-            TreeNode result;
-
             TreeNode tnTerre = new System.Windows.Forms.TreeNode("Terrestrial", Main.bmpAntenne, Main.bmpAntenne);
 
             TreeNode tnConfEdit = new System.Windows.Forms.TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrConfiguration", new object[] {}, null, null, null)), 2, 2);
@@ -363,8 +357,8 @@ namespace Lanlerix
             tnNode = new System.Windows.Forms.TreeNode(Conversions.ToString(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gstrBandbreite", new object[] {}, null, null, null), ": 8 MHz")), 2, 2);
             tnTrans.Nodes.Add(tnNode);
 
-            //U19 474 Iconnummer 21 8Mhz       
-            for (int Connum = Main.bmpWeb, Frequenz = 474; Frequenz <= 858; Connum++, Frequenz += 8)
+            //U19 474 Kanalnummer 21 8Mhz       
+            for (int Connum = 21, Frequenz = 474; Frequenz <= 858; Connum++, Frequenz += 8)
             {
                 tnTrans = tnConfEdit.Nodes.Add(Frequenz.ToString() + " MHz", Frequenz.ToString() + " MHz", 3, 3);
                 tnNode = new System.Windows.Forms.TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gstrChannel", new object[] {}, null, null, null), ": "), Connum.ToString())), 2, 2);
@@ -372,8 +366,7 @@ namespace Lanlerix
                 tnNode = new System.Windows.Forms.TreeNode(Conversions.ToString(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gstrBandbreite", new object[] {}, null, null, null), ": 8 MHz")), 2, 2);
                 tnTrans.Nodes.Add(tnNode);
             }
-            result = tnTerre;
-            return result;
+            return tnTerre;
         }
         #endregion
 
@@ -381,7 +374,7 @@ namespace Lanlerix
         #region Button for adding terrestrical services 
         private void btnAddTerres_Click(System.Object sender, System.EventArgs e)
         {
-            TreeNode tnSatRoot = (TreeNode)SatView.Nodes[0];
+            TreeNode tnSatRoot = SatView.Nodes[0];
 
             TreeNode tnAdd = CreateTerresticalTree();
             TreeNode tnLast = tnSatRoot.LastNode;
@@ -415,7 +408,7 @@ namespace Lanlerix
                 }
                 else
                 {
-                    tnSatRoot.Nodes.Add((TreeNode)(TreeNode)tnAdd);
+                    tnSatRoot.Nodes.Add(tnAdd);
                 }
             }
             else
@@ -451,7 +444,7 @@ namespace Lanlerix
                     ProjectData.SetProjectError(exErr);
                     System.IO.IOException ex = exErr;
 
-                    Interaction.MsgBox(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject((object)(dlgSaveFile.FileName + " "), NewLateBinding.LateGet(LngSource, null, "gmsgNotUsable", new object[] {}, null, null, null)), '\r'), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgLocked", new object[] {}, null, null, null)), MsgBoxStyle.Critical, null);
+                    Interaction.MsgBox(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(dlgSaveFile.FileName + " ", NewLateBinding.LateGet(LngSource, null, "gmsgNotUsable", new object[] {}, null, null, null)), '\r'), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgLocked", new object[] {}, null, null, null)), MsgBoxStyle.Critical, null);
 
                     ProjectData.ClearProjectError();
                     return;
@@ -494,7 +487,7 @@ namespace Lanlerix
             }
             else
             {
-                if (Interaction.MsgBox(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgEmptyList", new object[] {}, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] {}, null, null, null)), MsgBoxStyle.OkCancel | MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.Question, Main.strAppsTitle) == MsgBoxResult.Yes)
+                if (Interaction.MsgBox(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgEmptyList", new object[] {}, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] {}, null, null, null)), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, Main.strAppsTitle) == MsgBoxResult.Yes)
                 {
                     System.Collections.IEnumerator ie = null;
                     gridAlle.Rows.Clear();

@@ -42,7 +42,6 @@ namespace Lanlerix
 
 		string SelectChannelFile()
 		{
-			var result = default(string);
 			string strName = "";
 			int iRecLen;
 			dlgAuswahl dlg = new dlgAuswahl();
@@ -61,8 +60,7 @@ namespace Lanlerix
 			}
 			else
 			{
-				result = "";
-				return result;
+				return "";
 			}
 
 			foreach (var Value in colFiles)
@@ -84,20 +82,17 @@ namespace Lanlerix
 					strName = "";
 				}
 			}
-			result = strName;
-			return result;
+			return strName;
 		}
 		public int Read(string strFileName)
 		{
-			var result = default(int);
 			if (Ionic.Zip.ZipFile.IsZipFile(strFileName) == false) return 0;
 			zip = Ionic.Zip.ZipFile.Read(strFileName);
 			colFiles = zip.EntryFileNames;
 			if (colFiles.Contains("FineTune_Digital") == false | colFiles.Contains("map-ChKey") == false)
 			{
 				zip.Dispose();
-				result = 0;
-				return result;
+				return 0;
 			}
 
 			this.iProvMax = 0;
@@ -116,8 +111,7 @@ namespace Lanlerix
 			this.MagicNumber = 0;
 			this.strSCMName = strFileName;
 			this.GetData();
-			result = colFiles.Count;
-			return result;
+			return colFiles.Count;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		public void Write(string strZipFileName)
@@ -139,15 +133,14 @@ namespace Lanlerix
 				}
 				else
 				{
-					Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, "LanleRix - Wizard of Channel Tables");
+					Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, Main.strAppsTitle);
 					dlg.Dispose();
 					return;
 				}
 
 				zip = new Ionic.Zip.ZipFile();
 				My.MyProject.Forms.Main.gByteField = new byte[68 + 1];
-				var iLen = 0;
-				iLen = CreateFineTune();
+				var iLen = CreateFineTune();
 				if ((iLen > 0))
 				{
 					strName = Conversions.ToString(Operators.AddObject(this.strTempPath, "FineTune_Digital"));
@@ -189,8 +182,7 @@ namespace Lanlerix
 				zip = Ionic.Zip.ZipFile.Read(strZipFileName);
 			}
 
-			var iChannelLen = default(int);
-			iChannelLen = CreateChannelListe();
+			var iChannelLen = CreateChannelListe();
 			strName = Conversions.ToString(Operators.AddObject(strTempPath, "map-SateD"));
 			oFile = File.Open(strName, FileMode.OpenOrCreate);
 			oFile.Write(My.MyProject.Forms.Main.gByteField, 0, iChannelLen);
@@ -262,8 +254,7 @@ namespace Lanlerix
 		private void ExtractSatellites(int iFilelen)
 		{
 			var iProz = My.MyProject.Forms.Main.StatusProgressBar.Value;
-			var k = 0;
-			k = 4;
+			var k = 4;
 			this.MagicNumber = My.MyProject.Forms.Main.Make4Byte(My.MyProject.Forms.Main.gByteField[0], My.MyProject.Forms.Main.gByteField[1], My.MyProject.Forms.Main.gByteField[2], My.MyProject.Forms.Main.gByteField[3]);
 			this.colSatIndex.Clear();
 			short iAsc;
@@ -271,8 +262,7 @@ namespace Lanlerix
 			while (k < iFilelen)
 			{
 				var i = My.MyProject.Forms.Main.Make4Byte(My.MyProject.Forms.Main.gByteField[k + 1], My.MyProject.Forms.Main.gByteField[k + 2], My.MyProject.Forms.Main.gByteField[k + 3], My.MyProject.Forms.Main.gByteField[k + 4]);
-				int iSatidx = default(int);
-				iSatidx = i;
+				int iSatidx = i;
 				if (this.iSatIdxMax < iSatidx)
 				{
 					this.iSatIdxMax = iSatidx;
@@ -326,11 +316,9 @@ namespace Lanlerix
 		}
 		public string Fec2String(int iFec)
 		{
-			var result = default(string);
 			string strFEC = "";
 
-			var switchExpr = iFec;
-			switch (switchExpr)
+			switch (iFec)
 			{
 				case 0:
 					{
@@ -403,13 +391,11 @@ namespace Lanlerix
 						break;
 					}
 			}
-			result = strFEC;
-			return result;
+			return strFEC;
 		}
 
 		public string Mode2String(int iMode)
 		{
-			var result = default(string);
 			var strMode = "";
 			if ((iMode < 0))
 			{
@@ -419,8 +405,7 @@ namespace Lanlerix
 			{
 				strMode = strUebertragungsarten[iMode];
 			}
-			result = strMode;
-			return result;
+			return strMode;
 		}
 		public void ExtractTransponder(int iFileLen)
 		{
@@ -493,7 +478,7 @@ namespace Lanlerix
 			TreeNode nodeProv = null;
 			TreeNode noteSatlst = null;
 			var iPointer = default(int);
-			int j, m, n, o, p, iFNolen;
+			int j, m, n, o, p, iAsc;
 			int iProz = default;
 			var iSort = default(short);
 			short iLock;
@@ -549,14 +534,14 @@ namespace Lanlerix
 					{
 						var sPunkt2 = k + j1 * 2 + 36;
 
-						iFNolen = My.MyProject.Forms.Main.gByteField[sPunkt2];
-						iFNolen = My.MyProject.Forms.Main.gByteField[k + j1 * 2 + 37] + iFNolen * 256;
-						if (iFNolen == 0)
+						iAsc = My.MyProject.Forms.Main.gByteField[sPunkt2];
+						iAsc = My.MyProject.Forms.Main.gByteField[k + j1 * 2 + 37] + iAsc * 256;
+						if (iAsc == 0)
 						{
 							break;
 						}
 
-						strSender = strSender + Conversions.ToString(Strings.ChrW(iFNolen));
+						strSender = strSender + Conversions.ToString(Strings.ChrW(iAsc));
 					}
 					if (strSender.Length == 0)
 					{
@@ -811,9 +796,7 @@ namespace Lanlerix
 				}
 				if (this.colProvIndex.Contains(strSender) == false)
 				{
-					int iPos = default(int);
-					iPos = iProviderPosition;
-					this.colProvIndex.Add(iPos, strSender);
+					this.colProvIndex.Add(iProviderPosition, strSender);
 				}
 				k += 108;
 				iProz += 108;
@@ -867,7 +850,6 @@ namespace Lanlerix
 		}
 		public bool GetData()
 		{
-			var result = default(bool);
 			var i = default(int);
 
 			var strName = "";
@@ -919,9 +901,8 @@ namespace Lanlerix
 				blnFlag = true;
 				My.MyProject.Forms.Main.UpdateStatusChannelLoad(ref iSats, ref iTrans, ref iChannels, ref blnFlag);
 				this.MagicNumber = Conversions.ToInteger(this.GetMagicNumberFromMapChKey());
-				result = true;
 				this.zip.Dispose();
-				return result;
+				return true;
 			}
 
 			ze.Extract(Conversions.ToString(this.strTempPath), ExtractExistingFileAction.OverwriteSilently);
@@ -945,9 +926,8 @@ namespace Lanlerix
 				iChannels = 0;
 				blnFlag = true;
 				My.MyProject.Forms.Main.UpdateStatusChannelLoad(ref iSats, ref iTrans, ref iChannels, ref blnFlag);
-				result = true;
 				this.zip.Dispose();
-				return result;
+				return true;
 			}
 
 			ze.Extract(Conversions.ToString(this.strTempPath), ExtractExistingFileAction.OverwriteSilently);
@@ -997,9 +977,8 @@ namespace Lanlerix
 			}
 			if (this.colTransNumber.Count == 0)
 			{
-				result = MagicNumber != 0;
 				this.zip.Dispose();
-				return result;
+				return MagicNumber != 0;
 			}
 			// Lese die ChannelListe
 			strName = "map-SateD";
@@ -1021,10 +1000,9 @@ namespace Lanlerix
 					}
 					else
 					{
-						Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical, "LanleRix - Wizard of Channel Tables");
-						result = false;
+						Interaction.MsgBox(NewLateBinding.LateGet(My.MyProject.Forms.Main.LngSource, null, "gmsgSerieMissing", new object[0], null, null, null), MsgBoxStyle.Critical, Main.strAppsTitle);
 						zip.Dispose();
-						return result;
+						return false;
 					}
 				}
 			}
@@ -1037,19 +1015,16 @@ namespace Lanlerix
 			blnFlag = true;
 			My.MyProject.Forms.Main.UpdateStatusChannelLoad(ref iSats, ref iTrans, ref iChannels, ref blnFlag);
 			My.MyProject.Forms.Main.GridsJustieren();
-			result = true;
 			zip.Dispose();
 
-			return result;
+			return true;
 		}
 		public int PutData()
 		{
-			var result = default(int);
-			return result;
+			return 0;
 		}
 		public byte CreateChannelCRC(int von, int bis)
 		{
-			var result = default(byte);
 			short iCRC;
 			iCRC = 0;
 			int i;
@@ -1057,12 +1032,10 @@ namespace Lanlerix
 			{
 				iCRC = (short)(((short)(iCRC + My.MyProject.Forms.Main.gByteField[i])) & 0xFFL);
 			}
-			result = (byte)(iCRC & 0xFFL);
-			return result;
+			return (byte)(iCRC & 0xFFL);
 		}
 		public int CreateSatListe()
 		{
-			var result = default(int);
 			var k = 0;
 			string s;
 			TreeNode noteAlt;
@@ -1083,14 +1056,14 @@ namespace Lanlerix
 			i = colUsedSats.Count * 145 + 4;
 			My.MyProject.Forms.Main.gByteField = new byte[i + 1 + 1];
 			My.MyProject.Forms.Main.gByteFieldLen = MagicNumber & 0xFF;
-			My.MyProject.Forms.Main.gByteField[0] = (byte)((int)MagicNumber & 0xFF);
-			My.MyProject.Forms.Main.gByteField[1] = (byte)((int)MagicNumber >> 8 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[2] = (byte)((int)MagicNumber >> 16 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[3] = (byte)((int)MagicNumber >> 24 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[0] = (byte)(MagicNumber & 0xFF);
+			My.MyProject.Forms.Main.gByteField[1] = (byte)(MagicNumber >> 8 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[2] = (byte)(MagicNumber >> 16 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[3] = (byte)(MagicNumber >> 24 & 0xFF);
 			k = 4;
 			foreach (TreeNode satAlt in colUsedSats)
 			{
-				noteAlt = (TreeNode)satAlt;
+				noteAlt = satAlt;
 				s = noteAlt.Text;
 				My.MyProject.Forms.Main.gByteField[k] = 0x55;
 				if (colIdxSatName.Contains(s))
@@ -1103,12 +1076,12 @@ namespace Lanlerix
 					j = nLast;
 					this.colIdxSatName.Add(nLast, noteAlt.Text);
 				}
-				My.MyProject.Forms.Main.gByteField[k + 1] = (byte)((int)j & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 1] = (byte)(j & 0xFF);
 				i = noteAlt.Nodes[3].GetNodeCount(false);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)i & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)((int)i >> 8 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)((int)i >> 16 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 8] = (byte)((int)i >> 24 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(i & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(i >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(i >> 16 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 8] = (byte)(i >> 24 & 0xFF);
 				if (s.Length > 64)
 				{
 					s = Strings.Left(s, 64);
@@ -1137,17 +1110,15 @@ namespace Lanlerix
 				s = Strings.Trim(s);
 				i = Strings.InStr(s, ".");
 				i = (int)Math.Round(Conversion.Val(Strings.Mid(s, 1, i - 1)) * 10.0 + Conversion.Val(Strings.Right(s, 1)));
-				My.MyProject.Forms.Main.gByteField[k + 141] = (byte)((int)i & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 142] = (byte)((int)i >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 141] = (byte)(i & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 142] = (byte)(i >> 8 & 0xFF);
 				k = k + 145;
 			}
-			result = k;
-			return result;
+			return k;
 
 		}
 		public int CreateTransponderListe()
 		{
-			var result = default(int);
 			var k = 0;
 			var iPointer = 0;
 			var t0 = 0;
@@ -1164,19 +1135,19 @@ namespace Lanlerix
 			My.MyProject.Forms.Main.gByteField = new byte[j0 + 855 + 1];
 			Array.Clear(My.MyProject.Forms.Main.gByteField, 0, j0 + 855);
 			My.MyProject.Forms.Main.gByteFieldLen = j0;
-			My.MyProject.Forms.Main.gByteField[0] = (byte)((int)this.MagicNumber & 0xFF);
-			My.MyProject.Forms.Main.gByteField[1] = (byte)((int)this.MagicNumber >> 8 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[2] = (byte)((int)this.MagicNumber >> 16 & 0xFF);
-			My.MyProject.Forms.Main.gByteField[3] = (byte)((int)this.MagicNumber >> 24 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[0] = (byte)(this.MagicNumber & 0xFF);
+			My.MyProject.Forms.Main.gByteField[1] = (byte)(this.MagicNumber >> 8 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[2] = (byte)(this.MagicNumber >> 16 & 0xFF);
+			My.MyProject.Forms.Main.gByteField[3] = (byte)(this.MagicNumber >> 24 & 0xFF);
 			k = 4;
 			foreach (TreeNode satAlt in colUsedSats)
 			{
-				noteAlt = (TreeNode)satAlt;
+				noteAlt = satAlt;
 				strGrp = noteAlt.Text;
 				// Alle Transponder dieses Satelliten
 				foreach (TreeNode trnAlt in noteAlt.Nodes[3].Nodes)
 				{
-					noteTransp = (TreeNode)trnAlt;
+					noteTransp = trnAlt;
 					// Ortung des Transpondersindex
 					if (this.colTransIndex.Contains(strGrp + "§" + noteTransp.Text))
 					{
@@ -1189,32 +1160,32 @@ namespace Lanlerix
 					}
 
 					My.MyProject.Forms.Main.gByteField[k] = 0x55;
-					My.MyProject.Forms.Main.gByteField[k + 1] = (byte)((int)iPointer & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)iPointer >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)iPointer >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)iPointer >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 1] = (byte)(iPointer & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iPointer >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iPointer >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iPointer >> 24 & 0xFF);
 					t0 = Conversions.ToInteger(this.colIdxSatName[strGrp]);
-					My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)t0 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 6] = (byte)((int)t0 >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 7] = (byte)((int)t0 >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 8] = (byte)((int)t0 >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(t0 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(t0 >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(t0 >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 8] = (byte)(t0 >> 24 & 0xFF);
 
 					i = Strings.InStr(noteTransp.Text, " ");
 					s = Strings.Left(noteTransp.Text, i - 1);
 					i = (int)Math.Round(Conversion.Val(s) * 1000.0);
-					My.MyProject.Forms.Main.gByteField[k + 9] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 10] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 11] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 12] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 9] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 10] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 11] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 12] = (byte)(i >> 24 & 0xFF);
 
 					s = noteTransp.Nodes[2].Text;
 					i = Strings.InStr(s, ":");
 					s = Strings.Mid(s, i + 2, s.Length - 2);
 					i = (int)Math.Round(Conversion.Val(s) * 1000.0);
-					My.MyProject.Forms.Main.gByteField[k + 13] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 14] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 15] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 16] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 13] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 14] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 15] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 16] = (byte)(i >> 24 & 0xFF);
 
 					if ((Strings.InStr(noteTransp.Text, "V")) > 0)
 					{
@@ -1235,10 +1206,10 @@ namespace Lanlerix
 							break;
 						i -= 1;
 					} while (i >= 0);
-					My.MyProject.Forms.Main.gByteField[k + 21] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 22] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 23] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 24] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 21] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 22] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 23] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 24] = (byte)(i >> 24 & 0xFF);
 
 					s = noteTransp.Nodes[3].Text;
 					i = Strings.InStr(s, ":");
@@ -1251,19 +1222,17 @@ namespace Lanlerix
 							break;
 						i -= 1;
 					} while (i >= 0);
-					My.MyProject.Forms.Main.gByteField[k + 25] = (byte)((int)i & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 26] = (byte)((int)i >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 27] = (byte)((int)i >> 16 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 28] = (byte)((int)i >> 24 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 25] = (byte)(i & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 26] = (byte)(i >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 27] = (byte)(i >> 16 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 28] = (byte)(i >> 24 & 0xFF);
 					k = k + 45;
 				}
 			}
-			result = k;
-			return result;
+			return k;
 		}
 		public int CreateChannelListe()
 		{
-			var result = default(int);
 
 			_ = My.MyProject.Forms.Main.SatView.Nodes[0];
 			int k = 0;
@@ -1273,7 +1242,7 @@ namespace Lanlerix
 			TreeNode noteSat;
 			TreeNode noteChan;
 			TreeNode noteTransp;
-			int j1, j2;
+			int j1;
 			var iRecord = default(int);
 			DataGridViewRow gridrow;
 			int k2;
@@ -1338,15 +1307,15 @@ namespace Lanlerix
 				{
 					j1 = 0xFFFF;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- AudioPID
 				int iOhneVID = Strings.InStr(noteChan.Nodes[3].Text, "VID", CompareMethod.Binary) == 1 ? 0 : 1;
 				int iOhneTT = Strings.InStr(noteChan.Nodes[4 - iOhneVID].Text, "Teletext", CompareMethod.Binary) == 1 ? 0 : 1;
 				sw = noteChan.Nodes[5 - iOhneVID - iOhneTT].Text;
 				j1 = My.MyProject.Forms.Main.GetID(sw) & 0x3FFF;
-				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(j1 >> 8 & 0xFF);
 				sw = noteChan.LastNode.Text;
 				noteTransp = My.MyProject.Forms.Main.LookUpTransponder( noteSat, sw);
 				// ------------- ist das ein 8PSK Kanal
@@ -1385,8 +1354,8 @@ namespace Lanlerix
 				// ------------- Transpondernummer
 				sw = noteChan.Nodes[0].Text;
 				j1 = My.MyProject.Forms.Main.GetID(sw);
-				My.MyProject.Forms.Main.gByteField[k + 16] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 17] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 16] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 17] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- Transponderindex
 				sw = s0 + "§" + noteTransp.Text;
 				if (this.colTransIndex.Contains(sw))
@@ -1404,8 +1373,8 @@ namespace Lanlerix
 				{
 					this.colUsedTransponder.Add(noteTransp, sw);
 				}
-				My.MyProject.Forms.Main.gByteField[k + 18] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 19] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 18] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 19] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- Satelitenindex
 				j1 = 0;
 				if ((this.colIdxSatName.Contains(noteSat.Text)))
@@ -1417,8 +1386,7 @@ namespace Lanlerix
 				{
 					this.iSatIdxMax += 1;
 					j1 = this.iSatIdxMax;
-					j2 = j1;
-					this.colIdxSatName.Add(j2, noteSat.Text);
+					this.colIdxSatName.Add(j1, noteSat.Text);
 				}
 				if ((this.colSatIndex.Contains(Conversions.ToString(j1))==false))
 				{
@@ -1428,16 +1396,16 @@ namespace Lanlerix
 				{
 					this.colUsedSats.Add(noteSat, noteSat.Text);
 				}
-				My.MyProject.Forms.Main.gByteField[k + 20] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 21] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 20] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 21] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- PCR
 				j1 =My.MyProject.Forms.Main.GetID(noteTransp.Nodes[5].Text);
 				if ((j1 == 0))
 				{
 					j1 = -1;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 24] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 25] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 24] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 25] = (byte)(j1 >> 8 & 0xFF);
 				// ------------- unbekannt
 				My.MyProject.Forms.Main.gByteField[k + 26] = (byte)(0 & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 27] = (byte)(0 & 0xFF);
@@ -1447,8 +1415,8 @@ namespace Lanlerix
 				{
 					j1 = -1;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 28] = (byte)((int)j1 & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 29] = (byte)((int)j1 >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 28] = (byte)(j1 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 29] = (byte)(j1 >> 8 & 0xFF);
 				My.MyProject.Forms.Main.gByteField[k + 30] = 255;
 				My.MyProject.Forms.Main.gByteField[k + 31] = 255;
 				My.MyProject.Forms.Main.gByteField[k + 32] = 255;
@@ -1496,8 +1464,8 @@ namespace Lanlerix
 					{
 						this.colUsedProvider.Add(sw, sw);
 					}
-					My.MyProject.Forms.Main.gByteField[k + 138] = (byte)((int)j1 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 138 + 1] = (byte)((int)j1 >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 138] = (byte)(j1 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 138 + 1] = (byte)(j1 >> 8 & 0xFF);
 				}
 
 				// Bilde Feld für FAV1-4
@@ -1517,10 +1485,10 @@ namespace Lanlerix
 						else
 						{
 							iRecord = gridrow.Index + 1;
-							My.MyProject.Forms.Main.gByteField[k + 140 + (j1 - 1) * 4] = (byte)((int)iRecord & 0xFF);
-							My.MyProject.Forms.Main.gByteField[k + 141 + (j1 - 1) * 4] = (byte)((int)iRecord >> 8 & 0xFF);
-							My.MyProject.Forms.Main.gByteField[k + 142 + (j1 - 1) * 4] = (byte)((int)iRecord >> 16 & 0xFF);
-							My.MyProject.Forms.Main.gByteField[k + 143 + (j1 - 1) * 4] = (byte)((int)iRecord >> 24 & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 140 + (j1 - 1) * 4] = (byte)(iRecord & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 141 + (j1 - 1) * 4] = (byte)(iRecord >> 8 & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 142 + (j1 - 1) * 4] = (byte)(iRecord >> 16 & 0xFF);
+							My.MyProject.Forms.Main.gByteField[k + 143 + (j1 - 1) * 4] = (byte)(iRecord >> 24 & 0xFF);
 						}
 					}
 				}
@@ -1567,15 +1535,13 @@ namespace Lanlerix
 				}
 
 			}
-			result = j;
-			return result;
+			return j;
 		}
 		public string LookupProviderName(string strSat, string strChan)
 		{
-			var result = default(string);
 			TreeNode nodeProv;
 
-			nodeProv = (TreeNode)My.MyProject.Forms.Main.SatView.Nodes[1];
+			nodeProv = My.MyProject.Forms.Main.SatView.Nodes[1];
 			foreach (TreeNode noteParent in nodeProv.Nodes)
 			{
 
@@ -1587,31 +1553,27 @@ namespace Lanlerix
 						{
 							if (Operators.CompareString(strChan, noteChild.Text, false) == 0)
 							{
-								result = noteParent.Text;
-								return result;
+								return noteParent.Text;
 							}
 						}
 						foreach (TreeNode noteChild in nodeChannel.Nodes[1].Nodes)
 						{
 							if (Operators.CompareString(strChan, noteChild.Text, false) == 0)
 							{
-								result = noteParent.Text;
-								return result;
+								return noteParent.Text;
 							}
 						}
 					}
 				}
 			}
-			result = "";
-			return result;
+			return "";
 		}
 		public int CreateServiceProvidersListe()
 		{
-			int result = default(int);
 			TreeNode noteAlt;
-			int iHashCode, i;
+			int iValue, i;
 			int k;
-			string iC2SProv;
+			string strProvider;
 
 			k = colUsedProvider.Count * 108 + 4;
 			My.MyProject.Forms.Main.gByteField = new byte[k + 1];
@@ -1619,40 +1581,39 @@ namespace Lanlerix
 			k = 0;
 			foreach (var sProv in colUsedProvider)
 			{
-				iC2SProv = Conversions.ToString(sProv);
-				iHashCode = Conversions.ToInteger(colProvIndex[iC2SProv]);
+				strProvider = Conversions.ToString(sProv);
+				iValue = Conversions.ToInteger(colProvIndex[strProvider]);
 				My.MyProject.Forms.Main.gByteField[k] =3 ;
-				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)((int)iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)((int)iHashCode >> 8 & 0xFF);
-				noteAlt =My.MyProject.Forms.Main.LookUpProvider(iC2SProv);
+				My.MyProject.Forms.Main.gByteField[k + 2] = (byte)(iValue & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 3] = (byte)(iValue >> 8 & 0xFF);
+				noteAlt =My.MyProject.Forms.Main.LookUpProvider(strProvider);
 				if ((noteAlt.Nodes.Count > 2))
 				{
-					iHashCode = 0;
+					iValue = 0;
 					for (i = 2; i <= noteAlt.Nodes.Count - 1; i++)
 					{
-						iHashCode += noteAlt.Nodes[i].Nodes[0].Nodes.Count;
-						iHashCode += noteAlt.Nodes[i].Nodes[1].Nodes.Count;
+						iValue += noteAlt.Nodes[i].Nodes[0].Nodes.Count;
+						iValue += noteAlt.Nodes[i].Nodes[1].Nodes.Count;
 					}
 				}
 				else
 				{
-					iHashCode = 0;
+					iValue = 0;
 				}
-				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)((int)iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)((int)iHashCode >> 8 & 0xFF);
-				iHashCode = (iC2SProv.Length + 1) * 2;
-				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)((int)iHashCode & 0xFF);
-				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)((int)iHashCode >> 8 & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 4] = (byte)(iValue & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 5] = (byte)(iValue >> 8 & 0xFF);
+				iValue = (strProvider.Length + 1) * 2;
+				My.MyProject.Forms.Main.gByteField[k + 6] = (byte)(iValue & 0xFF);
+				My.MyProject.Forms.Main.gByteField[k + 7] = (byte)(iValue >> 8 & 0xFF);
 
-				for (i = 1; i <= iC2SProv.Length; i++)
+				for (i = 1; i <= strProvider.Length; i++)
 				{
-					My.MyProject.Forms.Main.gByteField[k + 8 + (i - 1) * 2] = (byte)((int)iC2SProv[i - 1] >> 8 & 0xFF);
-					My.MyProject.Forms.Main.gByteField[k + 9 + (i - 1) * 2] = (byte)((int)iC2SProv[i - 1] & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 8 + (i - 1) * 2] = (byte)((int)strProvider[i - 1] >> 8 & 0xFF);
+					My.MyProject.Forms.Main.gByteField[k + 9 + (i - 1) * 2] = (byte)((int)strProvider[i - 1] & 0xFF);
 				}
 				k = k + 108;
 			}
-			result = k;
-			return result;
+			return k;
 		}
 
 		private int CreateMapChKey()
@@ -1701,8 +1662,7 @@ namespace Lanlerix
 					}
 			}
 			My.MyProject.Forms.Main.gByteField[3] = 0;
-			var result = 4;
-			return result;
+			return 4;
 		}
 
 		private int CreateCloneInfo()
@@ -1711,8 +1671,7 @@ namespace Lanlerix
 			My.MyProject.Forms.Main.gByteField[0] = (byte)'U';
 			My.MyProject.Forms.Main.gByteField[1] = (byte)'E';
 			My.MyProject.Forms.Main.gByteField[2] = (byte)'D';
-			var result = 68;
-			return result;
+			return 68;
 		}
 
 		private int CreateFineTune()
@@ -1786,8 +1745,7 @@ namespace Lanlerix
 				My.MyProject.Forms.Main.gByteField[((x) * (24) + 20)] = (byte)(x & 0xFF);
 			}
 
-			var result = 720;
-			return result;
+			return 720;
 		}
 	}
 }
