@@ -454,7 +454,7 @@ namespace Lanlerix
 
                     if (B > 0)
                     {
-                        P = Microsoft.VisualBasic.Strings.InStr(checked(B + bmpAntenne), strSite, "WIDTH=\"70\"", Microsoft.VisualBasic.CompareMethod.Text);
+                        P = Microsoft.VisualBasic.Strings.InStr(checked(B + 10), strSite, "WIDTH=\"70\"", Microsoft.VisualBasic.CompareMethod.Text);
                     }
 
                     // read URL
@@ -466,7 +466,7 @@ namespace Lanlerix
 
                     // read Position
                     B = Microsoft.VisualBasic.Strings.InStr(L, strSite, @"&deg", Microsoft.VisualBasic.CompareMethod.Text);
-                    P1 = strSite.Substring(B, bmpAntenne);
+                    P1 = strSite.Substring(B, 10);
                     if (Microsoft.VisualBasic.Strings.InStr(P1, "W", Microsoft.VisualBasic.CompareMethod.Text) == 0)
                     {
                         WebSat.Position = checked(Microsoft.VisualBasic.Strings.Mid(strSite, L + 1, B - L - 1)) + @"°E";

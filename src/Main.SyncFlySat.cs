@@ -11,13 +11,13 @@ namespace Lanlerix
             string argFunction = "";
             int j;
             string strTemp;
-            string[] strParts = new string[bmpUp];
+            string[] strParts = new string[11];
             bool IsPAY;
             strTemp = strSid.Replace("<br>", ",");
             if ((Microsoft.VisualBasic.Strings.InStr(strTemp, ",", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0))
             {
-                strParts = strTemp.Split(((string)",").ToCharArray(), bmpAntenne, System.StringSplitOptions.RemoveEmptyEntries);
+                strParts = strTemp.Split(",".ToCharArray(), 10, System.StringSplitOptions.RemoveEmptyEntries);
                 strSid = strParts[0];
                 strTemp = "";
                 j = 1;
@@ -52,7 +52,7 @@ namespace Lanlerix
             int iPos;
             int i;
             TreeNode Selector, tnEncry = null;
-            string[] strTemp = new string[bmpUp];
+            string[] strTemp = new string[11];
             if (strEncryption.Length > 0)
             {
                 if (strVID.Length == 0)
@@ -67,7 +67,7 @@ namespace Lanlerix
                 }
                 tnEncry = tnChan.Nodes[1];
                 tnEncry.Text = Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null));
-                strTemp = strEncryption.Split(((string)",").ToCharArray(), bmpAntenne, System.StringSplitOptions.RemoveEmptyEntries);
+                strTemp = strEncryption.Split(",".ToCharArray(), 10, System.StringSplitOptions.RemoveEmptyEntries);
                 int loopTo = checked(strTemp.Length - 1);
                 for (i = 0; i <= loopTo; i++)
                 {
@@ -101,7 +101,7 @@ namespace Lanlerix
             strAudio = strAudio.Replace(">", "");
             strAudio = strAudio.Replace("<", "");
             tnEncry = tnChan.Nodes[2];
-            strTemp = strAudio.Split(((string)",").ToCharArray(), bmpAntenne, System.StringSplitOptions.RemoveEmptyEntries);
+            strTemp = strAudio.Split(",".ToCharArray(), 10, System.StringSplitOptions.RemoveEmptyEntries);
             int loopTo1 = checked(strTemp.Length - 1);
             for (i = 0; i <= loopTo1; i++)
             {
@@ -401,7 +401,7 @@ namespace Lanlerix
                             {
                                 arial = Microsoft.VisualBasic.Strings.InStr(size, strTemp, "</td", 
                                     Microsoft.VisualBasic.CompareMethod.Text);
-                                strAudio = checked(strTemp.Substring(size + bmpUp, arial - size - bmpDown));
+                                strAudio = checked(strTemp.Substring(size + 11, arial - size - 12));
                                 strAudio = strAudio.Replace("<b>", "");
                                 strAudio = strAudio.Replace("</b>", "");
                                 strAudio = strAudio.Replace("</i>", "");
@@ -425,8 +425,8 @@ namespace Lanlerix
 
                                 arial = Microsoft.VisualBasic.Strings.InStr(size, strTemp, 
                                     "</td", Microsoft.VisualBasic.CompareMethod.Text);
-                                strAudio = checked(strTemp.Substring(size + bmpAntenne, 
-                                    arial - size - bmpUp));
+                                strAudio = checked(strTemp.Substring(size + 10, 
+                                    arial - size - 11));
 
                                 iLen = checked(arial + 1);
                             }
