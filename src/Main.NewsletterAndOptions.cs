@@ -12,8 +12,6 @@ namespace Lanlerix
 	{
 		public TreeNode SortinNode(ref TreeNodeCollection NodesCollection, ref TreeNode tnNew, bool bAufoderAb)
 		{
-			TreeNode SortinNodeRet = default(TreeNode);
-
 			int mitte = 0, top_hlp = 0, lower_hlp = 0;
 
 			if (NodesCollection.Count < 2)
@@ -81,8 +79,7 @@ namespace Lanlerix
 				}
 				NodesCollection.Insert(mitte, tnNew);
 			}
-			SortinNodeRet = tnNew;
-			return SortinNodeRet;
+			return tnNew;
 		}
 		private void Add3DAuswahl(ref TreeNode tnSat, ref TreeNode tnCh)
 		{
@@ -307,7 +304,7 @@ namespace Lanlerix
 		}
 		public TreeNode AnalyseNewsletterFlySat(ref string strSite)
 		{
-			TreeNode tnT3xauswahl, tnSat, tnChannel, tnChransp;
+			TreeNode tnSat, tnChannel, tnChransp;
 			TreeNode tnNewsletter = new TreeNode("Newsletter");
 
 			int posende, pos, strt, pos2, absatz;
@@ -435,8 +432,7 @@ namespace Lanlerix
 					}
 				} while (absatz != 0);
 			}
-			tnT3xauswahl = tnNewsletter;
-			return tnT3xauswahl;
+			return tnNewsletter;
 		}
 		private void mnuNewsletter_Click(object sender, EventArgs e)
 		{

@@ -16,7 +16,6 @@ namespace Lanlerix
     {
         public TreeNode FastFindChannel(TreeNode tnSat, string strName, Main.CHANNELTYPE enmChT)
         {
-            TreeNode FastFindChannel = default;
             int Step;
             int HitB;
             int HitE;
@@ -87,9 +86,7 @@ namespace Lanlerix
                 }
             }
 
-            FastFindChannel = null;
-            
-            return FastFindChannel;
+            return null;
         }
 
        
@@ -141,8 +138,7 @@ namespace Lanlerix
                 SaveSetting(strAppsTitle, "Options", "SaveOptimized", "0");
             }
 
-            var argdefaultValue = "";
-            GetSetting(strAppsTitle, "Options", "GetSatsFromINet", argdefaultValue);
+            GetSetting(strAppsTitle, "Options", "GetSatsFromINet", "");
             if (gLoadSatList)
             {
                 SaveSetting(strAppsTitle, "Options", "GetSatsFromINet", "1");
@@ -288,7 +284,6 @@ namespace Lanlerix
 
             Main.SATURL WebSat;
             string strLine;
-            var argstrAppsTitle = strAppsTitle;
 
             // show progress bar
             StatusProgressBar.Minimum = 1;
@@ -297,7 +292,7 @@ namespace Lanlerix
             i = Microsoft.VisualBasic.Strings.InStr(strsite, "Ana Tablo Basla", Microsoft.VisualBasic.CompareMethod.Text);
             if (i == 0)
             {
-                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, argstrAppsTitle);
+                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, strAppsTitle);
 
                 // default cursor
                 Cursor = Cursors.Default;
@@ -389,8 +384,7 @@ namespace Lanlerix
 
                                     if (!colSats.Contains(WebSat.Name))
                                     {
-                                        var argKey = WebSat.Name;
-                                        colSats.Add(WebSat, argKey);
+                                        colSats.Add(WebSat, WebSat.Name);
                                     }
                                 }
                             }
@@ -415,7 +409,6 @@ namespace Lanlerix
 
             int i, B, L, P = 0;
             string P1;
-            var argstrAppsTitle = strAppsTitle;
 
             // show progress bar
             StatusProgressBar.Minimum = 1;
@@ -424,7 +417,7 @@ namespace Lanlerix
             i = Microsoft.VisualBasic.Strings.InStr(strSite, "<div id=", Microsoft.VisualBasic.CompareMethod.Text);
             if (i == 0)
             {
-                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, argstrAppsTitle);
+                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, strAppsTitle);
 
                 // default cursor
                 Cursor = Cursors.Default;
@@ -518,8 +511,7 @@ namespace Lanlerix
 
                     if (!colSats.Contains(WebSat.Name))
                     {
-                        var argKey = WebSat.Name;
-                        colSats.Add(WebSat, argKey);
+                        colSats.Add(WebSat, WebSat.Name);
                     }
 
                     i = L;
@@ -539,7 +531,6 @@ namespace Lanlerix
             int AnalyseLyngSat;
             int i, B, L, P, W;          
             string P1;
-            var argstrAppsTitle = strAppsTitle;
 
             // show progress bar
             StatusProgressBar.Minimum = 1;
@@ -548,7 +539,7 @@ namespace Lanlerix
             i = Microsoft.VisualBasic.Strings.InStr(strSite, "lyngsat", Microsoft.VisualBasic.CompareMethod.Text);
             if (i == 0)
             {
-                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, argstrAppsTitle);
+                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, strAppsTitle);
 
                 // default cursor
                 Cursor = Cursors.Default;
@@ -637,8 +628,7 @@ namespace Lanlerix
 
                         if (!colSats.Contains(WebSat.Name))
                         {
-                            var argKey = WebSat.Name;
-                            colSats.Add(WebSat, argKey);
+                            colSats.Add(WebSat, WebSat.Name);
                         }
 
                     }
@@ -656,7 +646,6 @@ namespace Lanlerix
 
         public string FixWidthProblem(string strSite)
         {
-            string FixWidthProblem;
             int StartPos, I2;
 
             // problem strSite contains WIDTH=70px
@@ -676,13 +665,11 @@ namespace Lanlerix
                 StartPos = checked(StartPos + 50);
             }
             while (!(StartPos == 50));
-            FixWidthProblem = strSite;
-            return FixWidthProblem;
+            return strSite;
         }
 
         public string GetSatelliteListURL()
         {
-            string GetSatelliteListURL;
             string strURL = "";
             switch (gBaseFunctionNo)
             {
@@ -705,13 +692,11 @@ namespace Lanlerix
                     }
             }
 
-            GetSatelliteListURL = strURL;
-            return GetSatelliteListURL;
+            return strURL;
         }
 
         public string GetBaseUrl()
         {
-            string GetBaseUrl;
             string strBaseURL = "";
             switch (gBaseFunctionNo)
             {
@@ -752,13 +737,11 @@ namespace Lanlerix
                     }
             }
 
-            GetBaseUrl = strBaseURL;
-            return GetBaseUrl;
+            return strBaseURL;
         }
 
         public TreeNode AddOnlyNewProvider(ref TreeNode tnSat, string strProvider, string strWeb, string strEncryption)
         {
-            TreeNode AddOnlyNewProvider;
             // next provider..
 
             TreeNode tnProvider = (TreeNode)null;
@@ -810,8 +793,7 @@ namespace Lanlerix
 
             AddSat2Provider(ref tnProvider, ref tnSat);
 
-            AddOnlyNewProvider = tnProvider;
-            return AddOnlyNewProvider;
+            return tnProvider;
         }
     }
 }

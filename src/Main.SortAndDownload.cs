@@ -143,7 +143,6 @@ namespace Lanlerix {
         
         public Microsoft.VisualBasic.Collection GetSats2Save()
         {
-            Microsoft.VisualBasic.Collection returnValue = default(Microsoft.VisualBasic.Collection);
             int i = 0;            
             System.Windows.Forms.TreeNode rootNode = SatView.Nodes[0];
             string tnR;
@@ -166,8 +165,7 @@ namespace Lanlerix {
                         }
                     }
                 }
-            returnValue = allSats;
-            return returnValue;
+            return allSats;
         }
         
         public void SortNodes(TreeNodeCollection NodesCollection, [Optional, DefaultParameterValue(true)] bool Ascending)
@@ -276,9 +274,8 @@ namespace Lanlerix {
                     }
 
                     break;
-                } catch (System.Net.WebException wEx) {
+                } catch (System.Net.WebException wExc) {
                     
-                    System.Net.WebException wExc = wEx;
                     if (Strings.InStr(wExc.Message, "404", CompareMethod.Text) > 0) {
                         if (enmErr == WEBERRORS.NoUserPrompt) {
                             returnValue = "";
@@ -348,11 +345,10 @@ namespace Lanlerix {
 
                     tmpNodeL = NodesCollection[kl];
                     tmpNodeR = NodesCollection[kr];
-                    TreeNodeCollection logCollection = NodesCollection;
-                    logCollection.Remove(tmpNodeL);
-                    logCollection.Remove(tmpNodeR);
-                    logCollection.Insert(kl, tmpNodeR);
-                    logCollection.Insert(kr, tmpNodeL);
+                    NodesCollection.Remove(tmpNodeL);
+                    NodesCollection.Remove(tmpNodeR);
+                    NodesCollection.Insert(kl, tmpNodeR);
+                    NodesCollection.Insert(kr, tmpNodeL);
                     kl++;
                     kr--;
                 }

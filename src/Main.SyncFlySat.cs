@@ -8,7 +8,6 @@ namespace Lanlerix
     {
         private string SeparateSID_Encryption(ref string strSid)
         {
-            string argFunction = "";
             int j;
             string strTemp;
             string[] strParts = new string[11];
@@ -43,8 +42,7 @@ namespace Lanlerix
             {
                 strTemp = "";
             }
-            argFunction = strTemp;
-            return argFunction;
+            return strTemp;
         }
 
         private void SetFlyChannelParms(TreeNode tnChan, ref string strAudio, ref string strVID, ref string strEncryption)

@@ -555,7 +555,6 @@ namespace Lanlerix
 
 		public string GetLine(string strStream, ref int posNext)
 		{
-			string gGetLine;
 			int posEnd = posNext - 1;
 			int fileLen = Strings.Len(strStream);
 			string strLine = "";
@@ -571,13 +570,11 @@ namespace Lanlerix
 				strLine = "";
 			}
 			posNext = posEnd + 1;
-			gGetLine = strLine;
-			return gGetLine;
+			return strLine;
 		}
 
 		public string GetCell(string strStream, ref int posNext)
 		{
-			string gGetCell;
 			string strCell = "";
 			int tdStart = Strings.InStr(posNext, strStream, "<td", Microsoft.VisualBasic.CompareMethod.Text);
 			if (tdStart > 0)
@@ -589,13 +586,11 @@ namespace Lanlerix
 					posNext = tdEnd + 4;
 				}
 			}
-			gGetCell = strCell;
-			return gGetCell;
+			return strCell;
 		}
 
 		public string GetRow(string strStream, ref int posNext)
 		{
-			string gGetRow;
 			int iDeep = 0;
 			int trEnd = 0;
 			int trNext = 0;
@@ -624,13 +619,11 @@ namespace Lanlerix
 				strRow = strStream.Substring(trStart + 3, trNext - trStart - 4);
 				posNext = trNext + 4;
 			}
-			gGetRow = strRow;
-			return gGetRow;
+			return strRow;
 		}
 
 		public void AnalyseSatAuswahlPage()
 		{
-			Encoding training = System.Text.Encoding.Default;
 			string gLines;
 			int iCount = 0;
 			SATURL gSAT;
@@ -744,7 +737,6 @@ namespace Lanlerix
 
 		public TreeNode LookUpSat(string strName)
 		{
-			TreeNode gLookUpSat;
 			TreeNode gSat;
 			TreeNode tnProvider = SatView.Nodes[0];
 			
@@ -753,13 +745,10 @@ namespace Lanlerix
 				gSat = currentGSat;
 				if ((strName ?? "") == (gSat.Text))
 				{
-					gLookUpSat = gSat;
-					return gLookUpSat;
+					return gSat;
 				}
 			}
-			gLookUpSat = null;
-            
-			return gLookUpSat;
+			return null;
 		}
 		
 	}
