@@ -133,11 +133,11 @@ namespace Lanlerix
 			// This call is required by the designer.
 			InitializeComponent();
 
-			string deusername = Interaction.GetSetting(strAppsTitle, "Options", "Language", "");
-			if ((deusername ?? "") != (""))
+			string strLanguage = Interaction.GetSetting(strAppsTitle, "Options", "Language", "");
+			if ((strLanguage ?? "") != (""))
 			{
 				gbAutoFec = true;
-				if ((deusername ?? "") == ("1"))
+				if ((strLanguage ?? "") == ("1"))
 				{
 					gSelectedLanguage = 1;
 					LngSource = new english();
@@ -145,7 +145,7 @@ namespace Lanlerix
 						this
 					}, null, null, null, true);
 				}
-				if ((deusername ?? "") == ("0"))
+				if ((strLanguage ?? "") == ("0"))
 				{
 					gSelectedLanguage = 0;
 					LngSource = new deutsch();
@@ -193,8 +193,8 @@ namespace Lanlerix
 
 			Knownreceiver();
 			ToolStripItemCollection theMenu = mnuLastFiles.DropDownItems;
-			string gstrFilename = Interaction.GetSetting(strAppsTitle, "Filemenu", "mnuCount", "");
-			int i = Convert.ToInt32(Math.Round(Conversion.Val(gstrFilename)));
+			string strMenuCount = Interaction.GetSetting(strAppsTitle, "Filemenu", "mnuCount", "");
+			int i = Convert.ToInt32(Math.Round(Conversion.Val(strMenuCount)));
 			FileListLength = Convert.ToByte(i);
 			if (i > 0)
 			{
@@ -212,12 +212,12 @@ namespace Lanlerix
             gBaseFunctionNo = i;
 			Uri gURI1 = new Uri(GetSatelliteListURL());
 			gBaseURL = GetBaseUrl();
-            string gPath = Interaction.GetSetting(strAppsTitle, "Options", "SaveOptimized", "");
-            if ((gPath ?? "") == "")
+            string strSetting = Interaction.GetSetting(strAppsTitle, "Options", "SaveOptimized", "");
+            if ((strSetting ?? "") == "")
             {
                 gSaveOptimized = false;
             }
-            else if ((gPath ?? "") == "0")
+            else if ((strSetting ?? "") == "0")
             {
                 gSaveOptimized = false;
             }
@@ -225,12 +225,12 @@ namespace Lanlerix
             {
                 gSaveOptimized = true;
             }
-            gPath = Interaction.GetSetting(strAppsTitle, "Options", "GetSatsFromINet", "");
-			if ((gPath ?? "") == "")
+            strSetting = Interaction.GetSetting(strAppsTitle, "Options", "GetSatsFromINet", "");
+			if ((strSetting ?? "") == "")
 			{
 				gLoadSatList = true;
 			}
-			else if ((gPath ?? "") == "0")
+			else if ((strSetting ?? "") == "0")
 			{
 				gLoadSatList = false;
 			}
@@ -306,8 +306,8 @@ namespace Lanlerix
 			{
 				gbAutoCleanup = true;
 			}
-			gPath = Interaction.GetSetting(strAppsTitle, "Receiver", "Selected", "");
-			if (((gPath ?? "") == (""))  | ((gPath ?? "") == ("0")) )
+			strSetting = Interaction.GetSetting(strAppsTitle, "Receiver", "Selected", "");
+			if (((strSetting ?? "") == (""))  | ((strSetting ?? "") == ("0")) )
 			{
 				btnOpen.Enabled = false;
 				btnNeu.Enabled = false;
@@ -337,8 +337,8 @@ namespace Lanlerix
                 {
                     i = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(objectArray[0]), typeof(int));
                 }
-                gPath = Conversions.ToString(langName);
-                ToolStripMenuItem item = new ToolStripMenuItem(gPath);
+                strSetting = Conversions.ToString(langName);
+                ToolStripMenuItem item = new ToolStripMenuItem(strSetting);
                 this.mnuOptionsSelectLanguage.DropDownItems.Add(item);
                 i += 1;
             } while (i <= 34);
@@ -364,7 +364,7 @@ namespace Lanlerix
         private void SatView_MouseDown(object sender, MouseEventArgs e)
 		{
 
-			TreeNode tnProvider = SatView.Nodes[0];
+			TreeNode tnSatRoot = SatView.Nodes[0];
 			if (e.Button == MouseButtons.Right)
 			{
 				TreeViewHitTestInfo ht = SatView.HitTest(e.X, e.Y);
@@ -380,11 +380,11 @@ namespace Lanlerix
 							ctxSatScanFTA.Enabled = false;
 							ctxSatScanPay.Enabled = false;
 							ctxSatEdit.Enabled = false;
-							ctxSat_Remove.Enabled = tnProvider.Nodes.Count > 0;
+							ctxSat_Remove.Enabled = tnSatRoot.Nodes.Count > 0;
 							ctxSatCopy2Liste.Enabled = false;
 							ctxSatSort.Enabled = true;
 						}
-						else if ((object)tnHitNode.Parent == (object)tnProvider)
+						else if ((object)tnHitNode.Parent == (object)tnSatRoot)
 						{
 							ctxSat_Scan.Enabled = tnHitNode.ImageIndex == 1;
 							ctxSatScanAll.Enabled = tnHitNode.ImageIndex == 1;
@@ -738,9 +738,9 @@ namespace Lanlerix
 		public TreeNode LookUpSat(string strName)
 		{
 			TreeNode gSat;
-			TreeNode tnProvider = SatView.Nodes[0];
+			TreeNode tnSatRoot = SatView.Nodes[0];
 			
-			foreach (TreeNode currentGSat in tnProvider.Nodes)
+			foreach (TreeNode currentGSat in tnSatRoot.Nodes)
 			{
 				gSat = currentGSat;
 				if ((strName ?? "") == (gSat.Text))
