@@ -190,10 +190,10 @@ namespace Lanlerix
             int href, blank, lb, size, arial;
             TreeNode tnRoot = tnHitNode;
 
-            var tnChan = tnRoot.Nodes[3];
+            var tnTransponders = tnRoot.Nodes[3];
             _ = tnRoot.Nodes[1];
             _ = tnRoot.Nodes[2];
-            TreeNode tnProvider = null, tnSat = null;
+            TreeNode tnProvider = null, tnTrans = null;
             TreeNode tnEntry;
             WEBINFO BL;
             FixHTML(ref strSite);
@@ -273,25 +273,25 @@ namespace Lanlerix
                             if (Microsoft.VisualBasic.Strings.InStr(strCell, "&nbsp;", 
                                 Microsoft.VisualBasic.CompareMethod.Text) == 0)
                             {
-                                if (tnChan.Nodes.ContainsKey(strVID))
+                                if (tnTransponders.Nodes.ContainsKey(strVID))
                                 {
-                                    tnSat = tnChan.Nodes[tnChan.Nodes.IndexOfKey(strVID)];
-                                    if (tnSat.Nodes.Count == 3)
-                                        GetSymbolandFec(tnSat, strCell);
+                                    tnTrans = tnTransponders.Nodes[tnTransponders.Nodes.IndexOfKey(strVID)];
+                                    if (tnTrans.Nodes.Count == 3)
+                                        GetSymbolandFec(tnTrans, strCell);
                                 }
                                 else
                                 {
-                                    tnSat = tnChan.Nodes.Add(strVID, strVID, 3, 3);
+                                    tnTrans = tnTransponders.Nodes.Add(strVID, strVID, 3, 3);
                                     tnEntry = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(
                                         NewLateBinding.LateGet(LngSource, null, "gstrNummer", new object[0], null, null, null), ": "), strMod)));
                                     tnEntry.ImageIndex = 2;
                                     tnEntry.SelectedImageIndex = 2;
-                                    tnSat.Nodes.Add(tnEntry);
+                                    tnTrans.Nodes.Add(tnEntry);
                                     tnEntry = new TreeNode("Mode: " + strSym);
                                     tnEntry.ImageIndex = 2;
                                     tnEntry.SelectedImageIndex = 2;
-                                    tnSat.Nodes.Add(tnEntry);
-                                    GetSymbolandFec(tnSat, strCell);
+                                    tnTrans.Nodes.Add(tnEntry);
+                                    GetSymbolandFec(tnTrans, strCell);
                                 }
 
                                 strCell = GetCell(strTemp, ref iLen);
@@ -473,7 +473,7 @@ namespace Lanlerix
                                     strCrypt = strPol;
                                 SetFlyChannelParms(tnEntry, ref strAua, ref strVID, ref strCrypt);
 
-                                AddChannel2SatView(tnRoot, tnSat, tnEntry, tnProvider);
+                                AddChannel2SatView(tnRoot, tnTrans, tnEntry, tnProvider);
                             }
                         }
                     }

@@ -13,14 +13,14 @@ namespace Lanlerix
         public void AnalyseSatChannelPageLyngSat(string strSite, SCANSTATE enmScan)
         {
             TreeNode tnT2S = tnHitNode;
-            TreeNode tnsat = tnT2S.Nodes[3];
+            TreeNode tnTransponders = tnT2S.Nodes[3];
             TreeNode tnProv = tnT2S.Nodes[1];
             TreeNode tnUhf = tnT2S.Nodes[2];
             TreeNode tnchansave = null;
             TreeNode tnchan = null;
             TreeNode tnlang = null;
             TreeNode tnaudio = null;
-            TreeNode tnProv1 = null;
+            TreeNode tnTrans = null;
 
             int j = 1;
             int iTransStart = 0;
@@ -41,7 +41,7 @@ namespace Lanlerix
                     if (Strings.InStr(strT2SName, "&nbsp;", CompareMethod.Text) > 0)
                         strT2SName = strT2SName.Replace("&nbsp;", " ");
                     k = Strings.InStr(k, strSite, "<br>", CompareMethod.Text) + 1;
-                    tnProv1 = new TreeNode(strT2SName, 3, 3);
+                    tnTrans = new TreeNode(strT2SName, 3, 3);
                     string strDummy = GetLine(strSite, ref k);
                     l = Strings.InStr(strDummy, "font size=1", CompareMethod.Text);
                     string strSatName = GetDataBetween(ref l, strDummy);
@@ -122,9 +122,9 @@ namespace Lanlerix
                         strAPID = "";
                     }
                     tnProv = AddOnlyNewProvider(ref tnT2S, strT2SPos, strSat, strAPID);
-                    CreateTransponderData(ref tnProv1, strSatName, strFreq, strSR, strPos, ref strMod, ref strVPID);
-                    tnchansave = tnProv1;
-                    tnsat.Nodes.Add(tnProv1);
+                    CreateTransponderData(ref tnTrans, strSatName, strFreq, strSR, strPos, ref strMod, ref strVPID);
+                    tnchansave = tnTrans;
+                    tnTransponders.Nodes.Add(tnTrans);
                     j = k;
                     do
                     {
@@ -271,7 +271,7 @@ namespace Lanlerix
         private void AnalyseSatChannelPageKing(string strSite, SCANSTATE enmScan)
         {
             TreeNode tnT2S = tnHitNode;
-            TreeNode tnsat = tnT2S.Nodes[3];
+            TreeNode tnTransponders = tnT2S.Nodes[3];
             TreeNode tnProv = tnT2S.Nodes[1];
             TreeNode tnUhf = tnT2S.Nodes[2];
             TreeNode tnaudio = null;
@@ -307,9 +307,9 @@ namespace Lanlerix
                 strFreq = strFreq + " " + strSat;
                 string strSatFreq = strFreq;
                 TreeNode tnTrans;
-                if (!tnsat.Nodes.ContainsKey(strSatFreq))
+                if (!tnTransponders.Nodes.ContainsKey(strSatFreq))
                 {
-                    tnTrans = tnsat.Nodes.Add(strSatFreq, strSatFreq, 3, 3);
+                    tnTrans = tnTransponders.Nodes.Add(strSatFreq, strSatFreq, 3, 3);
                     i = Strings.InStr(i, strSite, "href=", CompareMethod.Text);
                     string strPolar, strSymb, strMod, strPID;
                     strPolar = GetDataBetween(ref i, strSite);
@@ -339,7 +339,7 @@ namespace Lanlerix
                     CreateTransponderData(ref tnTrans, strPolar, strMod, strSymb, strSR, ref strPID, ref strVPID);
                 }
                 else
-                    tnTrans = tnsat.Nodes[strSatFreq];
+                    tnTrans = tnTransponders.Nodes[strSatFreq];
 
                 int iPos = i;
                 jPos = Strings.InStr(i, strSite, @"div class=""frqb""", CompareMethod.Text);
