@@ -30,8 +30,8 @@ namespace Lanlerix
                     SatView.Nodes[2].Nodes.Clear();
                     SatView.Nodes[3].Nodes.Clear();
                     gridAlle.Rows.Clear();
-                    foreach (DataGridView pp in colGrids)
-                        pp.Rows.Clear();
+                    foreach (DataGridView grid in colGrids)
+                        grid.Rows.Clear();
                     btnAddSat.Enabled = true;
                     Initializebuttons();
                 }
@@ -52,15 +52,15 @@ namespace Lanlerix
                         {
                             for (int row = remGrid.Rows.Count - 2; row >= 0; row += -1)
                             {
-                                string sProv = Conversions.ToString(remGrid.Rows[row].Cells[2].Value);
-                                if (sProv == displ)
+                                string sSat = Conversions.ToString(remGrid.Rows[row].Cells[2].Value);
+                                if (sSat == displ)
                                     remGrid.Rows.RemoveAt(row);
                             }
                         }
                         for (int row = gridAlle.Rows.Count - 2; row >= 0; row += -1)
                         {
-                            string sProv = Conversions.ToString(gridAlle.Rows[row].Cells[2].Value);
-                            if (sProv == displ)
+                            string sSat = Conversions.ToString(gridAlle.Rows[row].Cells[2].Value);
+                            if (sSat == displ)
                                 gridAlle.Rows.RemoveAt(row);
                         }
                     }
@@ -100,22 +100,22 @@ namespace Lanlerix
                             {
                                 if (Interaction.MsgBox((Lng("gmsgRemoveTransponder") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
-                                TreeNode xx = tnHitNode.Parent.Nodes[1];
-                                foreach (TreeNode channel in xx.Nodes)
+                                TreeNode tnList = tnHitNode.Parent.Nodes[1];
+                                foreach (TreeNode channel in tnList.Nodes)
                                 {
                                     displ = channel.Text;
                                     RemoveChannelfromAllLists(strName, displ);
                                     RemoveinAnbieterListe(strName, displ);
                                 }
-                                xx.Nodes.Clear();
-                                xx = tnHitNode.Parent.Nodes[2];
-                                foreach (TreeNode channel in xx.Nodes)
+                                tnList.Nodes.Clear();
+                                tnList = tnHitNode.Parent.Nodes[2];
+                                foreach (TreeNode channel in tnList.Nodes)
                                 {
                                     displ = channel.Text;
                                     RemoveChannelfromAllLists(strName, displ);
                                     RemoveinAnbieterListe(strName, displ);
                                 }
-                                xx.Nodes.Clear();
+                                tnList.Nodes.Clear();
                                 tnHitNode.Nodes.Clear();
                                 break;
                             }
@@ -229,11 +229,11 @@ namespace Lanlerix
                 
                 string strURL3 = webSatLvl3.strUrl;
                 
-                TreeNode lnProvider = LookUpProvider(webSatLvl3.strProvider); // provider  LookUpProvider
-                gtnProvider = lnProvider;
+                TreeNode tnProvider = LookUpProvider(webSatLvl3.strProvider); // provider  LookUpProvider
+                gtnProvider = tnProvider;
                 
-                if (!(enmScan == SCANSTATE.ScanFTA && Conversions.ToBoolean(Operators.CompareObjectEqual(lnProvider.Nodes[1].Text, Lng("gstrEncrypted"), false)))
-                    && !(enmScan == SCANSTATE.ScanPay && Conversions.ToBoolean(Operators.CompareObjectEqual(lnProvider.Nodes[1].Text, Lng("gstrNotEncrypted"), false))))
+                if (!(enmScan == SCANSTATE.ScanFTA && Conversions.ToBoolean(Operators.CompareObjectEqual(tnProvider.Nodes[1].Text, Lng("gstrEncrypted"), false)))
+                    && !(enmScan == SCANSTATE.ScanPay && Conversions.ToBoolean(Operators.CompareObjectEqual(tnProvider.Nodes[1].Text, Lng("gstrNotEncrypted"), false))))
                 {
                     
                     Uri Baseurl3 = new Uri(gBaseURL + "/" + strURL3);

@@ -54,8 +54,8 @@ namespace Lanlerix
                         while (true)
                         {
                             HitE = checked(Step + HitB) / 2;
-                            var argtnHitNode = tnSat.Nodes[i].Nodes[HitE];
-                            if (Operators.CompareString(argtnHitNode.Text, strName, false) < 0)
+                            var tnChannel = tnSat.Nodes[i].Nodes[HitE];
+                            if (Operators.CompareString(tnChannel.Text, strName, false) < 0)
                             {
                                 if (HitB == HitE)
                                 {
@@ -66,9 +66,9 @@ namespace Lanlerix
                                 HitB = HitE;
                             }
 
-                            else if (Operators.CompareString(argtnHitNode.Text, strName, false) == 0)
+                            else if (Operators.CompareString(tnChannel.Text, strName, false) == 0)
                             {
-                                return argtnHitNode;
+                                return tnChannel;
                             }
 
                             else

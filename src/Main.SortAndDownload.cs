@@ -145,16 +145,16 @@ namespace Lanlerix {
         {
             int i = 0;            
             System.Windows.Forms.TreeNode rootNode = SatView.Nodes[0];
-            string tnR;
+            string strSat;
 
             Collection allSats = new Microsoft.VisualBasic.Collection();
             if (gSaveOptimized) {
                     // Read from grid
                     for (i = 0; i <= this.gridAlle.Rows.Count-2; i++) {
-                        tnR = Conversions.ToString(gridAlle.Rows[i].Cells[2].Value);
-                        if (Strings.InStr(tnR, GetLateText(SatRom, "DVBT_TITEL"), CompareMethod.Text) == 0 && !allSats.Contains(tnR)) {
-                            TreeNode tnS = LookUpSat(tnR);
-                            allSats.Add(tnS,tnR);
+                        strSat = Conversions.ToString(gridAlle.Rows[i].Cells[2].Value);
+                        if (Strings.InStr(strSat, GetLateText(SatRom, "DVBT_TITEL"), CompareMethod.Text) == 0 && !allSats.Contains(strSat)) {
+                            TreeNode tnS = LookUpSat(strSat);
+                            allSats.Add(tnS,strSat);
                         }
                     }
                 } else {
