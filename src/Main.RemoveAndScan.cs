@@ -172,8 +172,6 @@ namespace Lanlerix
         {
             WEBINFO webSatLvl3 = new WEBINFO();
 
-            TreeNode hitSat = SatView.Nodes[1];
-
             colWeb = new Collection();
 
             StatusProgressBar.Minimum = 0;

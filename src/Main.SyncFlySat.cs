@@ -191,8 +191,6 @@ namespace Lanlerix
             TreeNode tnRoot = tnHitNode;
 
             var tnTransponders = tnRoot.Nodes[3];
-            _ = tnRoot.Nodes[1];
-            _ = tnRoot.Nodes[2];
             TreeNode tnProvider = null, tnTrans = null;
             TreeNode tnEntry;
             WEBINFO BL;

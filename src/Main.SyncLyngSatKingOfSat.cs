@@ -15,7 +15,6 @@ namespace Lanlerix
             TreeNode tnT2S = tnHitNode;
             TreeNode tnTransponders = tnT2S.Nodes[3];
             TreeNode tnProv = tnT2S.Nodes[1];
-            TreeNode tnUhf = tnT2S.Nodes[2];
             TreeNode tnchansave = null;
             TreeNode tnchan = null;
             TreeNode tnlang = null;
@@ -273,7 +272,6 @@ namespace Lanlerix
             TreeNode tnT2S = tnHitNode;
             TreeNode tnTransponders = tnT2S.Nodes[3];
             TreeNode tnProv = tnT2S.Nodes[1];
-            TreeNode tnUhf = tnT2S.Nodes[2];
             TreeNode tnaudio = null;
             TreeNode tnProv1;
 
