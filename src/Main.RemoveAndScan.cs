@@ -23,7 +23,7 @@ namespace Lanlerix
             TreeNode satRoot = SatView.Nodes[0];
             if (satRoot == tnHitNode)
             {
-                if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) == MsgBoxResult.Yes)
+                if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
                 {
                     satRoot.Nodes.Clear();
                     SatView.Nodes[1].Nodes.Clear();
@@ -41,7 +41,7 @@ namespace Lanlerix
                 string displ;
                 if (satRoot == tnHitNode.Parent)
                 {
-                    if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) == MsgBoxResult.Yes)
+                    if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
                     {
                         displ = cbSatListe.SelectedText;
                         btnAddSat.Enabled = string.Equals(displ, tnHitNode.Text);
@@ -72,7 +72,7 @@ namespace Lanlerix
                     {
                         case 4:
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveList") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveList") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 foreach (TreeNode channel in tnHitNode.Nodes)
                                 {
@@ -85,7 +85,7 @@ namespace Lanlerix
                             }
                         case 6:
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveFAV") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveFAV") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 foreach (TreeNode channel in tnHitNode.Nodes)
                                 {
@@ -98,7 +98,7 @@ namespace Lanlerix
                             }
                         case 3: // Transponder
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveTransponder") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveTransponder") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 TreeNode tnList = tnHitNode.Parent.Nodes[1];
                                 foreach (TreeNode channel in tnList.Nodes)
@@ -132,7 +132,7 @@ namespace Lanlerix
                         case 6:
                         case 7: // Einzelsender
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveChannel") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveChannel") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 displ = tnHitNode.Text;
                                 RemoveChannelfromAllLists(strSatName, displ);
@@ -144,7 +144,7 @@ namespace Lanlerix
                             {
                                 if (tnHitNode.Nodes.Count > 4)
                                 {
-                                    if (Interaction.MsgBox((Lng("gmsgRemoveSingleTransponder") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) == MsgBoxResult.Yes)
+                                    if (Interaction.MsgBox((Lng("gmsgRemoveSingleTransponder") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
                                     {
                                         for (int row = tnHitNode.Nodes.Count - 1; row >= 4; row += -1)
                                         {
@@ -330,7 +330,7 @@ namespace Lanlerix
                 if (string.Compare(str1, Satinfo.Position, false) == 0)
                 {
                     // SAT-Position ist schon vergeben
-                    int ok = (int)Interaction.MsgBox((tnHitNode.Text + " " + Lng("gmsgNotInList") + '\r' + Lng("gmsgSamePosition") + " " + Satinfo.Name + "." + '\r' + Lng("gmsgTakeThisOne")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, null);
+                    int ok = (int)Interaction.MsgBox((tnHitNode.Text + " " + Lng("gmsgNotInList") + '\r' + Lng("gmsgSamePosition") + " " + Satinfo.Name + "." + '\r' + Lng("gmsgTakeThisOne")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, null);
                     if (ok == (int)MsgBoxResult.Cancel)
                     {
                         this.Cursor = Cursors.Default;
