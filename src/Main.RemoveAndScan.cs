@@ -236,7 +236,7 @@ namespace Lanlerix
                     
                     Uri Baseurl3 = new Uri(gBaseURL + "/" + strURL3);
                     
-                    string strProvider = Strings.Mid(strURL3, 1, (int)Strings.InStr(strURL3, ".", CompareMethod.Text) - 1);
+                    string strProvider = Strings.Mid(strURL3, 1, Strings.InStr(strURL3, ".", CompareMethod.Text) - 1);
                     
                     ToolStripStatusLabel.Text = (Lng("gmsgHole") + " " + webSatLvl3.strDisplay);
                     Application.DoEvents();

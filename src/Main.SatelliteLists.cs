@@ -744,7 +744,7 @@ namespace Lanlerix
         {
             // next provider..
 
-            TreeNode tnProvider = (TreeNode)null;
+            TreeNode tnProvider = null;
             int i;
             string T;
 

@@ -525,7 +525,7 @@ namespace Lanlerix
 
                     tn = tn.PrevNode;
                 }
-                while (!((object)tn == (object)tnProvider.FirstNode | tn == null));
+                while (!(tn == tnProvider.FirstNode | tn == null));
 
             }
             tnProvider = SatView.Nodes[1].LastNode;

@@ -262,7 +262,7 @@ namespace Lanlerix
 
         public string FreqRound(string strFreq)
         {
-            Int32 lngVal = (int)Math.Round(Math.Round((float)(double)Conversion.Val(strFreq), 0));
+            Int32 lngVal = (int)Math.Round(Math.Round((float)Conversion.Val(strFreq), 0));
             string strRes = lngVal.ToString();
             return strRes;
         }

@@ -13,7 +13,7 @@ namespace Lanlerix
     {
         private void btnAddSat_Click(object sender, EventArgs e)
         {
-            object obj2 = this.colSats[checked((int)(this.cbSatListe.SelectedIndex + 1))];
+            object obj2 = this.colSats[checked(this.cbSatListe.SelectedIndex + 1)];
             Main.SATURL satcopy = (obj2 == null) ? default(Main.SATURL) : ((Main.SATURL) obj2);
             this.AddSat2Tree(satcopy);
             this.btnAddSat.Enabled = false;
@@ -660,7 +660,7 @@ namespace Lanlerix
             int num3 = Strings.InStr(checked(num2 + 6), strWeb, "\"", CompareMethod.Binary);
             if (num2 > 0)
             {
-                strWeb = strWeb.Substring(checked((int)(num2 + 5)), checked((int)((num3 - num2) - 6)));
+                strWeb = strWeb.Substring(checked(num2 + 5), checked((num3 - num2) - 6));
             }
             IEnumerator enumerator = null;
             try

@@ -384,7 +384,7 @@ namespace Lanlerix
 							ctxSatCopy2Liste.Enabled = false;
 							ctxSatSort.Enabled = true;
 						}
-						else if ((object)tnHitNode.Parent == (object)tnSatRoot)
+						else if (tnHitNode.Parent == tnSatRoot)
 						{
 							ctxSat_Scan.Enabled = tnHitNode.ImageIndex == 1;
 							ctxSatScanAll.Enabled = tnHitNode.ImageIndex == 1;
