@@ -44,8 +44,8 @@ namespace Lanlerix
 		{
 			bool showAll = cbFilter.SelectedIndex == 0;
 			string selectedItem = Conversions.ToString(cbFilter.Items[cbFilter.SelectedIndex]);
-			TreeNode locNode = null;
-			TreeNode langNode = null;
+			TreeNode satNode = null;
+			TreeNode channelNode = null;
 			string newText = null;
 			txtNewsBox.ReadOnly = true;
 			txtNewsBox.AcceptsTab = true;
@@ -54,40 +54,40 @@ namespace Lanlerix
 			{
 				do
 				{
-					if (locNode == null)
+					if (satNode == null)
 					{
-						locNode = MyProject.Forms.Main.gtnSatNewsLetter.FirstNode;
+						satNode = MyProject.Forms.Main.gtnSatNewsLetter.FirstNode;
 					}
 					else
 					{
-						if (showAll | Operators.CompareString(locNode.Text, selectedItem, false) == 0)
+						if (showAll | Operators.CompareString(satNode.Text, selectedItem, false) == 0)
 						{
 							int titlePos = txtNewsBox.TextLength;
-							txtNewsBox.AppendText(locNode.Text + "\r\n");
-							txtNewsBox.Find(locNode.Text, titlePos, RichTextBoxFinds.None);
+							txtNewsBox.AppendText(satNode.Text + "\r\n");
+							txtNewsBox.Find(satNode.Text, titlePos, RichTextBoxFinds.None);
 							txtNewsBox.SelectionFont = titleFont;
-							langNode = null;
+							channelNode = null;
 							do
 							{
-								if (langNode == null)
+								if (channelNode == null)
 								{
-									langNode = locNode.FirstNode;
+									channelNode = satNode.FirstNode;
 								}
 								else
 								{
 									int textPos = txtNewsBox.TextLength;
 									Color stateColor = Color.Black;
-									newText = Translate(langNode.Nodes[0].Text, ref stateColor);
-									txtNewsBox.AppendText("\t" + langNode.Text + " " + newText + " (" + langNode.Nodes[1].Text + ")\r\n");
+									newText = Translate(channelNode.Nodes[0].Text, ref stateColor);
+									txtNewsBox.AppendText("\t" + channelNode.Text + " " + newText + " (" + channelNode.Nodes[1].Text + ")\r\n");
 									txtNewsBox.Find(newText, textPos, RichTextBoxFinds.MatchCase);
 									txtNewsBox.SelectionColor = stateColor;
-									langNode = langNode.NextNode;
+									channelNode = channelNode.NextNode;
 								}
-							} while (langNode != null);
+							} while (channelNode != null);
 						}
-						locNode = locNode.NextNode;
+						satNode = satNode.NextNode;
 					}
-				} while (locNode != null);
+				} while (satNode != null);
 			}
 		}
 
