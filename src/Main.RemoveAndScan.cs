@@ -65,12 +65,12 @@ namespace Lanlerix
                         }
                     }
                 }
-                else if (tnHitNode.Parent.ImageIndex == 1)
+                else if (tnHitNode.Parent.ImageIndex == bmpSat)
                 {
                     string strName = tnHitNode.Parent.Text;
                     switch (tnHitNode.ImageIndex)
                     {
-                        case 4:
+                        case bmpTV:
                             {
                                 if (Interaction.MsgBox((Lng("gmsgRemoveList") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
@@ -83,7 +83,7 @@ namespace Lanlerix
                                 tnHitNode.Nodes.Clear();
                                 break;
                             }
-                        case 6:
+                        case bmpRadio:
                             {
                                 if (Interaction.MsgBox((Lng("gmsgRemoveFAV") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
@@ -96,7 +96,7 @@ namespace Lanlerix
                                 tnHitNode.Nodes.Clear();
                                 break;
                             }
-                        case 3: // Transponder
+                        case bmpTransponder: // Transponder
                             {
                                 if (Interaction.MsgBox((Lng("gmsgRemoveTransponder") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
@@ -127,10 +127,10 @@ namespace Lanlerix
                     string strSatName = tnHitNode.Parent.Parent.Text;
                     switch (tnHitNode.ImageIndex)
                     {
-                        case 4:
-                        case 5:
-                        case 6:
-                        case 7: // Einzelsender
+                        case bmpTV:
+                        case bmpPayTV:
+                        case bmpRadio:
+                        case bmpPayRadio: // Einzelsender
                             {
                                 if (Interaction.MsgBox((Lng("gmsgRemoveChannel") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
@@ -140,7 +140,7 @@ namespace Lanlerix
                                 tnHitNode.Remove();
                                 break;
                             }
-                        case 3: // Transponder
+                        case bmpTransponder: // Transponder
                             {
                                 if (tnHitNode.Nodes.Count > 4)
                                 {

@@ -249,7 +249,7 @@ namespace Lanlerix
                                 withBlock.DoDragDrop(DataObject, DragDropEffects.Copy);
                             }
 
-                            else if ((tnHitNode.Parent.ImageIndex == 4 | tnHitNode.Parent.ImageIndex == 6 | tnHitNode.Parent.ImageIndex == 5 | tnHitNode.Parent.ImageIndex == 7) & (tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 5 | tnHitNode.ImageIndex == 6 | tnHitNode.ImageIndex == 7))
+                            else if ((tnHitNode.Parent.ImageIndex == bmpTV | tnHitNode.Parent.ImageIndex == bmpRadio | tnHitNode.Parent.ImageIndex == bmpPayTV | tnHitNode.Parent.ImageIndex == bmpPayRadio) & (tnHitNode.ImageIndex == bmpTV | tnHitNode.ImageIndex == bmpPayTV | tnHitNode.ImageIndex == bmpRadio | tnHitNode.ImageIndex == bmpPayRadio))
                             {
                                 tnSat = LookUpSat(tnHitNode.Parent.Parent.Text);
                                 tnCh = FindChannel(tnSat, tnHitNode.Text);
@@ -761,14 +761,14 @@ namespace Lanlerix
                 // Add Encrypted? node
                 if (strEncryption.Length == 0)
                 {
-                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrNotEncrypted", new object[0], null, null, null)), 2, 2);
+                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrNotEncrypted", new object[0], null, null, null)), bmpDaten, bmpDaten);
                     tnProvider.Nodes.Add(tnMember);
                 }
 
                 else
                 {
                     // add encryption nodes
-                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null)), 2, 2);
+                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null)), bmpDaten, bmpDaten);
                     tnProvider.Nodes.Add(tnMember);
                     do
                     {
@@ -776,13 +776,13 @@ namespace Lanlerix
                         if (i == 0)
                         {
                             T = strEncryption;
-                            tnMember.Nodes.Add(new TreeNode(T, 9, 9));
+                            tnMember.Nodes.Add(new TreeNode(T, bmpKey, bmpKey));
                             break;
                         }
 
                         T = strEncryption.Substring(0, checked(i - 1));
                         strEncryption = strEncryption.Remove(0, checked(i + 1));
-                        TreeNode tnEncryption = new TreeNode(T, 9, 9);
+                        TreeNode tnEncryption = new TreeNode(T, bmpKey, bmpKey);
                         tnMember.Nodes.Add(tnEncryption);
                     }
                     while (true);

@@ -31,7 +31,7 @@ namespace Lanlerix {
             
             System.Windows.Forms.TreeNode tnH = e.Node;
             switch (tnH.ImageIndex) {
-                case 0:
+                case bmpOrbit:
                     foreach (TreeNode tnTT in SatView.Nodes[0].Nodes) {
                         ChannelCounter(tnTT.Nodes[1], ref nTvFree, ref nTvEncrypted);
                         ChannelCounter(tnTT.Nodes[2], ref nRadioFree, ref nRadioEncrypted);
@@ -105,8 +105,8 @@ namespace Lanlerix {
                         break;
                     }
                 case bmpAntenne:
-                case 1:
-                    if (((tnH.Parent.ImageIndex == 0))) {
+                case bmpSat:
+                    if (((tnH.Parent.ImageIndex == bmpOrbit))) {
                         ChannelCounter(tnH.Nodes[1], ref nTvFree, ref nTvEncrypted);
                         ChannelCounter(tnH.Nodes[2], ref nRadioFree, ref nRadioEncrypted);
                     } else if (tnH.Parent.ImageIndex == bmpProvider | tnH.Parent.ImageIndex == bmpLanguage) {
@@ -123,16 +123,16 @@ namespace Lanlerix {
 
                     wndToolTip.SetToolTip((Control)sender, szTooltip);
                     break;
-                case 4:
-                    if ((tnH.Parent.ImageIndex == 1 | tnH.Parent.ImageIndex == bmpAntenne) && tnH.Parent.Parent.ImageIndex != bmp3d && tnH.Parent.Parent.ImageIndex != bmpHD) {
+                case bmpTV:
+                    if ((tnH.Parent.ImageIndex == bmpSat | tnH.Parent.ImageIndex == bmpAntenne) && tnH.Parent.Parent.ImageIndex != bmp3d && tnH.Parent.Parent.ImageIndex != bmpHD) {
                         ChannelCounter(tnH, ref nTvFree, ref nTvEncrypted);
 
                         szTooltip = (nTvFree + nTvEncrypted)+ " "+GetLateText(LngSource, "gmsgTVCHTherefrom")+" " + nTvEncrypted +" "+GetLateText(LngSource, "gstrEncrypted");
                         wndToolTip.SetToolTip((Control)sender, szTooltip);
                     }
                     break;
-                case 6:
-                    if ((tnH.Parent.ImageIndex == 1 | tnH.Parent.ImageIndex == bmpAntenne)) {
+                case bmpRadio:
+                    if ((tnH.Parent.ImageIndex == bmpSat | tnH.Parent.ImageIndex == bmpAntenne)) {
                         ChannelCounter(tnH, ref nRadioFree, ref nRadioEncrypted);
                         szTooltip = (nRadioFree+ nRadioEncrypted)+ " "+GetLateText(LngSource, "gmsgRadioCHTherefrom")+" "+ nRadioEncrypted+" "+GetLateText(LngSource, "gstrEncrypted");
                         wndToolTip.SetToolTip((Control)sender, szTooltip);

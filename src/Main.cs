@@ -176,7 +176,7 @@ namespace Lanlerix
 
 			var _withBlock = SatView;
 			_withBlock.ImageList = ImageListe;
-			TreeNode tnFirst = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrSatView", new object[] { }, null, null, null)), 0, 0);
+			TreeNode tnFirst = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrSatView", new object[] { }, null, null, null)), bmpOrbit, bmpOrbit);
 			_withBlock.Nodes.Add(tnFirst);
 			tnFirst.Nodes.Clear();
 
@@ -386,32 +386,32 @@ namespace Lanlerix
 						}
 						else if (tnHitNode.Parent == tnSatRoot)
 						{
-							ctxSat_Scan.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatScanAll.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatScanFTA.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatScanPay.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatEdit.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatAdd.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSat_Remove.Enabled = tnHitNode.ImageIndex == 1;
+							ctxSat_Scan.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatScanAll.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatScanFTA.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatScanPay.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatEdit.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatAdd.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSat_Remove.Enabled = tnHitNode.ImageIndex == bmpSat;
 							ctxSatCopy2Liste.Enabled = false;
 							ctxSatSort.Enabled = false;
 						}
-						else if (tnHitNode.Parent.ImageIndex == 1 | tnHitNode.Parent.ImageIndex == bmpAntenne)
+						else if (tnHitNode.Parent.ImageIndex == bmpSat | tnHitNode.Parent.ImageIndex == bmpAntenne)
 						{
 							switch (tnHitNode.ImageIndex)
 							{
-								case 2:
+								case bmpDaten:
 									ctxSat_Remove.Enabled = false;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
 									ctxSatScanFTA.Enabled = false;
 									ctxSatScanPay.Enabled = false;
 									ctxSatAdd.Enabled = false;
-									ctxSatEdit.Enabled = tnHitNode.Parent.ImageIndex == 1;
+									ctxSatEdit.Enabled = tnHitNode.Parent.ImageIndex == bmpSat;
 									ctxSatCopy2Liste.Enabled = false;
 									ctxSatSort.Enabled = false;
 									return;
-								case 4:
+								case bmpTV:
 									ctxSat_Remove.Enabled = true;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
@@ -422,9 +422,9 @@ namespace Lanlerix
 									ctxSatCopy2Liste.Enabled = false;
 									ctxSatSort.Enabled = true;
 									return;
-								case 5:
+								case bmpPayTV:
 									return;
-								case 6:
+								case bmpRadio:
 									ctxSat_Remove.Enabled = true;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
@@ -435,7 +435,7 @@ namespace Lanlerix
 									ctxSatCopy2Liste.Enabled = false;
 									ctxSatSort.Enabled = true;
 									return;
-								case 3:
+								case bmpTransponder:
 									ctxSat_Remove.Enabled = true;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
@@ -448,9 +448,9 @@ namespace Lanlerix
 									break;
 							}
 						}
-						else if (tnHitNode.Parent.Parent.ImageIndex == 1 | tnHitNode.Parent.Parent.ImageIndex == bmpAntenne)
+						else if (tnHitNode.Parent.Parent.ImageIndex == bmpSat | tnHitNode.Parent.Parent.ImageIndex == bmpAntenne)
 						{
-							if (tnHitNode.ImageIndex != 2)
+							if (tnHitNode.ImageIndex != bmpDaten)
 							{
 								ctxSat_Remove.Enabled = true;
 								ctxSat_Scan.Enabled = false;
@@ -459,7 +459,7 @@ namespace Lanlerix
 								ctxSatScanPay.Enabled = false;
 								ctxSatAdd.Enabled = true;
 								ctxSatEdit.Enabled = true;
-								ctxSatCopy2Liste.Enabled = (tnHitNode.ImageIndex == 3) == false;
+								ctxSatCopy2Liste.Enabled = (tnHitNode.ImageIndex == bmpTransponder) == false;
 								ctxSatSort.Enabled = false;
 							}
 							else
@@ -492,10 +492,10 @@ namespace Lanlerix
 					{
 						switch (tnHitNode.ImageIndex)
 						{
-							case 20:
-							case 25:
-							case 26:
-							case 27:
+							case bmpProvider:
+							case bmp3d:
+							case bmpHD:
+							case bmpLanguage:
 								ctxSat_Remove.Enabled = false;
 								ctxSat_Scan.Enabled = false;
 								ctxSatScanAll.Enabled = false;
@@ -507,7 +507,7 @@ namespace Lanlerix
 								ctxSatSort.Enabled = false;
 								break;
 
-							case 21:
+							case bmpWeb:
 								ctxSat_Remove.Enabled = false;
 								ctxSat_Scan.Enabled = false;
 								ctxSatScanAll.Enabled = false;
@@ -519,15 +519,15 @@ namespace Lanlerix
 								ctxSatSort.Enabled = false;
 								break;
 
-							case 22:
-							case 23:
-							case 24:
+							case bmpTVListe:
+							case bmpRadioListe:
+							case bmpTransponderListe:
 								break;
 
-							case 4:
-							case 5:
-							case 6:
-							case 7:
+							case bmpTV:
+							case bmpPayTV:
+							case bmpRadio:
+							case bmpPayRadio:
 								ctxSat_Remove.Enabled = false;
 								ctxSat_Scan.Enabled = false;
 								ctxSatScanAll.Enabled = false;
