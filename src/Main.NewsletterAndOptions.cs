@@ -595,11 +595,11 @@ namespace Lanlerix
 							if (!blFound)
 							{
 								//Von dem Satellit
-								_nodeLang = new TreeNode(_nodeSatCrt.Text, 1, 1);
+								_nodeLang = new TreeNode(_nodeSatCrt.Text, bmpSat, bmpSat);
 								//Von der Sprache
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 4, 4);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpTV, bmpTV);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 6, 6);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpRadio, bmpRadio);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
 
 								_nodeRadioLang = _nodeLang.Nodes[0];
@@ -626,11 +626,11 @@ namespace Lanlerix
 							if (!blFound)
 							{
 								//Von dem Satellit
-								_nodeLang = new TreeNode(_nodeSatCrt.Text, 1, 1);
+								_nodeLang = new TreeNode(_nodeSatCrt.Text, bmpSat, bmpSat);
 								//Von der Sprache
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 4, 4);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpTV, bmpTV);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 6, 6);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpRadio, bmpRadio);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
 								SatView.Nodes[4].Nodes.Add(_nodeLang);
 								blFound = true;

@@ -55,13 +55,13 @@ namespace Lanlerix
             {
                 if (strVID.Length == 0)
                 {
-                    tnChan.ImageIndex = 7;
-                    tnChan.SelectedImageIndex = 7;
+                    tnChan.ImageIndex = bmpPayRadio;
+                    tnChan.SelectedImageIndex = bmpPayRadio;
                 }
                 else
                 {
-                    tnChan.ImageIndex = 5;
-                    tnChan.SelectedImageIndex = 5;
+                    tnChan.ImageIndex = bmpPayTV;
+                    tnChan.SelectedImageIndex = bmpPayTV;
                 }
                 tnEncry = tnChan.Nodes[1];
                 tnEncry.Text = Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null));
@@ -69,19 +69,19 @@ namespace Lanlerix
                 int loopTo = checked(strTemp.Length - 1);
                 for (i = 0; i <= loopTo; i++)
                 {
-                    Selector = new TreeNode(strTemp[i], 9, 9);
+                    Selector = new TreeNode(strTemp[i], bmpKey, bmpKey);
                     tnEncry.Nodes.Add(Selector);
                 }
             }
             else if (strVID.Length == 0)
             {
-                tnChan.ImageIndex = 6;
-                tnChan.SelectedImageIndex = 6;
+                tnChan.ImageIndex = bmpRadio;
+                tnChan.SelectedImageIndex = bmpRadio;
             }
             else
             {
-                tnChan.ImageIndex = 4;
-                tnChan.SelectedImageIndex = 4;
+                tnChan.ImageIndex = bmpTV;
+                tnChan.SelectedImageIndex = bmpTV;
             }
 
             strAudio = strAudio.Replace("/font", "");
@@ -116,7 +116,7 @@ namespace Lanlerix
                     }
                 }
 
-                Selector = new TreeNode(strAudio.Trim(), 8, 8);
+                Selector = new TreeNode(strAudio.Trim(), bmpAudio, bmpAudio);
                 tnEncry.Nodes.Add(Selector);
             }
 
@@ -279,15 +279,15 @@ namespace Lanlerix
                                 }
                                 else
                                 {
-                                    tnTrans = tnTransponders.Nodes.Add(strVID, strVID, 3, 3);
+                                    tnTrans = tnTransponders.Nodes.Add(strVID, strVID, bmpTransponder, bmpTransponder);
                                     tnEntry = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(
                                         NewLateBinding.LateGet(LngSource, null, "gstrNummer", new object[0], null, null, null), ": "), strMod)));
-                                    tnEntry.ImageIndex = 2;
-                                    tnEntry.SelectedImageIndex = 2;
+                                    tnEntry.ImageIndex = bmpDaten;
+                                    tnEntry.SelectedImageIndex = bmpDaten;
                                     tnTrans.Nodes.Add(tnEntry);
                                     tnEntry = new TreeNode("Mode: " + strSym);
-                                    tnEntry.ImageIndex = 2;
-                                    tnEntry.SelectedImageIndex = 2;
+                                    tnEntry.ImageIndex = bmpDaten;
+                                    tnEntry.SelectedImageIndex = bmpDaten;
                                     tnTrans.Nodes.Add(tnEntry);
                                     GetSymbolandFec(tnTrans, strCell);
                                 }

@@ -216,8 +216,8 @@ namespace Lanlerix
 
         public TreeNode CreateProvider(ref TreeNode tnsat, ref string strName, string strWeb, string strCrypt)
         {
-            TreeNode node5 = new TreeNode(strName, 20, 20);
-            TreeNode node2 = new TreeNode(strWeb, 0x15, 0x15);
+            TreeNode node5 = new TreeNode(strName, bmpProvider, bmpProvider);
+            TreeNode node2 = new TreeNode(strWeb, bmpWeb, bmpWeb);
             node5.Nodes.Add(node2);
             if (strCrypt.Count<char>() == 0)
             {
@@ -266,8 +266,8 @@ namespace Lanlerix
                 strWeb = "-";
             }
             strTitle = Strings.Trim(strTitle);
-            TreeNode tnProvider = new TreeNode(strTitle, 20, 20);
-            TreeNode node2 = new TreeNode(strWeb, 0x15, 0x15);
+            TreeNode tnProvider = new TreeNode(strTitle, bmpProvider, bmpProvider);
+            TreeNode node2 = new TreeNode(strWeb, bmpWeb, bmpWeb);
             tnProvider.Nodes.Add(node2);
             start = checked(Strings.InStr(strCrypt, "size=1>", CompareMethod.Text) + 7);
             num = Strings.InStr(start, strCrypt, "<br>", CompareMethod.Text);
