@@ -91,57 +91,57 @@ namespace Lanlerix
 			}
 		}
 
-		public string Translate(string strOp, ref Color foco)
+		public string Translate(string strOp, ref Color stateColor)
 		{
 			string textResult;
 			if (Strings.InStr(strOp, "left", CompareMethod.Binary) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsCHweg", new object[] { }, null, null, null));
-				foco = Color.Red;
+				stateColor = Color.Red;
 			}
 			else if (Strings.InStr(strOp, "FTA", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsnotCrypted", new object[] { }, null, null, null));
-				foco = Color.Red;
+				stateColor = Color.Red;
 			}
 			else if (Strings.InStr(strOp, "crypted", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsCrypted", new object[] { }, null, null, null));
-				foco = Color.Red;
+				stateColor = Color.Red;
 			}
 			else if (Strings.InStr(strOp, "new", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsConfChanged", new object[] { }, null, null, null));
-				foco = Color.Blue;
+				stateColor = Color.Blue;
 			}
 			else if (Strings.InStr(strOp, "old", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsConfChanged", new object[] { }, null, null, null));
-				foco = Color.Blue;
+				stateColor = Color.Blue;
 			}
 			else if (Strings.InStr(strOp, "started", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrNew", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else if (Strings.InStr(strOp, "break", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsBackOn", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else if (Strings.InStr(strOp, "back on", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsBackOn", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else if (Strings.InStr(strOp, "on", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrNew", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else
 			{
-				foco = Color.Black;
+				stateColor = Color.Black;
 				textResult = strOp;
 			}
 			return textResult;
