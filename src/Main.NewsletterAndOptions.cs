@@ -153,7 +153,7 @@ namespace Lanlerix
 
 		public TreeNode AnalyseNewsletterKingSat(ref string strSite)
 		{
-			TreeNode tnT3xauswahl, tnSat, tn, tnChannel;
+			TreeNode tnResult, tnSat, tn, tnChannel;
 			string strOrig = "", strSendAs = "", strName = "", strCodiert = "", strSatPos = "", strSat = "";
 			SATURL cSatCrt;
 
@@ -164,7 +164,7 @@ namespace Lanlerix
 			pos = Strings.InStr(strSite, "Zapping</td>", CompareMethod.Text);
 			if (pos == 0)
 			{
-				tnT3xauswahl = null;
+				tnResult = null;
 			}
 			else
 			{
@@ -298,9 +298,9 @@ namespace Lanlerix
 					}
 					break;
 				}
-				tnT3xauswahl = tnNewsletter;
+				tnResult = tnNewsletter;
 			}
-			return tnT3xauswahl;
+			return tnResult;
 		}
 		public TreeNode AnalyseNewsletterFlySat(ref string strSite)
 		{

@@ -105,18 +105,18 @@ namespace Lanlerix
         {
             int MiFiCount, i;
             ToolStripItemCollection MyCol = mnuLastFiles.DropDownItems;
-            ToolStripItem Miles = null;
+            ToolStripItem mnuItem = null;
 
 
             MiFiCount = 0;
             i = 1;
             do
             {
-                Miles = MyCol["mnuLastfile" + i];
-                if (Miles.Text.Length > 0)
+                mnuItem = MyCol["mnuLastfile" + i];
+                if (mnuItem.Text.Length > 0)
                 {
                     MiFiCount = MiFiCount + 1;
-                    SaveSetting(strAppsTitle, "Filemenu", "mnuLastfile" + i, Miles.Text);
+                    SaveSetting(strAppsTitle, "Filemenu", "mnuLastfile" + i, mnuItem.Text);
                 }
 
                 i = i + 1;

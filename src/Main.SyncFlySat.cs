@@ -124,57 +124,57 @@ namespace Lanlerix
 
         public int IdentifyRow(ref string strRow)
         {
-            int argFunction = 0;
+            int iRowType = 0;
             if (Microsoft.VisualBasic.Strings.InStr(strRow, "<table width", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 3;
+                iRowType = 3;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "<td rowspan=", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 1;
+                iRowType = 1;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "colspan=", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 0;
+                iRowType = 0;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "align=middle", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 0;
+                iRowType = 0;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "font face=", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 2;
+                iRowType = 2;
             }
             else
             {
-                argFunction = 0;
+                iRowType = 0;
             }
-            return argFunction;
+            return iRowType;
         }
 
         public string Convert3to1(ref string strRow)
         {
-            string argFunction = "";
+            string strResult = "";
             int j = 1;
-            argFunction = GetLine(strRow, ref j) + "\r\n";
-            argFunction = argFunction + (GetLine(strRow, ref j) + "\r\n");
-            argFunction = argFunction + (GetLine(strRow, ref j) + "\r\n");
-            argFunction = argFunction + (GetLine(strRow, ref j) + "\r\n");
+            strResult = GetLine(strRow, ref j) + "\r\n";
+            strResult = strResult + (GetLine(strRow, ref j) + "\r\n");
+            strResult = strResult + (GetLine(strRow, ref j) + "\r\n");
+            strResult = strResult + (GetLine(strRow, ref j) + "\r\n");
             int i;
             var loopTo = 8;
             for (i = 1; i <= loopTo; i++)
                 GetLine(strRow, ref j);
-            argFunction = argFunction + "<td " + GetCell(strRow, ref j) + " </td>\r\n";
+            strResult = strResult + "<td " + GetCell(strRow, ref j) + " </td>\r\n";
             var loopTo1 = 3;
             for (i = 1; i <= loopTo1; i++)
                 GetLine(strRow, ref j);
-            argFunction += strRow.Substring(j, checked(strRow.Length - j - 1));
-            return argFunction;
+            strResult += strRow.Substring(j, checked(strRow.Length - j - 1));
+            return strResult;
         }
         private void AnalyseSatChannelPageFly(string strSite, SCANSTATE enmScan, bool bMother)
         {
