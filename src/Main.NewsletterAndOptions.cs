@@ -12,8 +12,6 @@ namespace Lanlerix
 	{
 		public TreeNode SortinNode(ref TreeNodeCollection NodesCollection, ref TreeNode tnNew, bool bAufoderAb)
 		{
-			TreeNode SortinNodeRet = default(TreeNode);
-
 			int mitte = 0, top_hlp = 0, lower_hlp = 0;
 
 			if (NodesCollection.Count < 2)
@@ -81,8 +79,7 @@ namespace Lanlerix
 				}
 				NodesCollection.Insert(mitte, tnNew);
 			}
-			SortinNodeRet = tnNew;
-			return SortinNodeRet;
+			return tnNew;
 		}
 		private void Add3DAuswahl(ref TreeNode tnSat, ref TreeNode tnCh)
 		{
@@ -156,7 +153,7 @@ namespace Lanlerix
 
 		public TreeNode AnalyseNewsletterKingSat(ref string strSite)
 		{
-			TreeNode tnT3xauswahl, tnSat, tn, tnChannel;
+			TreeNode tnResult, tnSat, tn, tnChannel;
 			string strOrig = "", strSendAs = "", strName = "", strCodiert = "", strSatPos = "", strSat = "";
 			SATURL cSatCrt;
 
@@ -167,7 +164,7 @@ namespace Lanlerix
 			pos = Strings.InStr(strSite, "Zapping</td>", CompareMethod.Text);
 			if (pos == 0)
 			{
-				tnT3xauswahl = null;
+				tnResult = null;
 			}
 			else
 			{
@@ -301,13 +298,13 @@ namespace Lanlerix
 					}
 					break;
 				}
-				tnT3xauswahl = tnNewsletter;
+				tnResult = tnNewsletter;
 			}
-			return tnT3xauswahl;
+			return tnResult;
 		}
 		public TreeNode AnalyseNewsletterFlySat(ref string strSite)
 		{
-			TreeNode tnT3xauswahl, tnSat, tnChannel, tnChransp;
+			TreeNode tnSat, tnChannel, tnChransp;
 			TreeNode tnNewsletter = new TreeNode("Newsletter");
 
 			int posende, pos, strt, pos2, absatz;
@@ -435,8 +432,7 @@ namespace Lanlerix
 					}
 				} while (absatz != 0);
 			}
-			tnT3xauswahl = tnNewsletter;
-			return tnT3xauswahl;
+			return tnNewsletter;
 		}
 		private void mnuNewsletter_Click(object sender, EventArgs e)
 		{
@@ -599,11 +595,11 @@ namespace Lanlerix
 							if (!blFound)
 							{
 								//Von dem Satellit
-								_nodeLang = new TreeNode(_nodeSatCrt.Text, 1, 1);
+								_nodeLang = new TreeNode(_nodeSatCrt.Text, bmpSat, bmpSat);
 								//Von der Sprache
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 4, 4);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpTV, bmpTV);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 6, 6);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpRadio, bmpRadio);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
 
 								_nodeRadioLang = _nodeLang.Nodes[0];
@@ -630,11 +626,11 @@ namespace Lanlerix
 							if (!blFound)
 							{
 								//Von dem Satellit
-								_nodeLang = new TreeNode(_nodeSatCrt.Text, 1, 1);
+								_nodeLang = new TreeNode(_nodeSatCrt.Text, bmpSat, bmpSat);
 								//Von der Sprache
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 4, 4);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrTV", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpTV, bmpTV);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
-								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), 6, 6);
+								_nodeRadioLang = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(this.LngSource, null, "gstrRadio", new object[] { }, null, null, null), "-"), NewLateBinding.LateGet(this.LngSource, null, "gstrChannels", new object[] { }, null, null, null))), bmpRadio, bmpRadio);
 								_nodeLang.Nodes.Add(_nodeRadioLang);
 								SatView.Nodes[4].Nodes.Add(_nodeLang);
 								blFound = true;

@@ -23,15 +23,15 @@ namespace Lanlerix
             TreeNode satRoot = SatView.Nodes[0];
             if (satRoot == tnHitNode)
             {
-                if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) == MsgBoxResult.Yes)
+                if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
                 {
                     satRoot.Nodes.Clear();
                     SatView.Nodes[1].Nodes.Clear();
                     SatView.Nodes[2].Nodes.Clear();
                     SatView.Nodes[3].Nodes.Clear();
                     gridAlle.Rows.Clear();
-                    foreach (DataGridView pp in colGrids)
-                        pp.Rows.Clear();
+                    foreach (DataGridView grid in colGrids)
+                        grid.Rows.Clear();
                     btnAddSat.Enabled = true;
                     Initializebuttons();
                 }
@@ -41,7 +41,7 @@ namespace Lanlerix
                 string displ;
                 if (satRoot == tnHitNode.Parent)
                 {
-                    if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) == MsgBoxResult.Yes)
+                    if (Interaction.MsgBox((Lng("gmsgRemoveChannels") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
                     {
                         displ = cbSatListe.SelectedText;
                         btnAddSat.Enabled = string.Equals(displ, tnHitNode.Text);
@@ -52,27 +52,27 @@ namespace Lanlerix
                         {
                             for (int row = remGrid.Rows.Count - 2; row >= 0; row += -1)
                             {
-                                string sProv = Conversions.ToString(remGrid.Rows[row].Cells[2].Value);
-                                if (sProv == displ)
+                                string sSat = Conversions.ToString(remGrid.Rows[row].Cells[2].Value);
+                                if (sSat == displ)
                                     remGrid.Rows.RemoveAt(row);
                             }
                         }
                         for (int row = gridAlle.Rows.Count - 2; row >= 0; row += -1)
                         {
-                            string sProv = Conversions.ToString(gridAlle.Rows[row].Cells[2].Value);
-                            if (sProv == displ)
+                            string sSat = Conversions.ToString(gridAlle.Rows[row].Cells[2].Value);
+                            if (sSat == displ)
                                 gridAlle.Rows.RemoveAt(row);
                         }
                     }
                 }
-                else if (tnHitNode.Parent.ImageIndex == 1)
+                else if (tnHitNode.Parent.ImageIndex == bmpSat)
                 {
                     string strName = tnHitNode.Parent.Text;
                     switch (tnHitNode.ImageIndex)
                     {
-                        case 4:
+                        case bmpTV:
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveList") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveList") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 foreach (TreeNode channel in tnHitNode.Nodes)
                                 {
@@ -83,9 +83,9 @@ namespace Lanlerix
                                 tnHitNode.Nodes.Clear();
                                 break;
                             }
-                        case 6:
+                        case bmpRadio:
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveFAV") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveFAV") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 foreach (TreeNode channel in tnHitNode.Nodes)
                                 {
@@ -96,26 +96,26 @@ namespace Lanlerix
                                 tnHitNode.Nodes.Clear();
                                 break;
                             }
-                        case 3: // Transponder
+                        case bmpTransponder: // Transponder
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveTransponder") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveTransponder") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
-                                TreeNode xx = tnHitNode.Parent.Nodes[1];
-                                foreach (TreeNode channel in xx.Nodes)
+                                TreeNode tnList = tnHitNode.Parent.Nodes[1];
+                                foreach (TreeNode channel in tnList.Nodes)
                                 {
                                     displ = channel.Text;
                                     RemoveChannelfromAllLists(strName, displ);
                                     RemoveinAnbieterListe(strName, displ);
                                 }
-                                xx.Nodes.Clear();
-                                xx = tnHitNode.Parent.Nodes[2];
-                                foreach (TreeNode channel in xx.Nodes)
+                                tnList.Nodes.Clear();
+                                tnList = tnHitNode.Parent.Nodes[2];
+                                foreach (TreeNode channel in tnList.Nodes)
                                 {
                                     displ = channel.Text;
                                     RemoveChannelfromAllLists(strName, displ);
                                     RemoveinAnbieterListe(strName, displ);
                                 }
-                                xx.Nodes.Clear();
+                                tnList.Nodes.Clear();
                                 tnHitNode.Nodes.Clear();
                                 break;
                             }
@@ -127,12 +127,12 @@ namespace Lanlerix
                     string strSatName = tnHitNode.Parent.Parent.Text;
                     switch (tnHitNode.ImageIndex)
                     {
-                        case 4:
-                        case 5:
-                        case 6:
-                        case 7: // Einzelsender
+                        case bmpTV:
+                        case bmpPayTV:
+                        case bmpRadio:
+                        case bmpPayRadio: // Einzelsender
                             {
-                                if (Interaction.MsgBox((Lng("gmsgRemoveChannel") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) != MsgBoxResult.Yes)
+                                if (Interaction.MsgBox((Lng("gmsgRemoveChannel") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) != MsgBoxResult.Yes)
                                     break;
                                 displ = tnHitNode.Text;
                                 RemoveChannelfromAllLists(strSatName, displ);
@@ -140,11 +140,11 @@ namespace Lanlerix
                                 tnHitNode.Remove();
                                 break;
                             }
-                        case 3: // Transponder
+                        case bmpTransponder: // Transponder
                             {
                                 if (tnHitNode.Nodes.Count > 4)
                                 {
-                                    if (Interaction.MsgBox((Lng("gmsgRemoveSingleTransponder") + "\n" + Lng("gmsgReally")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, strAppsTitle) == MsgBoxResult.Yes)
+                                    if (Interaction.MsgBox((Lng("gmsgRemoveSingleTransponder") + "\n" + Lng("gmsgReally")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
                                     {
                                         for (int row = tnHitNode.Nodes.Count - 1; row >= 4; row += -1)
                                         {
@@ -171,8 +171,6 @@ namespace Lanlerix
 
         {
             WEBINFO webSatLvl3 = new WEBINFO();
-
-            TreeNode hitSat = SatView.Nodes[1];
 
             colWeb = new Collection();
 
@@ -229,16 +227,16 @@ namespace Lanlerix
                 
                 string strURL3 = webSatLvl3.strUrl;
                 
-                TreeNode lnProvider = LookUpProvider(webSatLvl3.strProvider); // provider  LookUpProvider
-                gtnProvider = lnProvider;
+                TreeNode tnProvider = LookUpProvider(webSatLvl3.strProvider); // provider  LookUpProvider
+                gtnProvider = tnProvider;
                 
-                if (!(enmScan == SCANSTATE.ScanFTA && Conversions.ToBoolean(Operators.CompareObjectEqual(lnProvider.Nodes[1].Text, Lng("gstrEncrypted"), false)))
-                    && !(enmScan == SCANSTATE.ScanPay && Conversions.ToBoolean(Operators.CompareObjectEqual(lnProvider.Nodes[1].Text, Lng("gstrNotEncrypted"), false))))
+                if (!(enmScan == SCANSTATE.ScanFTA && Conversions.ToBoolean(Operators.CompareObjectEqual(tnProvider.Nodes[1].Text, Lng("gstrEncrypted"), false)))
+                    && !(enmScan == SCANSTATE.ScanPay && Conversions.ToBoolean(Operators.CompareObjectEqual(tnProvider.Nodes[1].Text, Lng("gstrNotEncrypted"), false))))
                 {
                     
                     Uri Baseurl3 = new Uri(gBaseURL + "/" + strURL3);
                     
-                    string strProvider = Strings.Mid(strURL3, 1, (int)Strings.InStr(strURL3, ".", CompareMethod.Text) - 1);
+                    string strProvider = Strings.Mid(strURL3, 1, Strings.InStr(strURL3, ".", CompareMethod.Text) - 1);
                     
                     ToolStripStatusLabel.Text = (Lng("gmsgHole") + " " + webSatLvl3.strDisplay);
                     Application.DoEvents();
@@ -332,7 +330,7 @@ namespace Lanlerix
                 if (string.Compare(str1, Satinfo.Position, false) == 0)
                 {
                     // SAT-Position ist schon vergeben
-                    int ok = (int)Interaction.MsgBox((tnHitNode.Text + " " + Lng("gmsgNotInList") + '\r' + Lng("gmsgSamePosition") + " " + Satinfo.Name + "." + '\r' + Lng("gmsgTakeThisOne")), Constants.vbOKCancel | Constants.vbAbortRetryIgnore | Constants.vbQuestion, null);
+                    int ok = (int)Interaction.MsgBox((tnHitNode.Text + " " + Lng("gmsgNotInList") + '\r' + Lng("gmsgSamePosition") + " " + Satinfo.Name + "." + '\r' + Lng("gmsgTakeThisOne")), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, null);
                     if (ok == (int)MsgBoxResult.Cancel)
                     {
                         this.Cursor = Cursors.Default;

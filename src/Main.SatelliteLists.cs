@@ -16,7 +16,6 @@ namespace Lanlerix
     {
         public TreeNode FastFindChannel(TreeNode tnSat, string strName, Main.CHANNELTYPE enmChT)
         {
-            TreeNode FastFindChannel = default;
             int Step;
             int HitB;
             int HitE;
@@ -55,8 +54,8 @@ namespace Lanlerix
                         while (true)
                         {
                             HitE = checked(Step + HitB) / 2;
-                            var argtnHitNode = tnSat.Nodes[i].Nodes[HitE];
-                            if (Operators.CompareString(argtnHitNode.Text, strName, false) < 0)
+                            var tnChannel = tnSat.Nodes[i].Nodes[HitE];
+                            if (Operators.CompareString(tnChannel.Text, strName, false) < 0)
                             {
                                 if (HitB == HitE)
                                 {
@@ -67,9 +66,9 @@ namespace Lanlerix
                                 HitB = HitE;
                             }
 
-                            else if (Operators.CompareString(argtnHitNode.Text, strName, false) == 0)
+                            else if (Operators.CompareString(tnChannel.Text, strName, false) == 0)
                             {
-                                return argtnHitNode;
+                                return tnChannel;
                             }
 
                             else
@@ -87,9 +86,7 @@ namespace Lanlerix
                 }
             }
 
-            FastFindChannel = null;
-            
-            return FastFindChannel;
+            return null;
         }
 
        
@@ -108,18 +105,18 @@ namespace Lanlerix
         {
             int MiFiCount, i;
             ToolStripItemCollection MyCol = mnuLastFiles.DropDownItems;
-            ToolStripItem Miles = null;
+            ToolStripItem mnuItem = null;
 
 
             MiFiCount = 0;
             i = 1;
             do
             {
-                Miles = MyCol["mnuLastfile" + i];
-                if (Miles.Text.Length > 0)
+                mnuItem = MyCol["mnuLastfile" + i];
+                if (mnuItem.Text.Length > 0)
                 {
                     MiFiCount = MiFiCount + 1;
-                    SaveSetting(strAppsTitle, "Filemenu", "mnuLastfile" + i, Miles.Text);
+                    SaveSetting(strAppsTitle, "Filemenu", "mnuLastfile" + i, mnuItem.Text);
                 }
 
                 i = i + 1;
@@ -141,8 +138,7 @@ namespace Lanlerix
                 SaveSetting(strAppsTitle, "Options", "SaveOptimized", "0");
             }
 
-            var argdefaultValue = "";
-            GetSetting(strAppsTitle, "Options", "GetSatsFromINet", argdefaultValue);
+            GetSetting(strAppsTitle, "Options", "GetSatsFromINet", "");
             if (gLoadSatList)
             {
                 SaveSetting(strAppsTitle, "Options", "GetSatsFromINet", "1");
@@ -253,7 +249,7 @@ namespace Lanlerix
                                 withBlock.DoDragDrop(DataObject, DragDropEffects.Copy);
                             }
 
-                            else if ((tnHitNode.Parent.ImageIndex == 4 | tnHitNode.Parent.ImageIndex == 6 | tnHitNode.Parent.ImageIndex == 5 | tnHitNode.Parent.ImageIndex == 7) & (tnHitNode.ImageIndex == 4 | tnHitNode.ImageIndex == 5 | tnHitNode.ImageIndex == 6 | tnHitNode.ImageIndex == 7))
+                            else if ((tnHitNode.Parent.ImageIndex == bmpTV | tnHitNode.Parent.ImageIndex == bmpRadio | tnHitNode.Parent.ImageIndex == bmpPayTV | tnHitNode.Parent.ImageIndex == bmpPayRadio) & (tnHitNode.ImageIndex == bmpTV | tnHitNode.ImageIndex == bmpPayTV | tnHitNode.ImageIndex == bmpRadio | tnHitNode.ImageIndex == bmpPayRadio))
                             {
                                 tnSat = LookUpSat(tnHitNode.Parent.Parent.Text);
                                 tnCh = FindChannel(tnSat, tnHitNode.Text);
@@ -288,7 +284,6 @@ namespace Lanlerix
 
             Main.SATURL WebSat;
             string strLine;
-            var argstrAppsTitle = strAppsTitle;
 
             // show progress bar
             StatusProgressBar.Minimum = 1;
@@ -297,7 +292,7 @@ namespace Lanlerix
             i = Microsoft.VisualBasic.Strings.InStr(strsite, "Ana Tablo Basla", Microsoft.VisualBasic.CompareMethod.Text);
             if (i == 0)
             {
-                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, argstrAppsTitle);
+                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, strAppsTitle);
 
                 // default cursor
                 Cursor = Cursors.Default;
@@ -389,8 +384,7 @@ namespace Lanlerix
 
                                     if (!colSats.Contains(WebSat.Name))
                                     {
-                                        var argKey = WebSat.Name;
-                                        colSats.Add(WebSat, argKey);
+                                        colSats.Add(WebSat, WebSat.Name);
                                     }
                                 }
                             }
@@ -415,7 +409,6 @@ namespace Lanlerix
 
             int i, B, L, P = 0;
             string P1;
-            var argstrAppsTitle = strAppsTitle;
 
             // show progress bar
             StatusProgressBar.Minimum = 1;
@@ -424,7 +417,7 @@ namespace Lanlerix
             i = Microsoft.VisualBasic.Strings.InStr(strSite, "<div id=", Microsoft.VisualBasic.CompareMethod.Text);
             if (i == 0)
             {
-                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, argstrAppsTitle);
+                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, strAppsTitle);
 
                 // default cursor
                 Cursor = Cursors.Default;
@@ -454,7 +447,7 @@ namespace Lanlerix
 
                     if (B > 0)
                     {
-                        P = Microsoft.VisualBasic.Strings.InStr(checked(B + bmpAntenne), strSite, "WIDTH=\"70\"", Microsoft.VisualBasic.CompareMethod.Text);
+                        P = Microsoft.VisualBasic.Strings.InStr(checked(B + 10), strSite, "WIDTH=\"70\"", Microsoft.VisualBasic.CompareMethod.Text);
                     }
 
                     // read URL
@@ -466,7 +459,7 @@ namespace Lanlerix
 
                     // read Position
                     B = Microsoft.VisualBasic.Strings.InStr(L, strSite, @"&deg", Microsoft.VisualBasic.CompareMethod.Text);
-                    P1 = strSite.Substring(B, bmpAntenne);
+                    P1 = strSite.Substring(B, 10);
                     if (Microsoft.VisualBasic.Strings.InStr(P1, "W", Microsoft.VisualBasic.CompareMethod.Text) == 0)
                     {
                         WebSat.Position = checked(Microsoft.VisualBasic.Strings.Mid(strSite, L + 1, B - L - 1)) + @"°E";
@@ -518,8 +511,7 @@ namespace Lanlerix
 
                     if (!colSats.Contains(WebSat.Name))
                     {
-                        var argKey = WebSat.Name;
-                        colSats.Add(WebSat, argKey);
+                        colSats.Add(WebSat, WebSat.Name);
                     }
 
                     i = L;
@@ -539,7 +531,6 @@ namespace Lanlerix
             int AnalyseLyngSat;
             int i, B, L, P, W;          
             string P1;
-            var argstrAppsTitle = strAppsTitle;
 
             // show progress bar
             StatusProgressBar.Minimum = 1;
@@ -548,7 +539,7 @@ namespace Lanlerix
             i = Microsoft.VisualBasic.Strings.InStr(strSite, "lyngsat", Microsoft.VisualBasic.CompareMethod.Text);
             if (i == 0)
             {
-                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, argstrAppsTitle);
+                Interaction.MsgBox(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(LngSource, null, "gmsgInternetOff", new object[0], null, null, null)), MsgBoxStyle.Critical | MsgBoxStyle.OkCancel, strAppsTitle);
 
                 // default cursor
                 Cursor = Cursors.Default;
@@ -637,8 +628,7 @@ namespace Lanlerix
 
                         if (!colSats.Contains(WebSat.Name))
                         {
-                            var argKey = WebSat.Name;
-                            colSats.Add(WebSat, argKey);
+                            colSats.Add(WebSat, WebSat.Name);
                         }
 
                     }
@@ -656,7 +646,6 @@ namespace Lanlerix
 
         public string FixWidthProblem(string strSite)
         {
-            string FixWidthProblem;
             int StartPos, I2;
 
             // problem strSite contains WIDTH=70px
@@ -676,13 +665,11 @@ namespace Lanlerix
                 StartPos = checked(StartPos + 50);
             }
             while (!(StartPos == 50));
-            FixWidthProblem = strSite;
-            return FixWidthProblem;
+            return strSite;
         }
 
         public string GetSatelliteListURL()
         {
-            string GetSatelliteListURL;
             string strURL = "";
             switch (gBaseFunctionNo)
             {
@@ -705,13 +692,11 @@ namespace Lanlerix
                     }
             }
 
-            GetSatelliteListURL = strURL;
-            return GetSatelliteListURL;
+            return strURL;
         }
 
         public string GetBaseUrl()
         {
-            string GetBaseUrl;
             string strBaseURL = "";
             switch (gBaseFunctionNo)
             {
@@ -752,16 +737,14 @@ namespace Lanlerix
                     }
             }
 
-            GetBaseUrl = strBaseURL;
-            return GetBaseUrl;
+            return strBaseURL;
         }
 
         public TreeNode AddOnlyNewProvider(ref TreeNode tnSat, string strProvider, string strWeb, string strEncryption)
         {
-            TreeNode AddOnlyNewProvider;
             // next provider..
 
-            TreeNode tnProvider = (TreeNode)null;
+            TreeNode tnProvider = null;
             int i;
             string T;
 
@@ -778,14 +761,14 @@ namespace Lanlerix
                 // Add Encrypted? node
                 if (strEncryption.Length == 0)
                 {
-                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrNotEncrypted", new object[0], null, null, null)), 2, 2);
+                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrNotEncrypted", new object[0], null, null, null)), bmpDaten, bmpDaten);
                     tnProvider.Nodes.Add(tnMember);
                 }
 
                 else
                 {
                     // add encryption nodes
-                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null)), 2, 2);
+                    tnMember = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null)), bmpDaten, bmpDaten);
                     tnProvider.Nodes.Add(tnMember);
                     do
                     {
@@ -793,13 +776,13 @@ namespace Lanlerix
                         if (i == 0)
                         {
                             T = strEncryption;
-                            tnMember.Nodes.Add(new TreeNode(T, 9, 9));
+                            tnMember.Nodes.Add(new TreeNode(T, bmpKey, bmpKey));
                             break;
                         }
 
                         T = strEncryption.Substring(0, checked(i - 1));
                         strEncryption = strEncryption.Remove(0, checked(i + 1));
-                        TreeNode tnEncryption = new TreeNode(T, 9, 9);
+                        TreeNode tnEncryption = new TreeNode(T, bmpKey, bmpKey);
                         tnMember.Nodes.Add(tnEncryption);
                     }
                     while (true);
@@ -810,8 +793,7 @@ namespace Lanlerix
 
             AddSat2Provider(ref tnProvider, ref tnSat);
 
-            AddOnlyNewProvider = tnProvider;
-            return AddOnlyNewProvider;
+            return tnProvider;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Lanlerix {
             
             System.Windows.Forms.TreeNode tnH = e.Node;
             switch (tnH.ImageIndex) {
-                case 0:
+                case bmpOrbit:
                     foreach (TreeNode tnTT in SatView.Nodes[0].Nodes) {
                         ChannelCounter(tnTT.Nodes[1], ref nTvFree, ref nTvEncrypted);
                         ChannelCounter(tnTT.Nodes[2], ref nRadioFree, ref nRadioEncrypted);
@@ -105,8 +105,8 @@ namespace Lanlerix {
                         break;
                     }
                 case bmpAntenne:
-                case 1:
-                    if (((tnH.Parent.ImageIndex == 0))) {
+                case bmpSat:
+                    if (((tnH.Parent.ImageIndex == bmpOrbit))) {
                         ChannelCounter(tnH.Nodes[1], ref nTvFree, ref nTvEncrypted);
                         ChannelCounter(tnH.Nodes[2], ref nRadioFree, ref nRadioEncrypted);
                     } else if (tnH.Parent.ImageIndex == bmpProvider | tnH.Parent.ImageIndex == bmpLanguage) {
@@ -123,16 +123,16 @@ namespace Lanlerix {
 
                     wndToolTip.SetToolTip((Control)sender, szTooltip);
                     break;
-                case 4:
-                    if ((tnH.Parent.ImageIndex == 1 | tnH.Parent.ImageIndex == bmpAntenne) && tnH.Parent.Parent.ImageIndex != bmp3d && tnH.Parent.Parent.ImageIndex != bmpHD) {
+                case bmpTV:
+                    if ((tnH.Parent.ImageIndex == bmpSat | tnH.Parent.ImageIndex == bmpAntenne) && tnH.Parent.Parent.ImageIndex != bmp3d && tnH.Parent.Parent.ImageIndex != bmpHD) {
                         ChannelCounter(tnH, ref nTvFree, ref nTvEncrypted);
 
                         szTooltip = (nTvFree + nTvEncrypted)+ " "+GetLateText(LngSource, "gmsgTVCHTherefrom")+" " + nTvEncrypted +" "+GetLateText(LngSource, "gstrEncrypted");
                         wndToolTip.SetToolTip((Control)sender, szTooltip);
                     }
                     break;
-                case 6:
-                    if ((tnH.Parent.ImageIndex == 1 | tnH.Parent.ImageIndex == bmpAntenne)) {
+                case bmpRadio:
+                    if ((tnH.Parent.ImageIndex == bmpSat | tnH.Parent.ImageIndex == bmpAntenne)) {
                         ChannelCounter(tnH, ref nRadioFree, ref nRadioEncrypted);
                         szTooltip = (nRadioFree+ nRadioEncrypted)+ " "+GetLateText(LngSource, "gmsgRadioCHTherefrom")+" "+ nRadioEncrypted+" "+GetLateText(LngSource, "gstrEncrypted");
                         wndToolTip.SetToolTip((Control)sender, szTooltip);
@@ -143,19 +143,18 @@ namespace Lanlerix {
         
         public Microsoft.VisualBasic.Collection GetSats2Save()
         {
-            Microsoft.VisualBasic.Collection returnValue = default(Microsoft.VisualBasic.Collection);
             int i = 0;            
             System.Windows.Forms.TreeNode rootNode = SatView.Nodes[0];
-            string tnR;
+            string strSat;
 
             Collection allSats = new Microsoft.VisualBasic.Collection();
             if (gSaveOptimized) {
                     // Read from grid
                     for (i = 0; i <= this.gridAlle.Rows.Count-2; i++) {
-                        tnR = Conversions.ToString(gridAlle.Rows[i].Cells[2].Value);
-                        if (Strings.InStr(tnR, GetLateText(SatRom, "DVBT_TITEL"), CompareMethod.Text) == 0 && !allSats.Contains(tnR)) {
-                            TreeNode tnS = LookUpSat(tnR);
-                            allSats.Add(tnS,tnR);
+                        strSat = Conversions.ToString(gridAlle.Rows[i].Cells[2].Value);
+                        if (Strings.InStr(strSat, GetLateText(SatRom, "DVBT_TITEL"), CompareMethod.Text) == 0 && !allSats.Contains(strSat)) {
+                            TreeNode tnS = LookUpSat(strSat);
+                            allSats.Add(tnS,strSat);
                         }
                     }
                 } else {
@@ -166,8 +165,7 @@ namespace Lanlerix {
                         }
                     }
                 }
-            returnValue = allSats;
-            return returnValue;
+            return allSats;
         }
         
         public void SortNodes(TreeNodeCollection NodesCollection, [Optional, DefaultParameterValue(true)] bool Ascending)
@@ -276,9 +274,8 @@ namespace Lanlerix {
                     }
 
                     break;
-                } catch (System.Net.WebException wEx) {
+                } catch (System.Net.WebException wExc) {
                     
-                    System.Net.WebException wExc = wEx;
                     if (Strings.InStr(wExc.Message, "404", CompareMethod.Text) > 0) {
                         if (enmErr == WEBERRORS.NoUserPrompt) {
                             returnValue = "";
@@ -348,11 +345,10 @@ namespace Lanlerix {
 
                     tmpNodeL = NodesCollection[kl];
                     tmpNodeR = NodesCollection[kr];
-                    TreeNodeCollection logCollection = NodesCollection;
-                    logCollection.Remove(tmpNodeL);
-                    logCollection.Remove(tmpNodeR);
-                    logCollection.Insert(kl, tmpNodeR);
-                    logCollection.Insert(kr, tmpNodeL);
+                    NodesCollection.Remove(tmpNodeL);
+                    NodesCollection.Remove(tmpNodeR);
+                    NodesCollection.Insert(kl, tmpNodeR);
+                    NodesCollection.Insert(kr, tmpNodeL);
                     kl++;
                     kr--;
                 }

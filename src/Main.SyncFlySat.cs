@@ -8,16 +8,15 @@ namespace Lanlerix
     {
         private string SeparateSID_Encryption(ref string strSid)
         {
-            string argFunction = "";
             int j;
             string strTemp;
-            string[] strParts = new string[bmpUp];
+            string[] strParts = new string[11];
             bool IsPAY;
             strTemp = strSid.Replace("<br>", ",");
             if ((Microsoft.VisualBasic.Strings.InStr(strTemp, ",", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0))
             {
-                strParts = strTemp.Split(((string)",").ToCharArray(), bmpAntenne, System.StringSplitOptions.RemoveEmptyEntries);
+                strParts = strTemp.Split(",".ToCharArray(), 10, System.StringSplitOptions.RemoveEmptyEntries);
                 strSid = strParts[0];
                 strTemp = "";
                 j = 1;
@@ -43,8 +42,7 @@ namespace Lanlerix
             {
                 strTemp = "";
             }
-            argFunction = strTemp;
-            return argFunction;
+            return strTemp;
         }
 
         private void SetFlyChannelParms(TreeNode tnChan, ref string strAudio, ref string strVID, ref string strEncryption)
@@ -52,38 +50,38 @@ namespace Lanlerix
             int iPos;
             int i;
             TreeNode Selector, tnEncry = null;
-            string[] strTemp = new string[bmpUp];
+            string[] strTemp = new string[11];
             if (strEncryption.Length > 0)
             {
                 if (strVID.Length == 0)
                 {
-                    tnChan.ImageIndex = 7;
-                    tnChan.SelectedImageIndex = 7;
+                    tnChan.ImageIndex = bmpPayRadio;
+                    tnChan.SelectedImageIndex = bmpPayRadio;
                 }
                 else
                 {
-                    tnChan.ImageIndex = 5;
-                    tnChan.SelectedImageIndex = 5;
+                    tnChan.ImageIndex = bmpPayTV;
+                    tnChan.SelectedImageIndex = bmpPayTV;
                 }
                 tnEncry = tnChan.Nodes[1];
                 tnEncry.Text = Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrEncrypted", new object[0], null, null, null));
-                strTemp = strEncryption.Split(((string)",").ToCharArray(), bmpAntenne, System.StringSplitOptions.RemoveEmptyEntries);
+                strTemp = strEncryption.Split(",".ToCharArray(), 10, System.StringSplitOptions.RemoveEmptyEntries);
                 int loopTo = checked(strTemp.Length - 1);
                 for (i = 0; i <= loopTo; i++)
                 {
-                    Selector = new TreeNode(strTemp[i], 9, 9);
+                    Selector = new TreeNode(strTemp[i], bmpKey, bmpKey);
                     tnEncry.Nodes.Add(Selector);
                 }
             }
             else if (strVID.Length == 0)
             {
-                tnChan.ImageIndex = 6;
-                tnChan.SelectedImageIndex = 6;
+                tnChan.ImageIndex = bmpRadio;
+                tnChan.SelectedImageIndex = bmpRadio;
             }
             else
             {
-                tnChan.ImageIndex = 4;
-                tnChan.SelectedImageIndex = 4;
+                tnChan.ImageIndex = bmpTV;
+                tnChan.SelectedImageIndex = bmpTV;
             }
 
             strAudio = strAudio.Replace("/font", "");
@@ -101,7 +99,7 @@ namespace Lanlerix
             strAudio = strAudio.Replace(">", "");
             strAudio = strAudio.Replace("<", "");
             tnEncry = tnChan.Nodes[2];
-            strTemp = strAudio.Split(((string)",").ToCharArray(), bmpAntenne, System.StringSplitOptions.RemoveEmptyEntries);
+            strTemp = strAudio.Split(",".ToCharArray(), 10, System.StringSplitOptions.RemoveEmptyEntries);
             int loopTo1 = checked(strTemp.Length - 1);
             for (i = 0; i <= loopTo1; i++)
             {
@@ -118,7 +116,7 @@ namespace Lanlerix
                     }
                 }
 
-                Selector = new TreeNode(strAudio.Trim(), 8, 8);
+                Selector = new TreeNode(strAudio.Trim(), bmpAudio, bmpAudio);
                 tnEncry.Nodes.Add(Selector);
             }
 
@@ -126,57 +124,57 @@ namespace Lanlerix
 
         public int IdentifyRow(ref string strRow)
         {
-            int argFunction = 0;
+            int iRowType = 0;
             if (Microsoft.VisualBasic.Strings.InStr(strRow, "<table width", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 3;
+                iRowType = 3;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "<td rowspan=", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 1;
+                iRowType = 1;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "colspan=", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 0;
+                iRowType = 0;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "align=middle", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 0;
+                iRowType = 0;
             }
             else if (Microsoft.VisualBasic.Strings.InStr(strRow, "font face=", 
                 Microsoft.VisualBasic.CompareMethod.Text) > 0)
             {
-                argFunction = 2;
+                iRowType = 2;
             }
             else
             {
-                argFunction = 0;
+                iRowType = 0;
             }
-            return argFunction;
+            return iRowType;
         }
 
         public string Convert3to1(ref string strRow)
         {
-            string argFunction = "";
+            string strResult = "";
             int j = 1;
-            argFunction = GetLine(strRow, ref j) + "\r\n";
-            argFunction = argFunction + (GetLine(strRow, ref j) + "\r\n");
-            argFunction = argFunction + (GetLine(strRow, ref j) + "\r\n");
-            argFunction = argFunction + (GetLine(strRow, ref j) + "\r\n");
+            strResult = GetLine(strRow, ref j) + "\r\n";
+            strResult = strResult + (GetLine(strRow, ref j) + "\r\n");
+            strResult = strResult + (GetLine(strRow, ref j) + "\r\n");
+            strResult = strResult + (GetLine(strRow, ref j) + "\r\n");
             int i;
             var loopTo = 8;
             for (i = 1; i <= loopTo; i++)
                 GetLine(strRow, ref j);
-            argFunction = argFunction + "<td " + GetCell(strRow, ref j) + " </td>\r\n";
+            strResult = strResult + "<td " + GetCell(strRow, ref j) + " </td>\r\n";
             var loopTo1 = 3;
             for (i = 1; i <= loopTo1; i++)
                 GetLine(strRow, ref j);
-            argFunction += strRow.Substring(j, checked(strRow.Length - j - 1));
-            return argFunction;
+            strResult += strRow.Substring(j, checked(strRow.Length - j - 1));
+            return strResult;
         }
         private void AnalyseSatChannelPageFly(string strSite, SCANSTATE enmScan, bool bMother)
         {
@@ -192,10 +190,8 @@ namespace Lanlerix
             int href, blank, lb, size, arial;
             TreeNode tnRoot = tnHitNode;
 
-            var tnChan = tnRoot.Nodes[3];
-            _ = tnRoot.Nodes[1];
-            _ = tnRoot.Nodes[2];
-            TreeNode tnProvider = null, tnSat = null;
+            var tnTransponders = tnRoot.Nodes[3];
+            TreeNode tnProvider = null, tnTrans = null;
             TreeNode tnEntry;
             WEBINFO BL;
             FixHTML(ref strSite);
@@ -275,25 +271,25 @@ namespace Lanlerix
                             if (Microsoft.VisualBasic.Strings.InStr(strCell, "&nbsp;", 
                                 Microsoft.VisualBasic.CompareMethod.Text) == 0)
                             {
-                                if (tnChan.Nodes.ContainsKey(strVID))
+                                if (tnTransponders.Nodes.ContainsKey(strVID))
                                 {
-                                    tnSat = tnChan.Nodes[tnChan.Nodes.IndexOfKey(strVID)];
-                                    if (tnSat.Nodes.Count == 3)
-                                        GetSymbolandFec(tnSat, strCell);
+                                    tnTrans = tnTransponders.Nodes[tnTransponders.Nodes.IndexOfKey(strVID)];
+                                    if (tnTrans.Nodes.Count == 3)
+                                        GetSymbolandFec(tnTrans, strCell);
                                 }
                                 else
                                 {
-                                    tnSat = tnChan.Nodes.Add(strVID, strVID, 3, 3);
+                                    tnTrans = tnTransponders.Nodes.Add(strVID, strVID, bmpTransponder, bmpTransponder);
                                     tnEntry = new TreeNode(Conversions.ToString(Operators.AddObject(Operators.AddObject(
                                         NewLateBinding.LateGet(LngSource, null, "gstrNummer", new object[0], null, null, null), ": "), strMod)));
-                                    tnEntry.ImageIndex = 2;
-                                    tnEntry.SelectedImageIndex = 2;
-                                    tnSat.Nodes.Add(tnEntry);
+                                    tnEntry.ImageIndex = bmpDaten;
+                                    tnEntry.SelectedImageIndex = bmpDaten;
+                                    tnTrans.Nodes.Add(tnEntry);
                                     tnEntry = new TreeNode("Mode: " + strSym);
-                                    tnEntry.ImageIndex = 2;
-                                    tnEntry.SelectedImageIndex = 2;
-                                    tnSat.Nodes.Add(tnEntry);
-                                    GetSymbolandFec(tnSat, strCell);
+                                    tnEntry.ImageIndex = bmpDaten;
+                                    tnEntry.SelectedImageIndex = bmpDaten;
+                                    tnTrans.Nodes.Add(tnEntry);
+                                    GetSymbolandFec(tnTrans, strCell);
                                 }
 
                                 strCell = GetCell(strTemp, ref iLen);
@@ -401,7 +397,7 @@ namespace Lanlerix
                             {
                                 arial = Microsoft.VisualBasic.Strings.InStr(size, strTemp, "</td", 
                                     Microsoft.VisualBasic.CompareMethod.Text);
-                                strAudio = checked(strTemp.Substring(size + bmpUp, arial - size - bmpDown));
+                                strAudio = checked(strTemp.Substring(size + 11, arial - size - 12));
                                 strAudio = strAudio.Replace("<b>", "");
                                 strAudio = strAudio.Replace("</b>", "");
                                 strAudio = strAudio.Replace("</i>", "");
@@ -425,8 +421,8 @@ namespace Lanlerix
 
                                 arial = Microsoft.VisualBasic.Strings.InStr(size, strTemp, 
                                     "</td", Microsoft.VisualBasic.CompareMethod.Text);
-                                strAudio = checked(strTemp.Substring(size + bmpAntenne, 
-                                    arial - size - bmpUp));
+                                strAudio = checked(strTemp.Substring(size + 10, 
+                                    arial - size - 11));
 
                                 iLen = checked(arial + 1);
                             }
@@ -475,7 +471,7 @@ namespace Lanlerix
                                     strCrypt = strPol;
                                 SetFlyChannelParms(tnEntry, ref strAua, ref strVID, ref strCrypt);
 
-                                AddChannel2SatView(tnRoot, tnSat, tnEntry, tnProvider);
+                                AddChannel2SatView(tnRoot, tnTrans, tnEntry, tnProvider);
                             }
                         }
                     }
@@ -529,7 +525,7 @@ namespace Lanlerix
 
                     tn = tn.PrevNode;
                 }
-                while (!((object)tn == (object)tnProvider.FirstNode | tn == null));
+                while (!(tn == tnProvider.FirstNode | tn == null));
 
             }
             tnProvider = SatView.Nodes[1].LastNode;

@@ -13,7 +13,7 @@ namespace Lanlerix
     {
         private void btnAddSat_Click(object sender, EventArgs e)
         {
-            object obj2 = this.colSats[checked((int)(this.cbSatListe.SelectedIndex + 1))];
+            object obj2 = this.colSats[checked(this.cbSatListe.SelectedIndex + 1)];
             Main.SATURL satcopy = (obj2 == null) ? default(Main.SATURL) : ((Main.SATURL) obj2);
             this.AddSat2Tree(satcopy);
             this.btnAddSat.Enabled = false;
@@ -216,8 +216,8 @@ namespace Lanlerix
 
         public TreeNode CreateProvider(ref TreeNode tnsat, ref string strName, string strWeb, string strCrypt)
         {
-            TreeNode node5 = new TreeNode(strName, 20, 20);
-            TreeNode node2 = new TreeNode(strWeb, 0x15, 0x15);
+            TreeNode node5 = new TreeNode(strName, bmpProvider, bmpProvider);
+            TreeNode node2 = new TreeNode(strWeb, bmpWeb, bmpWeb);
             node5.Nodes.Add(node2);
             if (strCrypt.Count<char>() == 0)
             {
@@ -266,8 +266,8 @@ namespace Lanlerix
                 strWeb = "-";
             }
             strTitle = Strings.Trim(strTitle);
-            TreeNode tnProvider = new TreeNode(strTitle, 20, 20);
-            TreeNode node2 = new TreeNode(strWeb, 0x15, 0x15);
+            TreeNode tnProvider = new TreeNode(strTitle, bmpProvider, bmpProvider);
+            TreeNode node2 = new TreeNode(strWeb, bmpWeb, bmpWeb);
             tnProvider.Nodes.Add(node2);
             start = checked(Strings.InStr(strCrypt, "size=1>", CompareMethod.Text) + 7);
             num = Strings.InStr(start, strCrypt, "<br>", CompareMethod.Text);
@@ -660,7 +660,7 @@ namespace Lanlerix
             int num3 = Strings.InStr(checked(num2 + 6), strWeb, "\"", CompareMethod.Binary);
             if (num2 > 0)
             {
-                strWeb = strWeb.Substring(checked((int)(num2 + 5)), checked((int)((num3 - num2) - 6)));
+                strWeb = strWeb.Substring(checked(num2 + 5), checked((num3 - num2) - 6));
             }
             IEnumerator enumerator = null;
             try

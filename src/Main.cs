@@ -133,11 +133,11 @@ namespace Lanlerix
 			// This call is required by the designer.
 			InitializeComponent();
 
-			string deusername = Interaction.GetSetting(strAppsTitle, "Options", "Language", "");
-			if ((deusername ?? "") != (""))
+			string strLanguage = Interaction.GetSetting(strAppsTitle, "Options", "Language", "");
+			if ((strLanguage ?? "") != (""))
 			{
 				gbAutoFec = true;
-				if ((deusername ?? "") == ("1"))
+				if ((strLanguage ?? "") == ("1"))
 				{
 					gSelectedLanguage = 1;
 					LngSource = new english();
@@ -145,7 +145,7 @@ namespace Lanlerix
 						this
 					}, null, null, null, true);
 				}
-				if ((deusername ?? "") == ("0"))
+				if ((strLanguage ?? "") == ("0"))
 				{
 					gSelectedLanguage = 0;
 					LngSource = new deutsch();
@@ -176,7 +176,7 @@ namespace Lanlerix
 
 			var _withBlock = SatView;
 			_withBlock.ImageList = ImageListe;
-			TreeNode tnFirst = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrSatView", new object[] { }, null, null, null)), 0, 0);
+			TreeNode tnFirst = new TreeNode(Conversions.ToString(NewLateBinding.LateGet(LngSource, null, "gstrSatView", new object[] { }, null, null, null)), bmpOrbit, bmpOrbit);
 			_withBlock.Nodes.Add(tnFirst);
 			tnFirst.Nodes.Clear();
 
@@ -193,8 +193,8 @@ namespace Lanlerix
 
 			Knownreceiver();
 			ToolStripItemCollection theMenu = mnuLastFiles.DropDownItems;
-			string gstrFilename = Interaction.GetSetting(strAppsTitle, "Filemenu", "mnuCount", "");
-			int i = Convert.ToInt32(Math.Round(Conversion.Val(gstrFilename)));
+			string strMenuCount = Interaction.GetSetting(strAppsTitle, "Filemenu", "mnuCount", "");
+			int i = Convert.ToInt32(Math.Round(Conversion.Val(strMenuCount)));
 			FileListLength = Convert.ToByte(i);
 			if (i > 0)
 			{
@@ -212,12 +212,12 @@ namespace Lanlerix
             gBaseFunctionNo = i;
 			Uri gURI1 = new Uri(GetSatelliteListURL());
 			gBaseURL = GetBaseUrl();
-            string gPath = Interaction.GetSetting(strAppsTitle, "Options", "SaveOptimized", "");
-            if ((gPath ?? "") == "")
+            string strSetting = Interaction.GetSetting(strAppsTitle, "Options", "SaveOptimized", "");
+            if ((strSetting ?? "") == "")
             {
                 gSaveOptimized = false;
             }
-            else if ((gPath ?? "") == "0")
+            else if ((strSetting ?? "") == "0")
             {
                 gSaveOptimized = false;
             }
@@ -225,12 +225,12 @@ namespace Lanlerix
             {
                 gSaveOptimized = true;
             }
-            gPath = Interaction.GetSetting(strAppsTitle, "Options", "GetSatsFromINet", "");
-			if ((gPath ?? "") == "")
+            strSetting = Interaction.GetSetting(strAppsTitle, "Options", "GetSatsFromINet", "");
+			if ((strSetting ?? "") == "")
 			{
 				gLoadSatList = true;
 			}
-			else if ((gPath ?? "") == "0")
+			else if ((strSetting ?? "") == "0")
 			{
 				gLoadSatList = false;
 			}
@@ -306,8 +306,8 @@ namespace Lanlerix
 			{
 				gbAutoCleanup = true;
 			}
-			gPath = Interaction.GetSetting(strAppsTitle, "Receiver", "Selected", "");
-			if (((gPath ?? "") == (""))  | ((gPath ?? "") == ("0")) )
+			strSetting = Interaction.GetSetting(strAppsTitle, "Receiver", "Selected", "");
+			if (((strSetting ?? "") == (""))  | ((strSetting ?? "") == ("0")) )
 			{
 				btnOpen.Enabled = false;
 				btnNeu.Enabled = false;
@@ -337,8 +337,8 @@ namespace Lanlerix
                 {
                     i = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(objectArray[0]), typeof(int));
                 }
-                gPath = Conversions.ToString(langName);
-                ToolStripMenuItem item = new ToolStripMenuItem(gPath);
+                strSetting = Conversions.ToString(langName);
+                ToolStripMenuItem item = new ToolStripMenuItem(strSetting);
                 this.mnuOptionsSelectLanguage.DropDownItems.Add(item);
                 i += 1;
             } while (i <= 34);
@@ -364,7 +364,7 @@ namespace Lanlerix
         private void SatView_MouseDown(object sender, MouseEventArgs e)
 		{
 
-			TreeNode tnProvider = SatView.Nodes[0];
+			TreeNode tnSatRoot = SatView.Nodes[0];
 			if (e.Button == MouseButtons.Right)
 			{
 				TreeViewHitTestInfo ht = SatView.HitTest(e.X, e.Y);
@@ -380,38 +380,38 @@ namespace Lanlerix
 							ctxSatScanFTA.Enabled = false;
 							ctxSatScanPay.Enabled = false;
 							ctxSatEdit.Enabled = false;
-							ctxSat_Remove.Enabled = tnProvider.Nodes.Count > 0;
+							ctxSat_Remove.Enabled = tnSatRoot.Nodes.Count > 0;
 							ctxSatCopy2Liste.Enabled = false;
 							ctxSatSort.Enabled = true;
 						}
-						else if ((object)tnHitNode.Parent == (object)tnProvider)
+						else if (tnHitNode.Parent == tnSatRoot)
 						{
-							ctxSat_Scan.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatScanAll.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatScanFTA.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatScanPay.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatEdit.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSatAdd.Enabled = tnHitNode.ImageIndex == 1;
-							ctxSat_Remove.Enabled = tnHitNode.ImageIndex == 1;
+							ctxSat_Scan.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatScanAll.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatScanFTA.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatScanPay.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatEdit.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSatAdd.Enabled = tnHitNode.ImageIndex == bmpSat;
+							ctxSat_Remove.Enabled = tnHitNode.ImageIndex == bmpSat;
 							ctxSatCopy2Liste.Enabled = false;
 							ctxSatSort.Enabled = false;
 						}
-						else if (tnHitNode.Parent.ImageIndex == 1 | tnHitNode.Parent.ImageIndex == bmpAntenne)
+						else if (tnHitNode.Parent.ImageIndex == bmpSat | tnHitNode.Parent.ImageIndex == bmpAntenne)
 						{
 							switch (tnHitNode.ImageIndex)
 							{
-								case 2:
+								case bmpDaten:
 									ctxSat_Remove.Enabled = false;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
 									ctxSatScanFTA.Enabled = false;
 									ctxSatScanPay.Enabled = false;
 									ctxSatAdd.Enabled = false;
-									ctxSatEdit.Enabled = tnHitNode.Parent.ImageIndex == 1;
+									ctxSatEdit.Enabled = tnHitNode.Parent.ImageIndex == bmpSat;
 									ctxSatCopy2Liste.Enabled = false;
 									ctxSatSort.Enabled = false;
 									return;
-								case 4:
+								case bmpTV:
 									ctxSat_Remove.Enabled = true;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
@@ -422,9 +422,9 @@ namespace Lanlerix
 									ctxSatCopy2Liste.Enabled = false;
 									ctxSatSort.Enabled = true;
 									return;
-								case 5:
+								case bmpPayTV:
 									return;
-								case 6:
+								case bmpRadio:
 									ctxSat_Remove.Enabled = true;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
@@ -435,7 +435,7 @@ namespace Lanlerix
 									ctxSatCopy2Liste.Enabled = false;
 									ctxSatSort.Enabled = true;
 									return;
-								case 3:
+								case bmpTransponder:
 									ctxSat_Remove.Enabled = true;
 									ctxSat_Scan.Enabled = false;
 									ctxSatScanAll.Enabled = false;
@@ -448,9 +448,9 @@ namespace Lanlerix
 									break;
 							}
 						}
-						else if (tnHitNode.Parent.Parent.ImageIndex == 1 | tnHitNode.Parent.Parent.ImageIndex == bmpAntenne)
+						else if (tnHitNode.Parent.Parent.ImageIndex == bmpSat | tnHitNode.Parent.Parent.ImageIndex == bmpAntenne)
 						{
-							if (tnHitNode.ImageIndex != 2)
+							if (tnHitNode.ImageIndex != bmpDaten)
 							{
 								ctxSat_Remove.Enabled = true;
 								ctxSat_Scan.Enabled = false;
@@ -459,7 +459,7 @@ namespace Lanlerix
 								ctxSatScanPay.Enabled = false;
 								ctxSatAdd.Enabled = true;
 								ctxSatEdit.Enabled = true;
-								ctxSatCopy2Liste.Enabled = (tnHitNode.ImageIndex == 3) == false;
+								ctxSatCopy2Liste.Enabled = (tnHitNode.ImageIndex == bmpTransponder) == false;
 								ctxSatSort.Enabled = false;
 							}
 							else
@@ -492,10 +492,10 @@ namespace Lanlerix
 					{
 						switch (tnHitNode.ImageIndex)
 						{
-							case 20:
-							case 25:
-							case 26:
-							case 27:
+							case bmpProvider:
+							case bmp3d:
+							case bmpHD:
+							case bmpLanguage:
 								ctxSat_Remove.Enabled = false;
 								ctxSat_Scan.Enabled = false;
 								ctxSatScanAll.Enabled = false;
@@ -507,7 +507,7 @@ namespace Lanlerix
 								ctxSatSort.Enabled = false;
 								break;
 
-							case 21:
+							case bmpWeb:
 								ctxSat_Remove.Enabled = false;
 								ctxSat_Scan.Enabled = false;
 								ctxSatScanAll.Enabled = false;
@@ -519,15 +519,15 @@ namespace Lanlerix
 								ctxSatSort.Enabled = false;
 								break;
 
-							case 22:
-							case 23:
-							case 24:
+							case bmpTVListe:
+							case bmpRadioListe:
+							case bmpTransponderListe:
 								break;
 
-							case 4:
-							case 5:
-							case 6:
-							case 7:
+							case bmpTV:
+							case bmpPayTV:
+							case bmpRadio:
+							case bmpPayRadio:
 								ctxSat_Remove.Enabled = false;
 								ctxSat_Scan.Enabled = false;
 								ctxSatScanAll.Enabled = false;
@@ -555,7 +555,6 @@ namespace Lanlerix
 
 		public string GetLine(string strStream, ref int posNext)
 		{
-			string gGetLine;
 			int posEnd = posNext - 1;
 			int fileLen = Strings.Len(strStream);
 			string strLine = "";
@@ -571,13 +570,11 @@ namespace Lanlerix
 				strLine = "";
 			}
 			posNext = posEnd + 1;
-			gGetLine = strLine;
-			return gGetLine;
+			return strLine;
 		}
 
 		public string GetCell(string strStream, ref int posNext)
 		{
-			string gGetCell;
 			string strCell = "";
 			int tdStart = Strings.InStr(posNext, strStream, "<td", Microsoft.VisualBasic.CompareMethod.Text);
 			if (tdStart > 0)
@@ -589,13 +586,11 @@ namespace Lanlerix
 					posNext = tdEnd + 4;
 				}
 			}
-			gGetCell = strCell;
-			return gGetCell;
+			return strCell;
 		}
 
 		public string GetRow(string strStream, ref int posNext)
 		{
-			string gGetRow;
 			int iDeep = 0;
 			int trEnd = 0;
 			int trNext = 0;
@@ -624,13 +619,11 @@ namespace Lanlerix
 				strRow = strStream.Substring(trStart + 3, trNext - trStart - 4);
 				posNext = trNext + 4;
 			}
-			gGetRow = strRow;
-			return gGetRow;
+			return strRow;
 		}
 
 		public void AnalyseSatAuswahlPage()
 		{
-			Encoding training = System.Text.Encoding.Default;
 			string gLines;
 			int iCount = 0;
 			SATURL gSAT;
@@ -744,22 +737,18 @@ namespace Lanlerix
 
 		public TreeNode LookUpSat(string strName)
 		{
-			TreeNode gLookUpSat;
 			TreeNode gSat;
-			TreeNode tnProvider = SatView.Nodes[0];
+			TreeNode tnSatRoot = SatView.Nodes[0];
 			
-			foreach (TreeNode currentGSat in tnProvider.Nodes)
+			foreach (TreeNode currentGSat in tnSatRoot.Nodes)
 			{
 				gSat = currentGSat;
 				if ((strName ?? "") == (gSat.Text))
 				{
-					gLookUpSat = gSat;
-					return gLookUpSat;
+					return gSat;
 				}
 			}
-			gLookUpSat = null;
-            
-			return gLookUpSat;
+			return null;
 		}
 		
 	}

@@ -44,8 +44,8 @@ namespace Lanlerix
 		{
 			bool showAll = cbFilter.SelectedIndex == 0;
 			string selectedItem = Conversions.ToString(cbFilter.Items[cbFilter.SelectedIndex]);
-			TreeNode locNode = null;
-			TreeNode langNode = null;
+			TreeNode satNode = null;
+			TreeNode channelNode = null;
 			string newText = null;
 			txtNewsBox.ReadOnly = true;
 			txtNewsBox.AcceptsTab = true;
@@ -54,94 +54,94 @@ namespace Lanlerix
 			{
 				do
 				{
-					if (locNode == null)
+					if (satNode == null)
 					{
-						locNode = MyProject.Forms.Main.gtnSatNewsLetter.FirstNode;
+						satNode = MyProject.Forms.Main.gtnSatNewsLetter.FirstNode;
 					}
 					else
 					{
-						if (showAll | Operators.CompareString(locNode.Text, selectedItem, false) == 0)
+						if (showAll | Operators.CompareString(satNode.Text, selectedItem, false) == 0)
 						{
 							int titlePos = txtNewsBox.TextLength;
-							txtNewsBox.AppendText(locNode.Text + "\r\n");
-							txtNewsBox.Find(locNode.Text, titlePos, RichTextBoxFinds.None);
+							txtNewsBox.AppendText(satNode.Text + "\r\n");
+							txtNewsBox.Find(satNode.Text, titlePos, RichTextBoxFinds.None);
 							txtNewsBox.SelectionFont = titleFont;
-							langNode = null;
+							channelNode = null;
 							do
 							{
-								if (langNode == null)
+								if (channelNode == null)
 								{
-									langNode = locNode.FirstNode;
+									channelNode = satNode.FirstNode;
 								}
 								else
 								{
 									int textPos = txtNewsBox.TextLength;
 									Color stateColor = Color.Black;
-									newText = Translate(langNode.Nodes[0].Text, ref stateColor);
-									txtNewsBox.AppendText("\t" + langNode.Text + " " + newText + " (" + langNode.Nodes[1].Text + ")\r\n");
+									newText = Translate(channelNode.Nodes[0].Text, ref stateColor);
+									txtNewsBox.AppendText("\t" + channelNode.Text + " " + newText + " (" + channelNode.Nodes[1].Text + ")\r\n");
 									txtNewsBox.Find(newText, textPos, RichTextBoxFinds.MatchCase);
 									txtNewsBox.SelectionColor = stateColor;
-									langNode = langNode.NextNode;
+									channelNode = channelNode.NextNode;
 								}
-							} while (langNode != null);
+							} while (channelNode != null);
 						}
-						locNode = locNode.NextNode;
+						satNode = satNode.NextNode;
 					}
-				} while (locNode != null);
+				} while (satNode != null);
 			}
 		}
 
-		public string Translate(string strOp, ref Color foco)
+		public string Translate(string strOp, ref Color stateColor)
 		{
 			string textResult;
 			if (Strings.InStr(strOp, "left", CompareMethod.Binary) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsCHweg", new object[] { }, null, null, null));
-				foco = Color.Red;
+				stateColor = Color.Red;
 			}
 			else if (Strings.InStr(strOp, "FTA", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsnotCrypted", new object[] { }, null, null, null));
-				foco = Color.Red;
+				stateColor = Color.Red;
 			}
 			else if (Strings.InStr(strOp, "crypted", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsCrypted", new object[] { }, null, null, null));
-				foco = Color.Red;
+				stateColor = Color.Red;
 			}
 			else if (Strings.InStr(strOp, "new", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsConfChanged", new object[] { }, null, null, null));
-				foco = Color.Blue;
+				stateColor = Color.Blue;
 			}
 			else if (Strings.InStr(strOp, "old", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsConfChanged", new object[] { }, null, null, null));
-				foco = Color.Blue;
+				stateColor = Color.Blue;
 			}
 			else if (Strings.InStr(strOp, "started", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrNew", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else if (Strings.InStr(strOp, "break", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsBackOn", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else if (Strings.InStr(strOp, "back on", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gmsgfrmNewsBackOn", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else if (Strings.InStr(strOp, "on", CompareMethod.Text) > 0)
 			{
 				textResult = Conversions.ToString(NewLateBinding.LateGet(MyProject.Forms.Main.LngSource, null, "gstrNew", new object[] { }, null, null, null));
-				foco = Color.LightGreen;
+				stateColor = Color.LightGreen;
 			}
 			else
 			{
-				foco = Color.Black;
+				stateColor = Color.Black;
 				textResult = strOp;
 			}
 			return textResult;
