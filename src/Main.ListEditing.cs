@@ -101,7 +101,7 @@ namespace Lanlerix {
 			{
 				string strCh;
 				string strSat;
-				if (Interaction.MsgBox(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgRemoveCHListe", new object[] { }, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] { }, null, null, null))), MsgBoxStyle.OkCancel | MsgBoxStyle.AbortRetryIgnore | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
+				if (Interaction.MsgBox(Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateGet(LngSource, null, "gmsgRemoveCHListe", new object[] { }, null, null, null), '\n'), NewLateBinding.LateGet(LngSource, null, "gmsgReally", new object[] { }, null, null, null))), MsgBoxStyle.YesNoCancel | MsgBoxStyle.Question, strAppsTitle) == MsgBoxResult.Yes)
 				{
 					for (i = gridAlle.SelectedRows.Count - 1; i >= 0; i += -1)
 					{

@@ -45,15 +45,6 @@ namespace Microsoft.VisualBasic
         Yes = 6,
         No = 7,
     }
-
-    /// <summary>VB's named constants (only those the program uses).</summary>
-    [CompilerServices.StandardModule]
-    public static class Constants
-    {
-        public const MsgBoxStyle vbOKCancel = MsgBoxStyle.OkCancel;
-        public const MsgBoxStyle vbAbortRetryIgnore = MsgBoxStyle.AbortRetryIgnore;
-        public const MsgBoxStyle vbQuestion = MsgBoxStyle.Question;
-    }
 }
 
 namespace Microsoft.VisualBasic.FileIO
